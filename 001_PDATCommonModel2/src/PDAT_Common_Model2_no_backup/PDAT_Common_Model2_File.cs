@@ -54,8 +54,8 @@ namespace PDAT_Common_Model2
 
         public static string Main_Dir_FolderName()
         {
-            string Name = Main_Disk;
-            Name += @"\" + Main_Dir;
+            string Name = Path.DirectorySeparatorChar == '\\' ? Main_Disk : "";
+            Name += Path.DirectorySeparatorChar + Main_Dir;
             return (Name);
         }
 
@@ -63,21 +63,21 @@ namespace PDAT_Common_Model2
         {
             string Name = Main_Dir_FolderName();
 
-            Name += @"\" + Data_Dir;
+            Name += Path.DirectorySeparatorChar + Data_Dir;
             return (Name);
         }
         public static string System_Dir_FolderName()
         {
             string Name = Main_Dir_FolderName();
 
-            Name += @"\" + System_Dir;
+            Name += Path.DirectorySeparatorChar + System_Dir;
             return(Name);
         }
         public static string Remote_FileName()
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + Remote_File_Name + @"." + Remote_Ext;
+            Name += Path.DirectorySeparatorChar + Remote_File_Name + @"." + Remote_Ext;
             return(Name);
         }
 
@@ -85,28 +85,28 @@ namespace PDAT_Common_Model2
         {
             string Name = Data_Dir_FolderName();
 
-            Name = Name + @"\" + string.Format("{0:0000}年", DateTime.Now.Year);
+            Name = Name + Path.DirectorySeparatorChar + string.Format("{0:0000}年", DateTime.Now.Year);
             return (Name);
         }
         public static string Month_FolderName()
         {
             string Name = Year_FolderName();
 
-            Name = Name + @"\" + string.Format("{0:00}月", DateTime.Now.Month);
+            Name = Name + Path.DirectorySeparatorChar + string.Format("{0:00}月", DateTime.Now.Month);
             return (Name);
         }
         public static string Date_FolderName()
         {
             string Name=Month_FolderName() ;
 
-            Name = Name + @"\" + string.Format("{0:00}月{1:00}日", DateTime.Now.Month, DateTime.Now.Day);
+            Name = Name + Path.DirectorySeparatorChar + string.Format("{0:00}月{1:00}日", DateTime.Now.Month, DateTime.Now.Day);
             return (Name);
         }
         public static string RemoteData_FolderName(Remote_Type Remote)
         {
             string Name=Date_FolderName() ;
 
-            Name += @"\" + string.Format(
+            Name += Path.DirectorySeparatorChar + string.Format(
                 "{0}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}{6:X2}{7:X2}{8:X2}",
                 Remote_Prefix,
                 Remote.MacAddress[7],
@@ -123,14 +123,14 @@ namespace PDAT_Common_Model2
         {
             string Name=RemoteData_FolderName(Remote) ;
 
-            Name += @"\" + Remote.RemoteName + @"." + DataASCII_Ext;
+            Name += Path.DirectorySeparatorChar + Remote.RemoteName + @"." + DataASCII_Ext;
             return (Name);
         }
         public static string Binary_DataFileName(Remote_Type Remote)
         {
             string Name = RemoteData_FolderName(Remote);
 
-            Name += @"\" + Remote.RemoteName + @"." + DataBinary_Ext;
+            Name += Path.DirectorySeparatorChar + Remote.RemoteName + @"." + DataBinary_Ext;
             return (Name);
         }
 
@@ -485,13 +485,13 @@ namespace PDAT_Common_Model2
                     if (Remote.Channel1.Active)
                     {
                         w.Write(Data.Channel1[i].RawData);
-                        w.Write((UInt16)Data.Channel1[i].CalculatedData);
+                        w.Write((float)Data.Channel1[i].CalculatedData);
                         w.Write((float)Data.Channel1[i].CorrecteddData);
                     }
                     if (Remote.Channel2.Active)
                     {
                         w.Write(Data.Channel2[i].RawData);
-                        w.Write((UInt16)Data.Channel2[i].CalculatedData);
+                        w.Write((float)Data.Channel2[i].CalculatedData);
                         w.Write((float)Data.Channel2[i].CorrecteddData);
                     }
                     w.Write(Data.ADCStatus[i]);
@@ -748,7 +748,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + Node_File_Nmae + @"." + Node_Ext;
+            Name += Path.DirectorySeparatorChar + Node_File_Nmae + @"." + Node_Ext;
             return (Name);
         }
         public static Node_Type Read_Node(BinaryReader r)
@@ -799,7 +799,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + RadioSetting_File_Name + @"." + RadioSetting_Ext;
+            Name += Path.DirectorySeparatorChar + RadioSetting_File_Name + @"." + RadioSetting_Ext;
             return (Name);
         }
         public static RadioSetting_Type Read_RadioSetting(BinaryReader r)
@@ -855,7 +855,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + AlarmSetting_File_Name + @"." + AlarmSetting_Ext;
+            Name += Path.DirectorySeparatorChar + AlarmSetting_File_Name + @"." + AlarmSetting_Ext;
             return (Name);
         }
         public static AlarmSetting_Type Read_AlarmSetting(BinaryReader r)
@@ -869,8 +869,8 @@ namespace PDAT_Common_Model2
             AlarmSetting.MasterBeeper = r.ReadBoolean();
             AlarmSetting.BeeperNode = r.ReadByte();
             AlarmSetting.AlarmKeepOn = r.ReadBoolean();
-            AlarmSetting.ReStartAlarm = r.ReadBoolean();
-            AlarmSetting.ReStartAlarmDuration = r.ReadInt32();
+            AlarmSetting.StartAlarm = r.ReadBoolean();
+            AlarmSetting.MaintAlarm = r.ReadBoolean();
             return (AlarmSetting);
         }
         public static void Write_AlarmSetting(BinaryWriter w, AlarmSetting_Type AlarmSetting)
@@ -882,15 +882,15 @@ namespace PDAT_Common_Model2
             w.Write(AlarmSetting.MasterBeeper);
             w.Write(AlarmSetting.BeeperNode);
             w.Write(AlarmSetting.AlarmKeepOn);
-            w.Write(AlarmSetting.ReStartAlarm);
-            w.Write(AlarmSetting.ReStartAlarmDuration);
+            w.Write(AlarmSetting.StartAlarm);
+            w.Write(AlarmSetting.MaintAlarm);
         }
 
         public static string MeasureSetting_FileName()  
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + MeasureSetting_File_Name + @"." + MeasureSetting_Ext;
+            Name += Path.DirectorySeparatorChar + MeasureSetting_File_Name + @"." + MeasureSetting_Ext;
             return (Name);
         }
         public static MeasureSetting_Type Read_MeasureSetting(BinaryReader r)
@@ -920,7 +920,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + Company_File_Name + @"." + Company_Ext;
+            Name += Path.DirectorySeparatorChar + Company_File_Name + @"." + Company_Ext;
             return (Name);
         }
         public static void Write_Company(BinaryWriter w, Company_Type Company)
@@ -956,7 +956,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + LotNumber_File_Name + @"." + LotNumber_Ext;
+            Name += Path.DirectorySeparatorChar + LotNumber_File_Name + @"." + LotNumber_Ext;
             return (Name);
         }
         public static void Write_LotNumber(BinaryWriter w, string[] LotNumber)
@@ -983,7 +983,7 @@ namespace PDAT_Common_Model2
         {
             string Name = System_Dir_FolderName();
 
-            Name += @"\" + Product_File_Name + @"." + Product_Ext;
+            Name += Path.DirectorySeparatorChar + Product_File_Name + @"." + Product_Ext;
             return (Name);
         }
         public static void Write_Product(BinaryWriter w, string[] Product)
