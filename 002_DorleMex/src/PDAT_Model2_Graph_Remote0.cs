@@ -22,7 +22,7 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel2.Active)
             {
                 PDAT_A2Parameter.Remote0DispADCRect.S2X = (float)(348.0F * MagnifXAnalysisWindow) / (Stop - Start);
-                PDAT_A2Parameter.Remote0DispADCRect.S2Y = (float)(350.0F * MagnifYAnalysisWindow) / (PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin);
+                PDAT_A2Parameter.Remote0DispADCRect.S2Y = (float)(350.0F * MagnifYAnalysisWindow) / (float)(PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin);
             }
         }
 

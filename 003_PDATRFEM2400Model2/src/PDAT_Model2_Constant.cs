@@ -36,19 +36,19 @@ namespace PDAT_RFEM2400_Model2
 
         internal static ShowPageSelect_Type CoutUp_ShowPageSelect(ShowPageSelect_Type ShowPageSelect)
         {
-            ShowPageSelect_Type Show = ShowPageSelect_Type.GraphDisplay;
+            ShowPageSelect_Type Show = ShowPageSelect_Type.PortPage;
             switch (ShowPageSelect)
             {
-                case ShowPageSelect_Type.GraphDisplay:
-                    Show = ShowPageSelect_Type.DataDisplay;
+                case ShowPageSelect_Type.PortPage:
+                    Show = ShowPageSelect_Type.ChannelPage;
                     break;
 
-                case ShowPageSelect_Type.DataDisplay:
-                    Show = ShowPageSelect_Type.GraphDisplay;
+                case ShowPageSelect_Type.ChannelPage:
+                    Show = ShowPageSelect_Type.PortPage;
                     break;
 
                 default:
-                    Show = ShowPageSelect_Type.GraphDisplay;
+                    Show = ShowPageSelect_Type.PortPage;
                     break;
             }
             return Show;

@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Drawing;
 
-using PDAT_2_0_0_0;
 
 
 

@@ -1,5 +1,6 @@
 // Replacement of the outside radio library LPR2430ERAV2 (not to be had): the shared state
 // of the driver. Sending is the request being built, Receiving and Remote hold the last reply.
+using System;
 using System.IO.Ports;
 
 namespace LPR2430ERAV2
@@ -74,9 +75,31 @@ namespace LPR2430ERAV2
             Init_Parameter();
         }
 
+        internal const int Val_Size = 64;     // Sending.Val and Receiving.Val: the callers index up to [15] without allocating
+
         public static void Init_Parameter()
         {
-            // TODO: filled in by the full replacement
+            Sending.NwkAddr = new byte[2];
+            Sending.Val = new byte[Val_Size];
+            Receiving.TxStatus = 0xFF;
+            Receiving.AnnStatus = Constant.AnnStatus.Not_Defined;
+            Receiving.Span = 0;
+            Receiving.Val = new byte[Val_Size];
+            Receiving.GPIO = new byte[8];
+            Receiving.MacAddr = new byte[8];
+            Receiving.NwkAddr = new byte[2];
+            Receiving.UserTag = new byte[16];
+            Remote.Bank00.InitialPanID = new byte[2];
+            Remote.Bank02.MacAddress = new byte[8];
+            Remote.Bank02.CurrNwkAddress = new byte[2];
+            Remote.Bank02.CurrPanID = new byte[2];
+        }
+
+        // The callers write Sending.Val[0..1] without allocating, after having replaced it with a 1-element array
+        internal static void Keep_SendingVal()
+        {
+            if (Sending.Val == null || Sending.Val.Length < Val_Size) Sending.Val = new byte[Val_Size];
+            if (Sending.NwkAddr == null || Sending.NwkAddr.Length < 2) Sending.NwkAddr = new byte[2];
         }
 
         public static void Set_VirtualComport(Constant.BaudRate Rate, Parity Parity, StopBits StopBits)
@@ -86,9 +109,11 @@ namespace LPR2430ERAV2
             VirtualComport.StopBits = StopBits;
         }
 
+        // Milliseconds to carry the longest frame (260 bytes of 10 bits) plus the USB latency (16 ms) and the extra wait asked for
         public static int Set_COMWait_Time(Constant.BaudRate Rate, Constant.USBWait_Type USBWait)
         {
-            return 0;
+            int Baud = (int)Rate > 0 ? (int)Rate : 9600;
+            return 2600 * 1000 / Baud + 16 + Math.Max(0, (int)USBWait);
         }
     }
 }

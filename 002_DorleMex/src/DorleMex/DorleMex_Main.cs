@@ -60,7 +60,7 @@ namespace DorleMex
             Init_PanelSearchDate();
             PanelSearchDate.Enabled = false;
             Init_PanelAnalysisWelcome();
-            if (PDAT_A2FileSystem.Company_File(true))
+            if (!PDAT_A2FileSystem.Company_File(true))
             {
                 PDAT_A2FileSystem.Company_File(false);
             }

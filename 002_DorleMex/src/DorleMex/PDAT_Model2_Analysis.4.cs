@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using PDAT_Common_Model;
 using PDAT_Common_Model2;
 using System.Threading.Tasks; //System.Threading.Tasksを参照
 
@@ -383,6 +382,74 @@ namespace DorleMex
 
 
 
+        //********************************************************************************
+       //■■■SearchDate■■■"PanelSearchStatusDataDay"
+        private void Creat_PanelSearchDateDay()
+        {
+            if (PanelSearchDateDay != null)
+            { PanelSearchDateDay.Dispose(); }
+
+            PanelSearchDateDay = new System.Windows.Forms.Panel();
+
+            PanelSearchDate.Controls.Add(PanelSearchDateDay);
+            PanelSearchDateDay.Location = new Point((int)(143 * MagnifXAnalysisWindow), (int)(190 * MagnifYAnalysisWindow));
+            PanelSearchDateDay.Size = new Size((int)(1000 * MagnifXAnalysisWindow), (int)(600 * MagnifYAnalysisWindow));
+            PanelSearchDateDay.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            PanelSearchDateDay.BringToFront();
+            PanelSearchDateDay.BackColor = Color.FromName(BackColorPanelSearchDateDay);
+
+            PanelSearchDateDay.DoubleClick += new EventHandler(PanelSearchDateDay_DoubleClick);
+            PanelSearchDateDay.MouseUp += new MouseEventHandler(PanelSearchDateDay_MouseUp);
+            PanelSearchDateDay.MouseMove += new MouseEventHandler(PanelSearchDateDay_MouseMove);
+            PanelSearchDateDay.MouseDown += new MouseEventHandler(PanelSearchDateDay_MouseDown);
+        }
+        //------------------------------------------------------------
+        private void PanelSearchDateDay_MouseDown(object sender, MouseEventArgs e)
+        {
+            PanelMoving = true;
+            HoldPosX = e.X;
+            HoldPosY = e.Y;
+        }
+        //------------------------------------------------------------
+        private void PanelSearchDateDay_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (PanelMoving == true)
+            {
+                PanelSearchDateDay.Location = new System.Drawing.Point((PanelSearchDateDay.Location.X + e.X - HoldPosX), (PanelSearchDateDay.Location.Y + e.Y - HoldPosY));
+            }
+        }
+
+        //------------------------------------------------------------
+        private void PanelSearchDateDay_MouseUp(object sender, MouseEventArgs e)
+        {
+            PanelMoving = false;
+        }
+
+        //------------------------------------------------------------
+        private void PanelSearchDateDay_DoubleClick(object sender, EventArgs e)
+        {
+            Dispose_PanelSearchDateDay();
+        }
+
+
+        //********************************************************************************
+       //■■■SearchDate■■■ day title
+        private void Creat_LabelSearchDateDayTitle()
+        {
+            if (LabelSearchDateDayTitle != null)
+            { LabelSearchDateDayTitle.Dispose(); }
+
+
+            LabelSearchDateDayTitle = new Label();
+            PanelSearchDateDay.Controls.Add(LabelSearchDateDayTitle);
+            LabelSearchDateDayTitle.Location = new System.Drawing.Point((int)(5 * MagnifXAnalysisWindow), (int)(10 * MagnifYAnalysisWindow));
+            LabelSearchDateDayTitle.Font = new System.Drawing.Font(BasicFontName, (float)(9.0 * MagnifFontSize));
+            LabelSearchDateDayTitle.AutoSize = true;
+            LabelSearchDateDayTitle.Text = NameLabelSearchDateDayTitle;
+        }
+
+
+
 
 
         //********************************************************************************
@@ -625,6 +692,101 @@ namespace DorleMex
             ButtonSearchDate08Month.Font = new Font(BasicFontName, (float)(12.0 * MagnifFontSize));
             ButtonSearchDate08Month.Text = string.Format("{0}", PDAT_A2Parameter.MonthFolderName[8]);
             ButtonSearchDate08Month.Click += new EventHandler(ButtonSearchDate08Month_Click);
+        }
+        //------------------------------------------------------------
+        private void ButtonSearchDate08Month_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedMonth = PDAT_A2Parameter.MonthFolderName[8];
+            LabelSearchedMonth.Text = string.Format(FormatLabelSearchedMonth, PDAT_A2Parameter.DaySearchParam.AssignedMonth);
+
+            FindDayCanedates();
+
+            Dispose_PanelSearchDateMonth();
+            Init_PanelSearchDateDay();
+        }
+
+
+        //********************************************************************************
+       //■■■SearchDate■■■ "09月" button 
+        private void Creat_ButtonSearchDate09Month()
+        {
+            if (ButtonSearchDate09Month != null)
+            { ButtonSearchDate09Month.Dispose(); }
+
+            ButtonSearchDate09Month = new Button();
+            PanelSearchDateMonth.Controls.Add(ButtonSearchDate09Month);
+            ButtonSearchDate09Month.Location = new Point((int)(152 * MagnifXAnalysisWindow), (int)(258 * MagnifYAnalysisWindow));
+            ButtonSearchDate09Month.Size = new Size((int)(146 * MagnifXAnalysisWindow), (int)(113 * MagnifYAnalysisWindow));
+            ButtonSearchDate09Month.Font = new Font(BasicFontName, (float)(12.0 * MagnifFontSize));
+            ButtonSearchDate09Month.Text = string.Format("{0}", PDAT_A2Parameter.MonthFolderName[9]);
+            ButtonSearchDate09Month.Click += new EventHandler(ButtonSearchDate09Month_Click);
+        }
+        //------------------------------------------------------------
+        private void ButtonSearchDate09Month_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedMonth = PDAT_A2Parameter.MonthFolderName[9];
+            LabelSearchedMonth.Text = string.Format(FormatLabelSearchedMonth, PDAT_A2Parameter.DaySearchParam.AssignedMonth);
+
+            FindDayCanedates();
+
+            Dispose_PanelSearchDateMonth();
+            Init_PanelSearchDateDay();
+        }
+
+
+        //********************************************************************************
+       //■■■SearchDate■■■ "10月" button 
+        private void Creat_ButtonSearchDate10Month()
+        {
+            if (ButtonSearchDate10Month != null)
+            { ButtonSearchDate10Month.Dispose(); }
+
+            ButtonSearchDate10Month = new Button();
+            PanelSearchDateMonth.Controls.Add(ButtonSearchDate10Month);
+            ButtonSearchDate10Month.Location = new Point((int)(299 * MagnifXAnalysisWindow), (int)(258 * MagnifYAnalysisWindow));
+            ButtonSearchDate10Month.Size = new Size((int)(146 * MagnifXAnalysisWindow), (int)(113 * MagnifYAnalysisWindow));
+            ButtonSearchDate10Month.Font = new Font(BasicFontName, (float)(12.0 * MagnifFontSize));
+            ButtonSearchDate10Month.Text = string.Format("{0}", PDAT_A2Parameter.MonthFolderName[10]);
+            ButtonSearchDate10Month.Click += new EventHandler(ButtonSearchDate10Month_Click);
+        }
+        //------------------------------------------------------------
+        private void ButtonSearchDate10Month_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedMonth = PDAT_A2Parameter.MonthFolderName[10];
+            LabelSearchedMonth.Text = string.Format(FormatLabelSearchedMonth, PDAT_A2Parameter.DaySearchParam.AssignedMonth);
+
+            FindDayCanedates();
+
+            Dispose_PanelSearchDateMonth();
+            Init_PanelSearchDateDay();
+        }
+
+
+        //********************************************************************************
+       //■■■SearchDate■■■ "11月" button 
+        private void Creat_ButtonSearchDate11Month()
+        {
+            if (ButtonSearchDate11Month != null)
+            { ButtonSearchDate11Month.Dispose(); }
+
+            ButtonSearchDate11Month = new Button();
+            PanelSearchDateMonth.Controls.Add(ButtonSearchDate11Month);
+            ButtonSearchDate11Month.Location = new Point((int)(446 * MagnifXAnalysisWindow), (int)(258 * MagnifYAnalysisWindow));
+            ButtonSearchDate11Month.Size = new Size((int)(146 * MagnifXAnalysisWindow), (int)(113 * MagnifYAnalysisWindow));
+            ButtonSearchDate11Month.Font = new Font(BasicFontName, (float)(12.0 * MagnifFontSize));
+            ButtonSearchDate11Month.Text = string.Format("{0}", PDAT_A2Parameter.MonthFolderName[11]);
+            ButtonSearchDate11Month.Click += new EventHandler(ButtonSearchDate11Month_Click);
+        }
+        //------------------------------------------------------------
+        private void ButtonSearchDate11Month_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedMonth = PDAT_A2Parameter.MonthFolderName[11];
+            LabelSearchedMonth.Text = string.Format(FormatLabelSearchedMonth, PDAT_A2Parameter.DaySearchParam.AssignedMonth);
+
+            FindDayCanedates();
+
+            Dispose_PanelSearchDateMonth();
+            Init_PanelSearchDateDay();
         }
     }
 }

@@ -22,11 +22,11 @@ namespace DorleMex
                 PDAT_C2Constant.MeasureConfig_Type temp = PDAT_A2Parameter.TempRemote0[Number].MeasureConfig;
                 switch (temp)
                 {
-                    case PDAT_C2Constant.MeasureConfig_Type.Port:
+                    case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                         Locad_SelectedADCData();
                         break;
 
-                    case PDAT_C2Constant.MeasureConfig_Type.Analog:
+                    case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                         Locad_SelectedPortData();
                         break;
 
@@ -42,13 +42,13 @@ namespace DorleMex
                 PDAT_A2Parameter.SelectedDispRemote0 = 0;
                 switch (PDAT_A2Parameter.TempRemote0[Number].MeasureConfig)
                 {
-                    case PDAT_C2Constant.MeasureConfig_Type.Port:
+                    case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                         PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length);
                         PDAT_A2Parameter.DispRemote0ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0];
                         Assign_Remote0MagnifParams(PDAT_A2Parameter.SelectedDispRemote0);
                         break;
 
-                    case PDAT_C2Constant.MeasureConfig_Type.Analog:
+                    case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                         PDAT_A2Parameter.DispRemote0PortData = PDAT_C2Parameter.Init_PortData(PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length);
                         PDAT_A2Parameter.DispRemote0PortData = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0];
                         break;

@@ -182,7 +182,7 @@ namespace DorleMex
             this.LabelRemote0Graph0PermittedMax.Location = new Point((int) (120f * MagnifXAnalysisWindow), (int) (30f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0PermittedMax.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0PermittedMax.AutoSize = true;
-            string format = this.NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
+            string format = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
             this.LabelRemote0Graph0PermittedMax.Text = string.Format(format, PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
         }
 
@@ -197,7 +197,7 @@ namespace DorleMex
             this.LabelRemote0Graph0PermittedMin.Location = new Point((int) (270f * MagnifXAnalysisWindow), (int) (30f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0PermittedMin.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0PermittedMin.AutoSize = true;
-            string format = this.NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
+            string format = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
             this.LabelRemote0Graph0PermittedMin.Text = string.Format(format, PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
         }
 
@@ -212,8 +212,8 @@ namespace DorleMex
             this.ButtonRemote0Graph0OnePointMag.Location = new Point((int) (2f * MagnifXAnalysisWindow), (int) (90f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0OnePointMag.Size = new Size((int) (66f * MagnifXAnalysisWindow), (int) (40f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0OnePointMag.Font = new Font(BasicFontName, 9f * MagnifFontSize, FontStyle.Bold);
-            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
-            this.ButtonRemote0Graph0OnePointMag.Text = this.NameButtonRemoteGraphOnePointMag;
+            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0OnePointMag.Text = NameButtonRemoteGraphOnePointMag;
             this.ButtonRemote0Graph0OnePointMag.Click += new EventHandler(this.ButtonRemote0Graph0OnePointMag_Click);
         }
 
@@ -221,8 +221,8 @@ namespace DorleMex
         {
             PDAT_A2Parameter.Remote0OnePointMagMode[0] = !PDAT_A2Parameter.Remote0OnePointMagMode[0];
             PDAT_A2Parameter.Remote0TwoPointMagMode[0] = false;
-            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
-            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
             PDAT_A2Parameter.Remote0ADCPointRange[0].Magnification = 1;
             this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
             if (PDAT_A2Parameter.Remote0OnePointMagMode[0])
@@ -231,7 +231,7 @@ namespace DorleMex
             }
             else
             {
-                this.ButtonRemote0Graph0OnePointMag.Text = this.NameButtonRemoteGraphOnePointMag;
+                this.ButtonRemote0Graph0OnePointMag.Text = NameButtonRemoteGraphOnePointMag;
                 this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                 this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
                 this.GraphBoxRemote0Channel(0);
@@ -251,8 +251,8 @@ namespace DorleMex
             this.ButtonRemote0Graph0TwoPointMag.Location = new Point((int) (2f * MagnifXAnalysisWindow), (int) (140f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0TwoPointMag.Size = new Size((int) (66f * MagnifXAnalysisWindow), (int) (40f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0TwoPointMag.Font = new Font(BasicFontName, 9f * MagnifFontSize, FontStyle.Bold);
-            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
-            this.ButtonRemote0Graph0TwoPointMag.Text = this.NameButtonRemoteGraphTwoPointMag;
+            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0TwoPointMag.Text = NameButtonRemoteGraphTwoPointMag;
             this.ButtonRemote0Graph0TwoPointMag.Click += new EventHandler(this.ButtonRemote0Graph0TwoPointMag_Click);
         }
 
@@ -260,8 +260,8 @@ namespace DorleMex
         {
             PDAT_A2Parameter.Remote0TwoPointMagMode[0] = !PDAT_A2Parameter.Remote0TwoPointMagMode[0];
             PDAT_A2Parameter.Remote0OnePointMagMode[0] = false;
-            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
-            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(this.ButtonRemoteGraphOnColor) : Color.FromName(this.ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
+            this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
             if (PDAT_A2Parameter.Remote0TwoPointMagMode[0])
             {
                 PDAT_A2Parameter.Remote0StartDrawPoint[0] = 0;
@@ -271,7 +271,7 @@ namespace DorleMex
             }
             else
             {
-                this.ButtonRemote0Graph0TwoPointMag.Text = this.NameButtonRemoteGraphTwoPointMag;
+                this.ButtonRemote0Graph0TwoPointMag.Text = NameButtonRemoteGraphTwoPointMag;
                 this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                 this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
                 this.GraphBoxRemote0Channel(0);
@@ -320,7 +320,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Kind.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Kind.AutoSize = true;
             this.LabelRemote0Channel0Kind.BringToFront();
-            this.LabelRemote0Channel0Kind.Text = string.Format(this.FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            this.LabelRemote0Channel0Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
         }
 
         private void Creat_LabelRemote0Channel0Info()
@@ -335,7 +335,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Info.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Info.AutoSize = true;
             this.LabelRemote0Channel0Info.BringToFront();
-            this.LabelRemote0Channel0Info.Text = string.Format(this.FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote1.Channel0.ChannelInfo);
+            this.LabelRemote0Channel0Info.Text = string.Format(FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote1.Channel0.ChannelInfo);
         }
 
         private void Creat_LabelRemote0Channel0Location()
@@ -364,7 +364,7 @@ namespace DorleMex
             this.PanelRemote0Channel0Statistics.Location = new Point((int) (250f * MagnifXAnalysisWindow), (int) (625f * MagnifYAnalysisWindow));
             this.PanelRemote0Channel0Statistics.Size = new Size((int) (170f * MagnifXAnalysisWindow), (int) (150f * MagnifYAnalysisWindow));
             this.PanelRemote0Channel0Statistics.BorderStyle = BorderStyle.Fixed3D;
-            this.PanelRemote0Channel0Statistics.BackColor = Color.FromName(this.BackColorPanelRemoteChannelStatistics);
+            this.PanelRemote0Channel0Statistics.BackColor = Color.FromName(BackColorPanelRemoteChannelStatistics);
             this.PanelRemote0Channel0Statistics.MouseClick += new MouseEventHandler(this.PanelRemote0Channel0Statistics_MouseClick);
         }
 
@@ -383,7 +383,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Total.Location = new Point((int) (5f * MagnifXAnalysisWindow), (int) (5f * MagnifYAnalysisWindow));
             this.LabelRemote0Channel0Total.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Total.AutoSize = true;
-            this.LabelRemote0Channel0Total.Text = string.Format(this.FormatLabelRemoteChannelTotal, PDAT_A2Parameter.Remote0Statistics[0].Number);
+            this.LabelRemote0Channel0Total.Text = string.Format(FormatLabelRemoteChannelTotal, PDAT_A2Parameter.Remote0Statistics[0].Number);
         }
 
         private void Creat_LabelRemote0Channel0RecordedMax()
@@ -397,7 +397,7 @@ namespace DorleMex
             this.LabelRemote0Channel0RecordedMax.Location = new Point((int) (5f * MagnifXAnalysisWindow), (int) (30f * MagnifYAnalysisWindow));
             this.LabelRemote0Channel0RecordedMax.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0RecordedMax.AutoSize = true;
-            this.LabelRemote0Channel0RecordedMax.Text = string.Format(this.FormatLabelRemoteChannelRecordedMax, PDAT_A2Parameter.Remote0Statistics[0].Maximum);
+            this.LabelRemote0Channel0RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax, PDAT_A2Parameter.Remote0Statistics[0].Maximum);
         }
 
         private void Creat_LabelRemote0Channel0RecordedMin()
@@ -411,7 +411,7 @@ namespace DorleMex
             this.LabelRemote0Channel0RecordedMin.Location = new Point((int) (5f * MagnifXAnalysisWindow), (int) (55f * MagnifYAnalysisWindow));
             this.LabelRemote0Channel0RecordedMin.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0RecordedMin.AutoSize = true;
-            this.LabelRemote0Channel0RecordedMin.Text = string.Format(this.FormatLabelRemoteChannelRecordedMin, PDAT_A2Parameter.Remote0Statistics[0].Minimum);
+            this.LabelRemote0Channel0RecordedMin.Text = string.Format(FormatLabelRemoteChannelRecordedMin, PDAT_A2Parameter.Remote0Statistics[0].Minimum);
         }
 
         private void Creat_LabelRemote0Channel0Average()
@@ -425,7 +425,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Average.Location = new Point((int) (5f * MagnifXAnalysisWindow), (int) (80f * MagnifYAnalysisWindow));
             this.LabelRemote0Channel0Average.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Average.AutoSize = true;
-            this.LabelRemote0Channel0Average.Text = string.Format(this.FormatLabelRemoteChannelAverage, PDAT_A2Parameter.Remote0Statistics[0].Average);
+            this.LabelRemote0Channel0Average.Text = string.Format(FormatLabelRemoteChannelAverage, PDAT_A2Parameter.Remote0Statistics[0].Average);
         }
 
         private void Creat_LabelRemote0Channel0Sigma()
@@ -439,7 +439,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Sigma.Location = new Point((int) (5f * MagnifXAnalysisWindow), (int) (105f * MagnifYAnalysisWindow));
             this.LabelRemote0Channel0Sigma.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Sigma.AutoSize = true;
-            this.LabelRemote0Channel0Sigma.Text = string.Format(this.FormatLabelRemoteChannelSigma, PDAT_A2Parameter.Remote0Statistics[0].Sigma);
+            this.LabelRemote0Channel0Sigma.Text = string.Format(FormatLabelRemoteChannelSigma, PDAT_A2Parameter.Remote0Statistics[0].Sigma);
         }
 
         private void Creat_ButtonRemote0Graph0AllData()
@@ -453,7 +453,7 @@ namespace DorleMex
             this.ButtonRemote0Graph0AllData.Location = new Point((int) (250f * MagnifXAnalysisWindow), (int) (490f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0AllData.Size = new Size((int) (75f * MagnifXAnalysisWindow), (int) (40f * MagnifYAnalysisWindow));
             this.ButtonRemote0Graph0AllData.Font = new Font(BasicFontName, 9f * MagnifFontSize, FontStyle.Bold);
-            this.ButtonRemote0Graph0AllData.Text = this.NameButtonRemoteGraphAllData;
+            this.ButtonRemote0Graph0AllData.Text = NameButtonRemoteGraphAllData;
             this.ButtonRemote0Graph0AllData.Click += new EventHandler(this.ButtonRemote0Graph0AllData_Click);
         }
 

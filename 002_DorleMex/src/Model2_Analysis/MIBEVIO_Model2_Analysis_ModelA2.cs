@@ -2,12 +2,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.IO.Ports;
-using MIBEVIO_Common_Model2;
+using PDAT_Common_Model2;
 
 
 namespace DorleMex
 {
-	public partial class MIBEVIO_Model2_Analysis : System.Windows.Forms.Form
+	public partial class PDAT_Model2_Analysis : System.Windows.Forms.Form
 	{
 		/************************************************************************/
 		/// <summary>
@@ -34,46 +34,46 @@ namespace DorleMex
 				//稼働時間全体集計
             g.DrawString("稼働時間全体集計", FontLabelTitle0, BrushPrintColorBlack, TopX + 20, TopY + 30);
             g.DrawString(string.Format("測定時間帯 : {0} 時 {1:00} 分 〜 {2} 時 {3:00} 分迄",
-                MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStart.Hour, MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStart.Minute,
-                MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStop.Hour, MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStop.Minute), FontLabelTitle0, BrushPrintColorBlack, TopX + 20, TopY + 30 + 22);
+                PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Minute,
+                PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Minute), FontLabelTitle0, BrushPrintColorBlack, TopX + 20, TopY + 30 + 22);
 			g.DrawString(string.Format("稼働時間全体 : {0} 分 {1:00} 秒  ({2} 秒)", 
-                MIBEVIO_A2Parameter.Remote0PortTimeAll.TotalTime / 60, MIBEVIO_A2Parameter.Remote0PortTimeAll.TotalTime % 60, 
-                MIBEVIO_A2Parameter.Remote0PortTimeAll.TotalTime), FontLabelTitle0, BrushPrintColorBlack, TopX + 20, TopY + 30 + 44);
+                PDAT_A2Parameter.Remote0PortTimeAll.TotalTime / 60, PDAT_A2Parameter.Remote0PortTimeAll.TotalTime % 60, 
+                PDAT_A2Parameter.Remote0PortTimeAll.TotalTime), FontLabelTitle0, BrushPrintColorBlack, TopX + 20, TopY + 30 + 44);
 
 			g.DrawString("指標名"   ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 66);
 			g.DrawString("稼働時間" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 66);
 			g.DrawString("秒数換算" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 66);
 			g.DrawString("割合(%)"  ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 66);
 			g.DrawString("作業状況" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 88);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.Measured / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.Measured % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 88);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.Measured)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 88);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.Measured / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 88);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.Measured / 60, PDAT_A2Parameter.GALBEDORDaySum.Measured % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 88);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.Measured)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 88);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.Measured / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 88);
 			g.DrawString("電源投入" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 110);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.PowerUpTime / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.PowerUpTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 110);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.PowerUpTime)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 110);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.PowerUpTime / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 110);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.PowerUpTime / 60, PDAT_A2Parameter.GALBEDORDaySum.PowerUpTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 110);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.PowerUpTime)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 110);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.PowerUpTime / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 110);
 			g.DrawString("型取付け" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 132);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.DieOnTime / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.DieOnTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 132);
-			g.DrawString(string.Format("({0} 秒)", MIBEVIO_A2Parameter.GALBEDORDaySum.DieOnTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 132);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.DieOnTime / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 132);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.DieOnTime / 60, PDAT_A2Parameter.GALBEDORDaySum.DieOnTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 132);
+			g.DrawString(string.Format("({0} 秒)", PDAT_A2Parameter.GALBEDORDaySum.DieOnTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 132);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.DieOnTime / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 132);
 			g.DrawString("設備稼働" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 154);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.OAtWorkTime / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.OAtWorkTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 154);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.OAtWorkTime)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 154);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.OAtWorkTime / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 154);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.OAtWorkTime / 60, PDAT_A2Parameter.GALBEDORDaySum.OAtWorkTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 154);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.OAtWorkTime)                  , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 154);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.OAtWorkTime / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 154);
 			g.DrawString("エラー停止", FontLabelTitle0,BrushPrintColorBlack, TopX + 20     , TopY + 30 + 176);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.StopTime / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.StopTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 176);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.StopTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 176);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.StopTime / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 176);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.StopTime / 60, PDAT_A2Parameter.GALBEDORDaySum.StopTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 176);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.StopTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 176);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.StopTime / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 176);
 			g.DrawString("**** 特殊計算値 ****",FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 198);
 			FontLabelTitle0 = new System.Drawing.Font(BasicFontName, 12, FontStyle.Regular);
 			g.DrawString("暖気運転" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 220);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.WarmUpTime / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.WarmUpTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 220);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.WarmUpTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 220);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.WarmUpTime / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 220);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.WarmUpTime / 60, PDAT_A2Parameter.GALBEDORDaySum.WarmUpTime % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 220);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.WarmUpTime)                   , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 220);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.WarmUpTime / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 220);
 			g.DrawString("生産稼働" ,FontLabelTitle0, BrushPrintColorBlack, TopX + 20      , TopY + 30 + 242);
-            g.DrawString(string.Format("{0} 分 {1:00} 秒", MIBEVIO_A2Parameter.GALBEDORDaySum.OnProduction / 60, MIBEVIO_A2Parameter.GALBEDORDaySum.OnProduction % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 242);
-			g.DrawString(string.Format("({0} 秒)"  , MIBEVIO_A2Parameter.GALBEDORDaySum.OnProduction)                 , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 242);
-			g.DrawString(string.Format("{0:0.00} %", 100.0 * MIBEVIO_A2Parameter.GALBEDORDaySum.OnProduction / MIBEVIO_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 242);
+            g.DrawString(string.Format("{0} 分 {1:00} 秒", PDAT_A2Parameter.GALBEDORDaySum.OnProduction / 60, PDAT_A2Parameter.GALBEDORDaySum.OnProduction % 60), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 150, TopY + 30 + 242);
+			g.DrawString(string.Format("({0} 秒)"  , PDAT_A2Parameter.GALBEDORDaySum.OnProduction)                 , FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 300, TopY + 30 + 242);
+			g.DrawString(string.Format("{0:0.00} %", 100.0 * PDAT_A2Parameter.GALBEDORDaySum.OnProduction / PDAT_A2Parameter.GALBEDORDaySum.Measured), FontLabelTitle0, BrushPrintColorBlack, TopX + 20 + 450, TopY + 30 + 242);
 		}
 
 
@@ -108,15 +108,15 @@ namespace DorleMex
 			g.DrawString("生産稼働", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + 330);
 
 			//時間
-			g.DrawString(string.Format("{0} 時 {1:00} 分", MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStart.Hour, MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStart.Minute), FontLabelTitle1, BrushPrintColorBlack, 700 + TopX, 362 + TopY);
-			g.DrawString(string.Format("{0} 時 {1:00} 分", MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStop.Hour, MIBEVIO_A2Parameter.LimitTimeRemote0.TotalStop.Minute), FontLabelTitle1, BrushPrintColorBlack, 80 + TopX, 362 + TopY);
+			g.DrawString(string.Format("{0} 時 {1:00} 分", PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Minute), FontLabelTitle1, BrushPrintColorBlack, 700 + TopX, 362 + TopY);
+			g.DrawString(string.Format("{0} 時 {1:00} 分", PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Minute), FontLabelTitle1, BrushPrintColorBlack, 80 + TopX, 362 + TopY);
 
             uint TotalMeasurementCountGALBEDORPrintPort = 0;
-            for (int iCount = 0; iCount < MIBEVIO_A2Parameter.NumberRemote0Selected; iCount++)
+            for (int iCount = 0; iCount < PDAT_A2Parameter.NumberRemote0Selected; iCount++)
             {
-                if (MIBEVIO_A2Parameter.TempRemote0Active[iCount])
+                if (PDAT_A2Parameter.TempRemote0Active[iCount])
                 {
-                    TotalMeasurementCountGALBEDORPrintPort = TotalMeasurementCountGALBEDORPrintPort + (uint)MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
+                    TotalMeasurementCountGALBEDORPrintPort = TotalMeasurementCountGALBEDORPrintPort + (uint)PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
                 }
             }
 			if (TotalMeasurementCountGALBEDORPrintPort > 0)
@@ -129,39 +129,39 @@ namespace DorleMex
 				uint TotalMeasurementCountGPrintPortPitch4 = TotalMeasurementCountGALBEDORPrintPort;
 				uint TotalMeasurementCountGPrintPortPitch5 = TotalMeasurementCountGALBEDORPrintPort;
 				uint TotalMeasurementCountGPrintPortPitch6 = TotalMeasurementCountGALBEDORPrintPort;
-				for (int iCount = 0; iCount < MIBEVIO_A2Parameter.NumberRemote0Selected; iCount++)
+				for (int iCount = 0; iCount < PDAT_A2Parameter.NumberRemote0Selected; iCount++)
 				{
-					if (MIBEVIO_A2Parameter.TempRemote0Active[iCount] == true)
+					if (PDAT_A2Parameter.TempRemote0Active[iCount] == true)
 					{
-						for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 						{
-							if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT7) > 0)
+							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT7) > 0)
 							{
                                 trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDOROnWork), 55f);
 							}
-							else if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT6) > 0)
+							else if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT6) > 0)
 							{
                                 trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDORWormUp), 55f);
 							}
-							else if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT0) > 0)
+							else if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT0) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(MIBEVIO_C2Constant.EnumColor_PortDispColorIndex(MIBEVIO_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), 55f);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), 55f);
 							}
 							else
 							{
 								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 55f);
 							}
-                            g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch0 * fStepUpPrintForGALBEDOR + 5f), (int)(MIBEVIO_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch0 - 1) * fStepUpPrintForGALBEDOR + 5f), (int)(MIBEVIO_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY);
+                            g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch0 * fStepUpPrintForGALBEDOR + 5f), (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch0 - 1) * fStepUpPrintForGALBEDOR + 5f), (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY);
 							TotalMeasurementCountGPrintPortPitch0 = TotalMeasurementCountGPrintPortPitch0 - 1;
 						}
 					}
-					if (MIBEVIO_A2Parameter.TempRemote0[iCount].Port0.Active == true)
+					if (PDAT_A2Parameter.TempRemote0[iCount].Port0.Active == true)
 					{
-						for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 						{
-							if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT0) > 0)
+							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT0) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(MIBEVIO_C2Constant.EnumColor_PortDispColorIndex(MIBEVIO_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
 							}
 							else
 							{
@@ -173,15 +173,15 @@ namespace DorleMex
 					}
 					else
 					{
-                        TotalMeasurementCountGPrintPortPitch1 = TotalMeasurementCountGPrintPortPitch1 - (uint)MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
+                        TotalMeasurementCountGPrintPortPitch1 = TotalMeasurementCountGPrintPortPitch1 - (uint)PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
 					}
-					if (MIBEVIO_A2Parameter.TempRemote0[iCount].Port1.Active == true)
+					if (PDAT_A2Parameter.TempRemote0[iCount].Port1.Active == true)
 					{
-						for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 						{
-							if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT1) > 0)
+							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT1) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(MIBEVIO_C2Constant.EnumColor_PortDispColorIndex(MIBEVIO_A2Parameter.TempRemote0[iCount].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
 							}
 							else
 							{
@@ -193,15 +193,15 @@ namespace DorleMex
 					}
 					else
 					{
-                        TotalMeasurementCountGPrintPortPitch2 = TotalMeasurementCountGPrintPortPitch2 - (uint)MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
+                        TotalMeasurementCountGPrintPortPitch2 = TotalMeasurementCountGPrintPortPitch2 - (uint)PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
 					}
-					if (MIBEVIO_A2Parameter.TempRemote0[iCount].Port2.Active == true)
+					if (PDAT_A2Parameter.TempRemote0[iCount].Port2.Active == true)
 					{
-						for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 						{
-							if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT2) > 0)
+							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT2) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(MIBEVIO_C2Constant.EnumColor_PortDispColorIndex(MIBEVIO_A2Parameter.TempRemote0[iCount].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
 							}
 							else
 							{
@@ -213,15 +213,15 @@ namespace DorleMex
 					}
 					else
 					{
-                        TotalMeasurementCountGPrintPortPitch3 = TotalMeasurementCountGPrintPortPitch3 - (uint)MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
+                        TotalMeasurementCountGPrintPortPitch3 = TotalMeasurementCountGPrintPortPitch3 - (uint)PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
 					}
-					if (MIBEVIO_A2Parameter.TempRemote0[iCount].Port3.Active == true)
+					if (PDAT_A2Parameter.TempRemote0[iCount].Port3.Active == true)
 					{
-                        for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0[iCount].CurrentPosition; iCount1++)
+                        for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0[iCount].CurrentPosition; iCount1++)
 						{
-							if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT3) > 0)
+							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT3) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(MIBEVIO_C2Constant.EnumColor_PortDispColorIndex(MIBEVIO_A2Parameter.TempRemote0[iCount].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
 							}
 							else
 							{
@@ -233,12 +233,12 @@ namespace DorleMex
 					}
 					else
 					{
-                        TotalMeasurementCountGPrintPortPitch4 = TotalMeasurementCountGPrintPortPitch4 - (uint)MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
+                        TotalMeasurementCountGPrintPortPitch4 = TotalMeasurementCountGPrintPortPitch4 - (uint)PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length;
 					}
 					//bit6
-					for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+					for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 					{
-						if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT6) > 0)
+						if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT6) > 0)
 						{
                             trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDORWormUp), FontSizeLabelAnalysisTitle);
 						}
@@ -250,9 +250,9 @@ namespace DorleMex
 						TotalMeasurementCountGPrintPortPitch5 = TotalMeasurementCountGPrintPortPitch5 - 1;
 					}
 					//bit7
-					for (int iCount1 = 0; iCount1 < MIBEVIO_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
+					for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
 					{
-						if ((MIBEVIO_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & MIBEVIO_A2Parameter.GALBEDORBitAssignment.BIT7) > 0)
+						if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT7) > 0)
 						{
                             trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDOROnWork), FontSizeLabelAnalysisTitle);
 						}

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows.Threading;
 
-using PDAT_LC12_Controller;
-using PDAT_LC12_Control;
 using PDAT_Common_Model2;
 
 

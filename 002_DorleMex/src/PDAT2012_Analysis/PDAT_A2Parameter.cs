@@ -371,6 +371,7 @@ internal class PDAT_A2Parameter: PDAT_Common_Model2.PDAT_C2Parameter
     internal static Remote_Type DispRemote1 = Init_Remote();
     internal static ADCData_Type DispRemote1ADCData = Init_ADCData(43200);
     internal static PortData_Type DispRemote1PortData = Init_PortData(43200);
+    internal static int DispRemote1DispMode = 0;
     internal static PortData_Type Remote1PortData = Init_PortData(2048);
     internal static DispADCRect_Type Remote1DispADCRect = Init_DispADCRect();
     internal static DispPortRect_Type Remote1DispPortRect = Init_DispPortRect();

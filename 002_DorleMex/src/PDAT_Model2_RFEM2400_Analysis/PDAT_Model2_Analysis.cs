@@ -4,8 +4,6 @@ using System.IO.Ports;
 using System.Security.Principal;
 using System.Windows.Forms;
 
-using PDAT_Common_Model2.PDAT_A1_Parameter;
-using PDAT_Common_Model2.PDAT_RFEM2400_General;
 
 namespace DorleMex
 {

@@ -287,6 +287,7 @@ namespace DorleMex
             PDAT_A2Parameter.Remote1EndDrawPoint[ 2 ] = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1;
             RichTextRemote1Graph2DataBox.Text = DispRemote1NormalDataString( 2 );
         }
+        private enum emErrorStatus{ Ch1SupperAbsolute = 1, Ch1LowerAbsolute = 2, Ch2SupperAbsolute = 4, Ch2LowerAbsolute = 8, Ch3SupperAbsolute = 16, Ch3LowerAbsolute = 32, ExceedCheck = 64, UseAve = 128 }
 //リッチテキストボックスで異常状態に応じた矢印
         /// <summary>
         /// エラー状態を文字列に変換する。

@@ -11,6 +11,12 @@ namespace DorleMex
     public partial class PDAT_Model2_Analysis : Form
     {
 
+        // 時間位置ラベルの行番号
+        static class STLabel_Type
+        {
+            internal const int ST0 = 0, ST1 = 1, ST2 = 2, ST3 = 3, ST4 = 4, ST5 = 5;
+        }
+
         private void Init_PanelRemote0AllTimePosition(int PosX, int PosY)
         {
             Creat_PanelRemote0AllTimePosition(PosX, PosY);
@@ -23,12 +29,12 @@ namespace DorleMex
             LabelRemote0AllTimePositionST4 = Creat_LabelRemote0AllTimePositionST(STLabel_Type.ST4);
             LabelRemote0AllTimePositionST5 = Creat_LabelRemote0AllTimePositionST(STLabel_Type.ST5);
 
-            LabelRemote0AllTimePositionST0.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST0);
-            LabelRemote0AllTimePositionST1.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST1);
-            LabelRemote0AllTimePositionST2.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST2);
-            LabelRemote0AllTimePositionST3.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST3);
-            LabelRemote0AllTimePositionST4.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST4);
-            LabelRemote0AllTimePositionST5.Text = string.Format(this.FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST5);
+            LabelRemote0AllTimePositionST0.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST0);
+            LabelRemote0AllTimePositionST1.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST1);
+            LabelRemote0AllTimePositionST2.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST2);
+            LabelRemote0AllTimePositionST3.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST3);
+            LabelRemote0AllTimePositionST4.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST4);
+            LabelRemote0AllTimePositionST5.Text = string.Format(FormatLabelRemoteAllTimePositionST, PDAT_A2Parameter.TimePosition.ST5);
 
         }
 
@@ -97,12 +103,12 @@ namespace DorleMex
 
             switch (PDAT_A2Parameter.DispRemote0.MeasureConfig)
             {
-                case PDAT_C2Constant.MeasureConfig_Type.ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
 
                     Init_Remote0DisplayADCResult();
 
                     break;
-                case PDAT_C2Constant.MeasureConfig_Type.PORT:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     Init_Remote0DisplayPortResult();
                     break;
                 default:
@@ -127,8 +133,8 @@ namespace DorleMex
             PanelRemote0GeneralReportPrint.Location = new System.Drawing.Point(
                 (int)(960f * this.MagnifXAnalysisWindow), (int)(90f * this.MagnifYAnalysisWindow));
             PanelRemote0GeneralReportPrint.Size = new System.Drawing.Size((int)(290f * this.MagnifXAnalysisWindow), (int)(260f * this.MagnifYAnalysisWindow));
-            PanelRemote0GeneralReportPrint.Font = new Font(this.BasicFontName, 10f * this.MagnifFontSize);
-            PanelRemote0GeneralReportPrint.BackColor = System.Drawing.Color.FromName(this.BackColorPanelRemoteGeneralReportPrint);
+            PanelRemote0GeneralReportPrint.Font = new Font(BasicFontName, 10f * this.MagnifFontSize);
+            PanelRemote0GeneralReportPrint.BackColor = System.Drawing.Color.FromName(BackColorPanelRemoteGeneralReportPrint);
             PanelRemote0GeneralReportPrint.BorderStyle = BorderStyle.Fixed3D;
             PanelRemote0GeneralReportPrint.BringToFront();
             PanelRemote0GeneralReportPrint.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(PanelRemote0GeneralReportPrint_MouseDoubleClick);
@@ -177,8 +183,8 @@ namespace DorleMex
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.ButtonRemote0GeneralPrintXLSReport);
             ButtonRemote0GeneralPrintXLSReport.Location = new System.Drawing.Point((int)(180f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
             ButtonRemote0GeneralPrintXLSReport.Size = new System.Drawing.Size((int)(80f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
-            ButtonRemote0GeneralPrintXLSReport.Font = new Font(this.BasicFontName, 10f * this.MagnifFontSize);
-            ButtonRemote0GeneralPrintXLSReport.Text = this.NameButtonRemoteGeneralPrintXLSReport;
+            ButtonRemote0GeneralPrintXLSReport.Font = new Font(BasicFontName, 10f * this.MagnifFontSize);
+            ButtonRemote0GeneralPrintXLSReport.Text = NameButtonRemoteGeneralPrintXLSReport;
             ButtonRemote0GeneralPrintXLSReport.Click += new EventHandler(ButtonRemote0GeneralPrintXLSReport_Click);
             ButtonRemote0GeneralPrintXLSReport.MouseLeave += new EventHandler(ButtonRemote0GeneralPrintXLSReport_MouseLeave);
             ButtonRemote0GeneralPrintXLSReport.MouseHover += new EventHandler(ButtonRemote0GeneralPrintXLSReport_MouseHover);
@@ -219,10 +225,10 @@ namespace DorleMex
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.LabelRemote0GeneralPrintFileName);
             LabelRemote0GeneralPrintFileName.Location = new System.Drawing.Point((int)(160f * this.MagnifXAnalysisWindow), (int)(10f * this.MagnifYAnalysisWindow));
 
-            LabelRemote0GeneralPrintFileName.Font = new System.Drawing.Font(this.BasicFontName, 8f * this.MagnifFontSize);
+            LabelRemote0GeneralPrintFileName.Font = new System.Drawing.Font(BasicFontName, 8f * this.MagnifFontSize);
             LabelRemote0GeneralPrintFileName.AutoSize = true;
 
-            LabelRemote0GeneralPrintFileName.Text = string.Format(this.FormatLabelRemoteGeneralPrintFileName, "C:MTCXLSHolder");
+            LabelRemote0GeneralPrintFileName.Text = string.Format(FormatLabelRemoteGeneralPrintFileName, "C:MTCXLSHolder");
 
         }
 
@@ -238,8 +244,8 @@ namespace DorleMex
             ButtonRemote0GeneralPrintISOReport.Location = new System.Drawing.Point(
                 (int)(180f * this.MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * this.MagnifYAnalysisWindow));
             ButtonRemote0GeneralPrintISOReport.Size = new System.Drawing.Size((int)(80f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
-            ButtonRemote0GeneralPrintISOReport.Font = new Font(this.BasicFontName, 10f * this.MagnifFontSize);
-            ButtonRemote0GeneralPrintISOReport.Text = this.NameButtonRemoteGeneralPrintISOReport;
+            ButtonRemote0GeneralPrintISOReport.Font = new Font(BasicFontName, 10f * this.MagnifFontSize);
+            ButtonRemote0GeneralPrintISOReport.Text = NameButtonRemoteGeneralPrintISOReport;
             ButtonRemote0GeneralPrintISOReport.Click += new EventHandler(ButtonRemote0GeneralPrintISOReport_Click);
 
 
@@ -270,8 +276,8 @@ namespace DorleMex
             ButtonRemote0GeneralDayReport.Location = new System.Drawing.Point(
                 (int)(180f * this.MagnifXAnalysisWindow), (int)(110f * this.MagnifYAnalysisWindow));
             ButtonRemote0GeneralDayReport.Size = new System.Drawing.Size((int)(80f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
-            ButtonRemote0GeneralDayReport.Font = new Font(this.BasicFontName, 10f * this.MagnifFontSize);
-            ButtonRemote0GeneralDayReport.Text = this.NameButtonRemoteGeneralDayReport;
+            ButtonRemote0GeneralDayReport.Font = new Font(BasicFontName, 10f * this.MagnifFontSize);
+            ButtonRemote0GeneralDayReport.Text = NameButtonRemoteGeneralDayReport;
             ButtonRemote0GeneralDayReport.Click += new EventHandler(ButtonRemote0GeneralDayReport_Click);
 
 
@@ -300,10 +306,10 @@ namespace DorleMex
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.RichTextRemote0PrintComment);
             RichTextRemote0PrintComment.Location = new System.Drawing.Point((int)(10f * this.MagnifXAnalysisWindow), (int)(150f * this.MagnifYAnalysisWindow));
             RichTextRemote0PrintComment.Size = new System.Drawing.Size((int)(270f * this.MagnifXAnalysisWindow), (int)(100f * this.MagnifYAnalysisWindow));
-            RichTextRemote0PrintComment.Font = new Font(this.BasicFontName, 11f * this.MagnifFontSize);
+            RichTextRemote0PrintComment.Font = new Font(BasicFontName, 11f * this.MagnifFontSize);
             RichTextRemote0PrintComment.BorderStyle = BorderStyle.Fixed3D;
             RichTextRemote0PrintComment.Focus();
-            RichTextRemote0PrintComment.Text = this.CommentRichTextRemotePrintComment;
+            RichTextRemote0PrintComment.Text = CommentRichTextRemotePrintComment;
 
 
 
@@ -319,7 +325,7 @@ namespace DorleMex
             LabelRemote0GeneralDayCompany = new Label();
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.LabelRemote0GeneralDayCompany);
             LabelRemote0GeneralDayCompany.Location = new System.Drawing.Point((int)(10f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
-            LabelRemote0GeneralDayCompany.Font = new System.Drawing.Font(this.BasicFontName, 10f * this.MagnifFontSize);
+            LabelRemote0GeneralDayCompany.Font = new System.Drawing.Font(BasicFontName, 10f * this.MagnifFontSize);
             LabelRemote0GeneralDayCompany.AutoSize = true;
             LabelRemote0GeneralDayCompany.Text = string.Format("会社名:  {0}",PDAT_A2Parameter.Company.CompanyName);
             LabelRemote0GeneralDayCompany.MouseClick += new MouseEventHandler(LabelRemote0GeneralDayCompany_MouseClick);
@@ -351,7 +357,7 @@ namespace DorleMex
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.TextBoxRemote0GeneralDayCompany);
             TextBoxRemote0GeneralDayCompany.Location = new System.Drawing.Point((int)(50f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
             TextBoxRemote0GeneralDayCompany.Size = new System.Drawing.Size((int)(120f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
-            TextBoxRemote0GeneralDayCompany.Font = new System.Drawing.Font(this.BasicFontName, 10f * this.MagnifFontSize);
+            TextBoxRemote0GeneralDayCompany.Font = new System.Drawing.Font(BasicFontName, 10f * this.MagnifFontSize);
             TextBoxRemote0GeneralDayCompany.BringToFront();
             TextBoxRemote0GeneralDayCompany.Focus();
             TextBoxRemote0GeneralDayCompany.MouseDoubleClick += new MouseEventHandler(TextBoxRemote0GeneralDayCompany_MouseDoubleClick);
@@ -385,7 +391,7 @@ namespace DorleMex
             LabelRemote0GeneralDayPerson = new Label();
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.LabelRemote0GeneralDayPerson);
             LabelRemote0GeneralDayPerson.Location = new System.Drawing.Point((int)(10f * this.MagnifXAnalysisWindow), (int)(65f * this.MagnifYAnalysisWindow));
-            LabelRemote0GeneralDayPerson.Font = new System.Drawing.Font(this.BasicFontName, 10f * this.MagnifFontSize);
+            LabelRemote0GeneralDayPerson.Font = new System.Drawing.Font(BasicFontName, 10f * this.MagnifFontSize);
             LabelRemote0GeneralDayPerson.AutoSize = true;
             LabelRemote0GeneralDayPerson.Text = string.Format("担当者名 {0}", PDAT_A2Parameter.Company.PersonInCharge);
             LabelRemote0GeneralDayPerson.MouseClick += new MouseEventHandler(LabelRemote0GeneralDayPerson_MouseClick);

@@ -269,7 +269,7 @@ namespace PDAT_RFEM2400_Model2
 		{
 			bool priority = true;
 			
-			if(Priority != PDAT_C2Constant.PortDispPriorityIndex_Type.NONE)
+			if(Priority != PDAT_C2Constant.PortDispPriorityIndex_Type.NoPriority)
 			{
 				switch(PortNumber)
 				{

@@ -214,20 +214,20 @@ namespace PDAT_RFEM2400_Model2
             Creat_LabelProductName01();
 			switch(PDAT_M2Parameter.Remote[1].ShowPageSelect)
 			{
-			case PDAT_C2Constant.ShowPageSelect_Type.Port:		// 次回の計測結果で再表示
+			case PDAT_C2Constant.ShowPageSelect_Type.PortPage:		// 次回の計測結果で再表示
 				Dispose_PanelNode01Port();
 				Init_PanelNode01Port();
 																// PortRect用長方形領域寸法計算
 				PDAT_M2Parameter.PortRect[1]	= Calcul_PortRect(1);	// 個別ポートグラフＸ座標計算
 				break;
-			case PDAT_C2Constant.ShowPageSelect_Type.Channel:
+			case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:
 				Dispose_PanelNode01Channel();
 				Init_PanelNode01Channel();
 				Show_LimitLineMainRemote01(true);
 				Show_GraphMainRemote01(0, PDAT_M2Parameter.Remote[1].LastDisplayed);
 				Calcul_ADCRect(0);									// ADCRect用長方形領域寸法計算
 				break;
-			case PDAT_C2Constant.ShowPageSelect_Type.Report:
+			case PDAT_C2Constant.ShowPageSelect_Type.ComplexPage:
 
 				break;
 			}
@@ -396,15 +396,15 @@ namespace PDAT_RFEM2400_Model2
 			
 			switch(PDAT_M2Parameter.Remote[0].ShowPageSelect)
 			{
-				case PDAT_C2Constant.ShowPageSelect_Type.Port:			// 個別ポートのグラフを表示
+				case PDAT_C2Constant.ShowPageSelect_Type.PortPage:			// 個別ポートのグラフを表示
 				Dispose_PanelNode00Channel();							// Channel表示時の区画の削除
 				Init_PanelNode00Port();									// ポート用に初期化
 				break;
-				case PDAT_C2Constant.ShowPageSelect_Type.Channel:		// チャンネルのグラフを表示
+				case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:		// チャンネルのグラフを表示
 				Dispose_PanelNode00Port();								// Port表示時の区画の削除
 				Init_PanelNode00Channel();
 				break;
-				case PDAT_C2Constant.ShowPageSelect_Type.Report:		// レポート用に初期化
+				case PDAT_C2Constant.ShowPageSelect_Type.ComplexPage:		// レポート用に初期化
 				
 				break;
 			}

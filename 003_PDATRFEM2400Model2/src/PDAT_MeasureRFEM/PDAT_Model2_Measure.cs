@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using System.Media;
-using CMN = PDAT_Common_Model2.PDAT_Common_Model2_Measure;
 using RFEM = PDAT_RFEM2400_Model2.PDAT_Model2_Measure;
 using R2400 = LPR2430ERAV2.Constant;
 using ERA = LPR2430ERAV2.Constant;

@@ -25,7 +25,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort2Direction.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
 
             ComboBoxNodeCondPort2Direction.Items.Clear();
-            ComboBoxNodeCondPort2Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Inactive));
+            ComboBoxNodeCondPort2Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
             ComboBoxNodeCondPort2Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
             ComboBoxNodeCondPort2Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Output));
 
@@ -93,9 +93,9 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort2AlarmStatus.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
 
             ComboBoxNodeCondPort2AlarmStatus.Items.Clear();
-            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Beginning));
-            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.OutOfAlarmRange));
-            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.InAlarmRange));
+            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+            ComboBoxNodeCondPort2AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
 
             ComboBoxNodeCondPort2AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port2.AlarmStatus);
 

@@ -1,11 +1,5 @@
 using LPR2430ERAV2;
-using LPR2430ERAV2.Const;
-using LPR2430ERAV2.Packets;
-using LPR2430ERAV2.Packets.Common;
-using LPR2430ERAV2.Packets.DSP.ADCDataAF;
-using LPR2430ERAV2.Utils;
 using PDAT_Common_Model2;
-using PDAT_RFEM2400_Model2.Jiki.Alarm;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -94,7 +94,7 @@ namespace PDAT_RFEM2400_Model2
 							PDAT_M2Parameter.Remote[Remote_Index].RemoteName = tempStr;
 						}
 					}
-					if(PDAT_M2Parameter.Node[RemoteNumber].NodeHardWare == PDAT_Common_Model2.PDAT_C2Constant.NodeHardWare_Type.Double_10H)
+					if(PDAT_M2Parameter.Node[RemoteNumber].NodeHardWare == PDAT_Common_Model2.PDAT_C2Constant.NodeHardWare_Type.Type3)
 					{
 						LPR2430ERAV2.Parameter.Sending.Bank = 6;
 						LPR2430ERAV2.Parameter.Sending.Reg = 0;

@@ -2,10 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using PDAT_M2Constant = PDAT_Common_Model2.PDAT_Model2_Constant;
-using PDAT_M2Parameter = PDAT_Common_Model2.PDAT_Model2_Parameter;
-using PDAT_M2Function = PDAT_Common_Model2.PDAT_Model2_Function;
-using LPR2430ERA_V2;
 
 namespace PDAT_RFEM2400_Model2
 {

@@ -343,11 +343,11 @@ namespace PDAT_RFEM2400_Model2
             
             switch (PDAT_M2Parameter.Remote[1].ShowPageSelect)
             {
-                case PDAT_C2Constant.ShowPageSelect_Type.Port:
+                case PDAT_C2Constant.ShowPageSelect_Type.PortPage:
                     Dispose_PanelNode01Channel();
                     Init_PanelNode01Port();
                     break;
-                case PDAT_C2Constant.ShowPageSelect_Type.Channel:
+                case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:
                     Dispose_PanelNode01Port();
                     Init_PanelNode01Channel();
                     break;

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Runtime;
 using System.Windows.Forms;
 
-using PDAT_A1Parameter = PDAT_Common_Model2.PDAT_Model2_Parameter;
-using PDAT_A2Parameter = PDAT_Common_Model2.PDAT_Model2_Parameter;
 
 namespace DorleMex
 {

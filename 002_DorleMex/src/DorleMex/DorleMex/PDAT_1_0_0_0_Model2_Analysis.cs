@@ -522,6 +522,456 @@ namespace DorleMex
             this.Init_PanelSearchDateRemote();
         }
 
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate00Day()
+        {
+            if (this.ButtonSearchDate00Day != null)
+            {
+                this.ButtonSearchDate00Day.Dispose();
+            }
+
+            this.ButtonSearchDate00Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate00Day);
+            this.ButtonSearchDate00Day.Location = new Point((int)(1f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate00Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate00Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate00Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[0]);
+
+            this.ButtonSearchDate00Day.Click += this.ButtonSearchDate00Day_Click;
+        }
+
+        private void ButtonSearchDate00Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[0];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate01Day()
+        {
+            if (this.ButtonSearchDate01Day != null)
+            {
+                this.ButtonSearchDate01Day.Dispose();
+            }
+
+            this.ButtonSearchDate01Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate01Day);
+            this.ButtonSearchDate01Day.Location = new Point((int)(125f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate01Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate01Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate01Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[1]);
+
+            this.ButtonSearchDate01Day.Click += this.ButtonSearchDate01Day_Click;
+        }
+
+        private void ButtonSearchDate01Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[1];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate02Day()
+        {
+            if (this.ButtonSearchDate02Day != null)
+            {
+                this.ButtonSearchDate02Day.Dispose();
+            }
+
+            this.ButtonSearchDate02Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate02Day);
+            this.ButtonSearchDate02Day.Location = new Point((int)(249f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate02Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate02Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate02Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[2]);
+
+            this.ButtonSearchDate02Day.Click += this.ButtonSearchDate02Day_Click;
+        }
+
+        private void ButtonSearchDate02Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[2];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate03Day()
+        {
+            if (this.ButtonSearchDate03Day != null)
+            {
+                this.ButtonSearchDate03Day.Dispose();
+            }
+
+            this.ButtonSearchDate03Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate03Day);
+            this.ButtonSearchDate03Day.Location = new Point((int)(373f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate03Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate03Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate03Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[3]);
+
+            this.ButtonSearchDate03Day.Click += this.ButtonSearchDate03Day_Click;
+        }
+
+        private void ButtonSearchDate03Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[3];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate04Day()
+        {
+            if (this.ButtonSearchDate04Day != null)
+            {
+                this.ButtonSearchDate04Day.Dispose();
+            }
+
+            this.ButtonSearchDate04Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate04Day);
+            this.ButtonSearchDate04Day.Location = new Point((int)(497f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate04Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate04Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate04Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[4]);
+
+            this.ButtonSearchDate04Day.Click += this.ButtonSearchDate04Day_Click;
+        }
+
+        private void ButtonSearchDate04Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[4];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate05Day()
+        {
+            if (this.ButtonSearchDate05Day != null)
+            {
+                this.ButtonSearchDate05Day.Dispose();
+            }
+
+            this.ButtonSearchDate05Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate05Day);
+            this.ButtonSearchDate05Day.Location = new Point((int)(621f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate05Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate05Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate05Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[5]);
+
+            this.ButtonSearchDate05Day.Click += this.ButtonSearchDate05Day_Click;
+        }
+
+        private void ButtonSearchDate05Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[5];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate06Day()
+        {
+            if (this.ButtonSearchDate06Day != null)
+            {
+                this.ButtonSearchDate06Day.Dispose();
+            }
+
+            this.ButtonSearchDate06Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate06Day);
+            this.ButtonSearchDate06Day.Location = new Point((int)(745f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate06Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate06Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate06Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[6]);
+
+            this.ButtonSearchDate06Day.Click += this.ButtonSearchDate06Day_Click;
+        }
+
+        private void ButtonSearchDate06Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[6];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate07Day()
+        {
+            if (this.ButtonSearchDate07Day != null)
+            {
+                this.ButtonSearchDate07Day.Dispose();
+            }
+
+            this.ButtonSearchDate07Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate07Day);
+            this.ButtonSearchDate07Day.Location = new Point((int)(869f * MagnifXAnalysisWindow), (int)(30f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate07Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate07Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate07Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[7]);
+
+            this.ButtonSearchDate07Day.Click += this.ButtonSearchDate07Day_Click;
+        }
+
+        private void ButtonSearchDate07Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[7];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate08Day()
+        {
+            if (this.ButtonSearchDate08Day != null)
+            {
+                this.ButtonSearchDate08Day.Dispose();
+            }
+
+            this.ButtonSearchDate08Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate08Day);
+            this.ButtonSearchDate08Day.Location = new Point((int)(1f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate08Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate08Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate08Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[8]);
+
+            this.ButtonSearchDate08Day.Click += this.ButtonSearchDate08Day_Click;
+        }
+
+        private void ButtonSearchDate08Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[8];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate09Day()
+        {
+            if (this.ButtonSearchDate09Day != null)
+            {
+                this.ButtonSearchDate09Day.Dispose();
+            }
+
+            this.ButtonSearchDate09Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate09Day);
+            this.ButtonSearchDate09Day.Location = new Point((int)(125f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate09Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate09Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate09Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[9]);
+
+            this.ButtonSearchDate09Day.Click += this.ButtonSearchDate09Day_Click;
+        }
+
+        private void ButtonSearchDate09Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[9];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate10Day()
+        {
+            if (this.ButtonSearchDate10Day != null)
+            {
+                this.ButtonSearchDate10Day.Dispose();
+            }
+
+            this.ButtonSearchDate10Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate10Day);
+            this.ButtonSearchDate10Day.Location = new Point((int)(249f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate10Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate10Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate10Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[10]);
+
+            this.ButtonSearchDate10Day.Click += this.ButtonSearchDate10Day_Click;
+        }
+
+        private void ButtonSearchDate10Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[10];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate11Day()
+        {
+            if (this.ButtonSearchDate11Day != null)
+            {
+                this.ButtonSearchDate11Day.Dispose();
+            }
+
+            this.ButtonSearchDate11Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate11Day);
+            this.ButtonSearchDate11Day.Location = new Point((int)(373f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate11Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate11Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate11Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[11]);
+
+            this.ButtonSearchDate11Day.Click += this.ButtonSearchDate11Day_Click;
+        }
+
+        private void ButtonSearchDate11Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[11];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate12Day()
+        {
+            if (this.ButtonSearchDate12Day != null)
+            {
+                this.ButtonSearchDate12Day.Dispose();
+            }
+
+            this.ButtonSearchDate12Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate12Day);
+            this.ButtonSearchDate12Day.Location = new Point((int)(497f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate12Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate12Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate12Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[12]);
+
+            this.ButtonSearchDate12Day.Click += this.ButtonSearchDate12Day_Click;
+        }
+
+        private void ButtonSearchDate12Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[12];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate13Day()
+        {
+            if (this.ButtonSearchDate13Day != null)
+            {
+                this.ButtonSearchDate13Day.Dispose();
+            }
+
+            this.ButtonSearchDate13Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate13Day);
+            this.ButtonSearchDate13Day.Location = new Point((int)(621f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate13Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate13Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate13Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[13]);
+
+            this.ButtonSearchDate13Day.Click += this.ButtonSearchDate13Day_Click;
+        }
+
+        private void ButtonSearchDate13Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[13];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
+        //PANEL SearchDate 検索財布　Days of month 　日付表示
+        private void Creat_ButtonSearchDate14Day()
+        {
+            if (this.ButtonSearchDate14Day != null)
+            {
+                this.ButtonSearchDate14Day.Dispose();
+            }
+
+            this.ButtonSearchDate14Day = new Button();
+            this.PanelSearchDateDay.Controls.Add(this.ButtonSearchDate14Day);
+            this.ButtonSearchDate14Day.Location = new Point((int)(745f * MagnifXAnalysisWindow), (int)(172f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate14Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
+            this.ButtonSearchDate14Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
+
+            this.ButtonSearchDate14Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[14]);
+
+            this.ButtonSearchDate14Day.Click += this.ButtonSearchDate14Day_Click;
+        }
+
+        private void ButtonSearchDate14Day_Click(object sender, EventArgs e)
+        {
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[14];
+            this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+
+            FindRemoteCanedates();
+
+            this.Dispose_PanelSearchDateDay();
+            this.Init_PanelSearchDateRemote();
+        }
+
         //PANEL SearchDateRemote  財布　検索測定子機選択
         private void Creat_PanelSearchDateRemote()
         {

@@ -47,13 +47,13 @@ namespace DorleMex
                 Load_SelectedData(false, 0);
                 switch (PDAT_A2Parameter.TempRemote0[0].MeasureConfig)
                 {
-                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_AnalogChannel:
+                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                         Init_Remote0SelectedChannelGraph();
                         break;
-                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_PulseInputPort:
+                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                         Init_Remote0SelectedPortGraph();
                         break;
-                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_NoMeasure:
+                    case PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
                         break;
                 }
                 Dispose_PanelSearchDateRemote();

@@ -302,29 +302,6 @@ namespace DorleMex
             e.DrawString(String.Format(FormatOutOfBoundZeroValueNumber, PDAT_A2Parameter.Remote1OutOfBound.ZeroValueNumber), fMsGM, TextMsGM, TopX, 390 + TopY + 20);
             e.DrawString(String.Format(FormatOutOfBoundOutCommunicationNumber, PDAT_A2Parameter.Remote1OutOfBound.OutCommunicationNumber), fMsGM, TextMsGM, TopX, 390 + TopY + 40);
         }
-        private const int SizeYPanelRemoteGeneralReportPrint = 260;
-        //'----- リモート　印刷関連
-
-        //' A2Form2-----
-        private const string FontNamePrintDocument = "ＭＳ Ｐ 明朝";   //印刷フォント名
-        private const string PrintPenColor = "black";
-        private const int TopYGraphBoxChannel = 32;
-        //'----- リモート　印刷（リモート1）関連
-
-        //' A2Form2-----異常値関連
-
-        private const string NamePrintAbnormaldataTitle = "異常値データ情報";
-        private const string NamePrintAbnormaldataCH0 = "第１チャンネル異常値データ情報";
-        private const string NamePrintAbnormaldataCH1 = "第２チャンネル異常値データ情報";
-        private const string NamePrintAbnormaldataCH2 = "第３チャンネル異常値データ情報";
-        private const string NamePrintNoUpAbnormalData = "上限逸脱値はありませんでした";
-        private const string NamePrintNoLowAbnormalData = "下限逸脱値はありませんでした";
-        private const string FormatOutOfBoundUpperLimitOffNumber = "上限逸脱回数　　{0} 回";
-        private const string NameOutOfBoundUpperLimitOffValue = "上限逸脱最高値 ";
-        private const string FormatOutOfBoundLowerLimitOffNumber = "下限逸脱回数　　{0} 回";
-        private const string NameOutOfBoundLowerLimitOffValue = "下限逸脱最低値 ";
-        private const string FormatOutOfBoundZeroValueNumber = "ゼロ測定値応答　{0} 回";
-        private const string FormatOutOfBoundOutCommunicationNumber = "通信エラー回数　{0} 回";
 
         private void Look_Remote1OutOfBound(int Number)
         {

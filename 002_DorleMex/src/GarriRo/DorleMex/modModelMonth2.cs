@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using PDAT_Model2;
 
 namespace DorleMex
 {
@@ -82,7 +81,7 @@ namespace DorleMex
         private void Display_ButtonSearchMonthRemote()
         //割り当てられたボタンのみ表示する（下側から使用する）
         {
-            for (int i = 0; i < PDAT_A2Parameter.MfgDateTimeString.Length; i++)
+            for (int i = 0; i < PDAT_A2Parameter.MonthMACFolderName.Length; i++)
             {
                 switch (i)
                 {

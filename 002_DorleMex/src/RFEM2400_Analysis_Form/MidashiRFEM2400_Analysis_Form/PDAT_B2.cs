@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using PDAT_A2Ctrl = PDAT_A2Control.PDAT_A2Control;
-using PDAT_A2P = PDAT_A2Parameter.PDAT_A2Parameter;
 
 namespace DorleMex
 {

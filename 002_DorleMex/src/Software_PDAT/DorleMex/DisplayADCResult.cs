@@ -277,15 +277,15 @@ namespace DorleMex
             switch (PDAT_A2Parameter.DispRemote1.MeasureConfig)
             {
                 // ２ ＡＤＣ値表示
-                case PDAT_C2Constant.MeasureConfig_Type.AXIAL2_ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     Init_Remote1DisplayADCResult();
                     break;
                 // １ ＲＦモジュール測定値表示
-                case PDAT_C2Constant.MeasureConfig_Type.AXIAL1_PORT:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     Init_Remote1DisplayPortResult();
                     break;
                 // ０ ＲＦモジュール測定状態表示
-                case PDAT_C2Constant.MeasureConfig_Type.AXIAL0_ANT:
+                case PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
                     ; break;
 
             }

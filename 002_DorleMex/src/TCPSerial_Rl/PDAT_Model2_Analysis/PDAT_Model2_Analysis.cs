@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using VelbevexCommon;
-using PDAT_RFEM2400_Console;
 
 namespace DorleMex
 {

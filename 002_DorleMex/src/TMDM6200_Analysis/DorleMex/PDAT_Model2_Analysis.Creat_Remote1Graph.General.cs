@@ -54,7 +54,7 @@ namespace DorleMex
             this.ButtonRemote1GeneralGraph0Print.Location = new Point((int)(1027 * MagnifXAnalysisWindow), (int)(51 * MagnifYAnalysisWindow));
             this.ButtonRemote1GeneralGraph0Print.Size = new Size((int)(70 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.ButtonRemote1GeneralGraph0Print.Font = new Font(BasicFontName, 9 * MagnifFontSize);
-            this.ButtonRemote1GeneralGraph0Print.BackColor = Color.FromName(this.BackColorPanelRemoteGraphChannel0);
+            this.ButtonRemote1GeneralGraph0Print.BackColor = Color.FromName(BackColorPanelRemoteGraphChannel0);
             this.ButtonRemote1GeneralGraph0Print.Text = NameButtonRemoteGeneralGraph0Print;
 
             //'--- 印刷機能を組み込む
@@ -141,7 +141,7 @@ namespace DorleMex
             this.ButtonRemote1GeneralPortPrint.Location = new Point((int)(1087 * MagnifXAnalysisWindow), (int)(8 * MagnifYAnalysisWindow));
             this.ButtonRemote1GeneralPortPrint.Size = new Size((int)(90 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.ButtonRemote1GeneralPortPrint.Font = new Font(BasicFontName, 9 * MagnifFontSize);
-            this.ButtonRemote1GeneralPortPrint.BackColor = Color.FromName(this.BackColorButtonRemoteGeneralPortPrint);
+            this.ButtonRemote1GeneralPortPrint.BackColor = Color.FromName(BackColorButtonRemoteGeneralPortPrint);
             this.ButtonRemote1GeneralPortPrint.Text = "報告書印刷";
 
             //'--- 印刷機能を組み込む

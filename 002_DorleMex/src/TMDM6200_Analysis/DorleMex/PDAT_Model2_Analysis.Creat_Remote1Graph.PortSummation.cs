@@ -61,7 +61,7 @@ namespace DorleMex
                 {
                     //'--- Get Port 0 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port0.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 1) > 0 ? 1 : 0);
 
@@ -70,7 +70,7 @@ namespace DorleMex
 
                     //'--- Get Port 1 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port1.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 2) > 0 ? 1 : 0);
                         TempPortSumming.SumPort1 += (PortDatum * DataTime);
@@ -78,7 +78,7 @@ namespace DorleMex
 
                     //'--- Get Port 2 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port2.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 4) > 0 ? 1 : 0);
                         TempPortSumming.SumPort2 += (PortDatum * DataTime);
@@ -86,7 +86,7 @@ namespace DorleMex
 
                     //'--- Get Port 3 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port3.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 8) > 0 ? 1 : 0);
                         TempPortSumming.SumPort3 += (PortDatum * DataTime);
@@ -94,7 +94,7 @@ namespace DorleMex
 
                     //'--- Get Port 4 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port4.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 16) > 0 ? 1 : 0);
                         TempPortSumming.SumPort4 += (PortDatum * DataTime);
@@ -102,7 +102,7 @@ namespace DorleMex
 
                     //'--- Get Port 5 ---------
                     if ((PDAT_A2Parameter.DispRemote1.Port5.Active == true) &&
-                        (PDAT_A2Parameter.DispRemote1.Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.input))
+                        (PDAT_A2Parameter.DispRemote1.Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         PortDatum = (UInt64)((PDAT_A2Parameter.Remote1PortData.PortData[Count] & 32) > 0 ? 1 : 0);
                         TempPortSumming.SumPort5 += (PortDatum * DataTime);

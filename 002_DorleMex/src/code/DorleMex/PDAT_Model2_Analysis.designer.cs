@@ -15,7 +15,7 @@ namespace DorleMex
             PDAT_A2Parameter.SelectedDispRemote0 = 6;
             switch (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig)
             {
-                case PDAT_C2Constant.MeasureConfig_Type.ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     int Channel0Length = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].Channel0.Length;
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
@@ -34,7 +34,7 @@ namespace DorleMex
                     }
                     PanelRemote0RemoteSelect.Visible = false;
                     break;
-                case PDAT_C2Constant.MeasureConfig_Type.Port:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
                     this.NewSegment_Remote0PortResult();
                     break;
@@ -69,7 +69,7 @@ namespace DorleMex
             PDAT_A2Parameter.SelectedDispRemote0 = 7;
             switch (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig)
             {
-                case PDAT_C2Constant.MeasureConfig_Type.ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     int Channel0Length = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].Channel0.Length;
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
@@ -88,7 +88,7 @@ namespace DorleMex
                     }
                     PanelRemote0RemoteSelect.Visible = false;
                     break;
-                case PDAT_C2Constant.MeasureConfig_Type.Port:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
                     this.NewSegment_Remote0PortResult();
                     break;
@@ -123,7 +123,7 @@ namespace DorleMex
             PDAT_A2Parameter.SelectedDispRemote0 = 8;
             switch (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig)
             {
-                case PDAT_C2Constant.MeasureConfig_Type.ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     int Channel0Length = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].Channel0.Length;
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
@@ -142,7 +142,7 @@ namespace DorleMex
                     }
                     PanelRemote0RemoteSelect.Visible = false;
                     break;
-                case PDAT_C2Constant.MeasureConfig_Type.Port:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
                     this.NewSegment_Remote0PortResult();
                     break;
@@ -177,7 +177,7 @@ namespace DorleMex
             PDAT_A2Parameter.SelectedDispRemote0 = 9;
             switch (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig)
             {
-                case PDAT_C2Constant.MeasureConfig_Type.ADC:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     int Channel0Length = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].Channel0.Length;
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
@@ -196,7 +196,7 @@ namespace DorleMex
                     }
                     PanelRemote0RemoteSelect.Visible = false;
                     break;
-                case PDAT_C2Constant.MeasureConfig_Type.Port:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
                     this.NewSegment_Remote0PortResult();
                     break;
@@ -451,74 +451,5 @@ namespace DorleMex
             PanelRemote1GraphChannel2.BringToFront();
         }
         #endregion
-
-        #region Fields
-
-        private const string BasicFontName = "ＭＳ　明朝";
-        
-        /// <summary>
-        /// 分析タイトルのフォントサイズ
-        /// </summary>
-        private const float FontSizeLabelAnalysisTitle = 20;
-
-        /// <summary>
-        /// スケジュールボタン上に表示する測定時刻のフォーマット
-        /// </summary>
-        private const string FormatButtonAssignedDate = "{0}時{1}分";
-
-        /// <summary>
-        /// 測定スケジュールボタン(=ボタン名)未割り当ての時の表示名
-        /// </summary>
-        private const string NameButtonNotAssigned = "未設定";
-
-        private const string NameButtonRemoteShowOtherPart = "他のグラフ";
-
-        /// <summary>
-        /// 他の選択ボタン上の文字
-        /// </summary>
-        private const string NameButtomRemoteReturnSelection = "他の選択";
-
-        /// <summary>
-        /// ラベルに表示する 回目の測定結果 のFormat文字列
-        /// </summary>
-        private const string FormatLabelRemoteGraphPortResultSegment = " {0} 回目の測定結果";
-        #endregion
-
-        #region Fields
-
-        private Panel PanelRemote0RemoteSelect;
-        private Button ButtonRemote0SearchDate00Go;
-        private Button ButtonRemote0SearchDate01Go;
-        private Button ButtonRemote0SearchDate02Go;
-        private Button ButtonRemote0SearchDate03Go;
-        private Button ButtonRemote0SearchDate04Go;
-        private Button ButtonRemote0SearchDate07Go;
-        private Button ButtonRemote0SearchDate08Go;
-        private Button ButtonRemote0SearchDate09Go;
-        private Button ButtonRemote0ShowOtherPart;
-        private Button ButtomRemote0ReturnSelection;
-        private Button ButtomRemote0ReturnToMain;
-        private Panel PanelPrint6Graphs;
-        private RadioButton RadioButtonFirstRemote;
-        private RadioButton RadioButtonSecondRemote;
-        #endregion
-
-        private Panel PanelRemote0GeneralInfo;
-        private Panel PanelRemote0GraphChannel0;
-        private Panel PanelRemote0GraphChannel1;
-        private Panel PanelRemote0GraphChannel2;
-        private Label LabelRemote0GraphPortResultSegment;
-        private bool PanelMoving;
-        private int HoldPosX;
-        private int HoldPosY;
-        private Panel PanelRemote1GeneralInfo;
-        private Panel PanelRemote1GraphChannel0;
-        private Panel PanelRemote1GraphChannel1;
-        private Panel PanelRemote1GraphChannel2;
-        private Panel PanelSearchDate;
-
-        float MagnifXAnalysisWindow;
-        float MagnifYAnalysisWindow;
-        float MagnifFontSize;
     }
 }

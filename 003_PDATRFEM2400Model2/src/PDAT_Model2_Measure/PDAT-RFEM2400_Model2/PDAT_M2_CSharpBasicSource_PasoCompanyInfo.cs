@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using LPR2430ERAV2;
 using PDAT_Common_Model2;
 using PDAT_RFEM2400_Model2.Properties;
-using PDAT_RFEM2400_Model2.Set;
 using Rectangle = System.Drawing.Rectangle;
 
 namespace PDAT_RFEM2400_Model2

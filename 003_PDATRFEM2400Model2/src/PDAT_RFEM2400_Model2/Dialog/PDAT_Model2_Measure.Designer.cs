@@ -169,8 +169,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			CheckBoxNodeCondChannel1Active = new CheckBox();
 			PanelConditionChannel1.Controls.Add(CheckBoxNodeCondChannel1Active);
-			CheckBoxNodeCondChannel1Active.Location = new Point((int)( 10.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 5.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			CheckBoxNodeCondChannel1Active.Font = new Font(PDAT_Model2_Measure.BasicFontName, 12.0F * PDAT_Model2_Measure.MagnifFontSize);
+			CheckBoxNodeCondChannel1Active.Location = new Point((int)( 10.0F * MagnifXMainWindow), (int)( 5.0F * MagnifYMainWindow));
+			CheckBoxNodeCondChannel1Active.Font = new Font(PDAT_Model2_Measure.BasicFontName, 12.0F * MagnifFontSize);
 			CheckBoxNodeCondChannel1Active.AutoSize = true;
 			CheckBoxNodeCondChannel1Active.Text = string.Format(PDAT_Model2_Measure.FormatCheckBoxNodeCondChannelActive, 2);
 			CheckBoxNodeCondChannel1Active.Checked = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.Active;
@@ -199,8 +199,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1Kind = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1Kind);
-			LabelNodeCondChannel1Kind.Location = new Point((int)( 130.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 7.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			LabelNodeCondChannel1Kind.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			LabelNodeCondChannel1Kind.Location = new Point((int)( 130.0F * MagnifXMainWindow), (int)( 7.0F * MagnifYMainWindow));
+			LabelNodeCondChannel1Kind.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1Kind.AutoSize = true;
 			LabelNodeCondChannel1Kind.BackColor = PDAT_C2Constant.EnumColor_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.Kind);
 			LabelNodeCondChannel1Kind.Text = PDAT_C2Constant.EnumName_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.Kind);
@@ -223,9 +223,9 @@ namespace PDAT_RFEM2400_Model2
 			
 			ComboBoxNodeCondChannel1Kind = new ComboBox();
 			PanelConditionChannel1.Controls.Add(ComboBoxNodeCondChannel1Kind);
-			ComboBoxNodeCondChannel1Kind.Location = new Point((int)( 130.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 5.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			ComboBoxNodeCondChannel1Kind.Size = new Size((int)( 120.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 20.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			ComboBoxNodeCondChannel1Kind.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			ComboBoxNodeCondChannel1Kind.Location = new Point((int)( 130.0F * MagnifXMainWindow), (int)( 5.0F * MagnifYMainWindow));
+			ComboBoxNodeCondChannel1Kind.Size = new Size((int)( 120.0F * MagnifXMainWindow), (int)( 20.0F * MagnifYMainWindow));
+			ComboBoxNodeCondChannel1Kind.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			ComboBoxNodeCondChannel1Kind.SelectionChangeCommitted += new EventHandler(ComboBoxNodeCondChannel1Kind_SelectionChangeCommitted);
 			ComboBoxNodeCondChannel1Kind.Items.Clear();
 			ComboBoxNodeCondChannel1Kind.Text = PDAT_C2Constant.EnumName_ChannelKind( PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.Kind );
@@ -322,8 +322,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1Info = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1Info);
-			LabelNodeCondChannel1Info.Location = new Point((int)( 5.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 40.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			LabelNodeCondChannel1Info.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			LabelNodeCondChannel1Info.Location = new Point((int)( 5.0F * MagnifXMainWindow), (int)( 40.0F * MagnifYMainWindow));
+			LabelNodeCondChannel1Info.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1Info.AutoSize = true;
 			LabelNodeCondChannel1Info.Text = string.Format(FormatLabelNodeCondChannelInfo, PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.ChannelInfo);
 			LabelNodeCondChannel1Info.MouseClick += new MouseEventHandler(LabelNodeCondChannel1Info_MouseClick);
@@ -353,9 +353,9 @@ namespace PDAT_RFEM2400_Model2
 			
 			TextBoxNodeCondChannel1Info = new TextBox();
 			PanelConditionChannel1.Controls.Add(TextBoxNodeCondChannel1Info);
-			TextBoxNodeCondChannel1Info.Location = new Point((int)( 105.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 38.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			TextBoxNodeCondChannel1Info.Size = new Size((int)( 150.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 20.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			TextBoxNodeCondChannel1Info.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			TextBoxNodeCondChannel1Info.Location = new Point((int)( 105.0F * MagnifXMainWindow), (int)( 38.0F * MagnifYMainWindow));
+			TextBoxNodeCondChannel1Info.Size = new Size((int)( 150.0F * MagnifXMainWindow), (int)( 20.0F * MagnifYMainWindow));
+			TextBoxNodeCondChannel1Info.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			TextBoxNodeCondChannel1Info.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.ChannelInfo;
 			TextBoxNodeCondChannel1Info.BringToFront();
 			TextBoxNodeCondChannel1Info.Focus();
@@ -391,8 +391,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1Location = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1Location);
-			LabelNodeCondChannel1Location.Location = new Point((int)( 5.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)(PDAT_Model2_Measure.LineSizeGraphLineNodePortWork * PDAT_Model2_Measure.MagnifYMainWindow));
-			LabelNodeCondChannel1Location.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			LabelNodeCondChannel1Location.Location = new Point((int)( 5.0F * MagnifXMainWindow), (int)(PDAT_Model2_Measure.LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+			LabelNodeCondChannel1Location.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1Location.AutoSize = true;
 			LabelNodeCondChannel1Location.BringToFront();
 			LabelNodeCondChannel1Location.Text = string.Format(FormatLabelNodeCondChannelLocation, PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.ChannelLocation);
@@ -423,9 +423,9 @@ namespace PDAT_RFEM2400_Model2
 			
 			TextBoxNodeCondChannel1Location = new TextBox();
 			PanelConditionChannel1.Controls.Add(TextBoxNodeCondChannel1Location);
-			TextBoxNodeCondChannel1Location.Location = new Point((int)( 105.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 58.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			TextBoxNodeCondChannel1Location.Size = new Size((int)( 150.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 20.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			TextBoxNodeCondChannel1Location.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			TextBoxNodeCondChannel1Location.Location = new Point((int)( 105.0F * MagnifXMainWindow), (int)( 58.0F * MagnifYMainWindow));
+			TextBoxNodeCondChannel1Location.Size = new Size((int)( 150.0F * MagnifXMainWindow), (int)( 20.0F * MagnifYMainWindow));
+			TextBoxNodeCondChannel1Location.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			TextBoxNodeCondChannel1Location.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel1.ChannelLocation;
 			TextBoxNodeCondChannel1Location.BringToFront();
 			TextBoxNodeCondChannel1Location.Focus();
@@ -461,8 +461,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1MaxMin = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1MaxMin);
-			LabelNodeCondChannel1MaxMin.Location = new Point((int)( 63.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 85.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			LabelNodeCondChannel1MaxMin.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			LabelNodeCondChannel1MaxMin.Location = new Point((int)( 63.0F * MagnifXMainWindow), (int)( 85.0F * MagnifYMainWindow));
+			LabelNodeCondChannel1MaxMin.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1MaxMin.AutoSize = true;
 			LabelNodeCondChannel1MaxMin.Text = PDAT_Model2_Measure.NameLabelNodeCondChannelMaxMin;
 		}
@@ -476,8 +476,8 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1MaxValue = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1MaxValue);
-			LabelNodeCondChannel1MaxValue.Location = new Point((int)( 5.0F * PDAT_Model2_Measure.MagnifXMainWindow), (int)( 105.0F * PDAT_Model2_Measure.MagnifYMainWindow));
-			LabelNodeCondChannel1MaxValue.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * PDAT_Model2_Measure.MagnifFontSize);
+			LabelNodeCondChannel1MaxValue.Location = new Point((int)( 5.0F * MagnifXMainWindow), (int)( 105.0F * MagnifYMainWindow));
+			LabelNodeCondChannel1MaxValue.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1MaxValue.AutoSize = true;
 			LabelNodeCondChannel1MaxValue.Text = PDAT_Model2_Measure.NameLabelNodeCondChannelMaxValue;
 		}

@@ -181,7 +181,7 @@ namespace PDAT_RFEM2400_Model2
 
 			switch (PDAT_M2Parameter.Remote[0].ShowPageSelect)
 			{
-				case PDAT_C2Constant.ShowPageSelect_Type.Port:
+				case PDAT_C2Constant.ShowPageSelect_Type.PortPage:
 					{
 						Dispose_PanelNode00Port();
 						
@@ -192,7 +192,7 @@ namespace PDAT_RFEM2400_Model2
 						break;
 					}
 					
-				case PDAT_C2Constant.ShowPageSelect_Type.Channel:
+				case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:
 					{
 						Dispose_PanelNode00Channel();
 						
@@ -207,7 +207,7 @@ namespace PDAT_RFEM2400_Model2
 						break;
 					}
 					
-				case PDAT_C2Constant.ShowPageSelect_Type.Router:
+				case PDAT_C2Constant.ShowPageSelect_Type.ComplexPage:
 					{
 						break;
 					}

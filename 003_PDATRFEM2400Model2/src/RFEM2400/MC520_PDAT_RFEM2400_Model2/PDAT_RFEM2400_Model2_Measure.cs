@@ -17,9 +17,9 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort3Direction.Size = new Size((int)(MagnifXMainWindow * (80)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
 			ComboBoxNodeCondPort3Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort3Direction.Items.Clear();
-			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Rx));
-			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Tx));
-			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.TxRx));
+			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
+			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Output));
+			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
 			ComboBoxNodeCondPort3Direction.Text = PDAT_C2Constant.EnumName_PortDirection(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port3.PortDiection);
 			ComboBoxNodeCondPort3Direction.BringToFront();
 			ComboBoxNodeCondPort3Direction.Focus();
@@ -69,9 +69,9 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort3AlarmStatus.Size = new Size((int)(MagnifXMainWindow * (100)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
 			ComboBoxNodeCondPort3AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort3AlarmStatus.Items.Clear();
-			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmNone));
-			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NeedsAcknowledge));
-			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AutoReport));
+			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
 			ComboBoxNodeCondPort3AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port3.AlarmStatus);
 			ComboBoxNodeCondPort3AlarmStatus.BringToFront();
 			ComboBoxNodeCondPort3AlarmStatus.Focus();

@@ -15,6 +15,21 @@ namespace PDAT_RFEM2400_Model2
         const int     SizeXStandardMainWindow = 1286;
         // 基準メインウィンドウサイズ Y方向ドット
         const int     SizeYStandardMainWindow = 738;
+        // 子機番号
+        const int     REMOTE00 = 0;
+        const int     REMOTE01 = 1;
+        const int     REMOTE02 = 2;
+        const int     REMOTE03 = 3;
+        const int     REMOTE04 = 4;
+        const int     REMOTE05 = 5;
+        const int     REMOTE06 = 6;
+        const int     REMOTE07 = 7;
+        // 測定チャンネル番号
+        const int     MeasureChannel00 = 0;
+        const int     MeasureChannel01 = 1;
+        const int     MeasureChannel02 = 2;
+        // 測定ポート番号
+        const int     MeasurePort00 = 0;
         // 現在のメインウィンドウサイズ X方向ドット
         private int   SizeXCurrentMainWindow = SizeXStandardMainWindow;
         // 現在のメインウィンドウサイズ Y方向ドット

@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using LPR2430ERAV2;
-using PDAT_M2Constant;
-using PDAT_C2Constant;
-using PDAT_M2Parameter;
-using PDAT_C2Parameter;
-using PDAT_M2FileSystem;
+using static PDAT_RFEM2400_Model2.PDAT_M2Constant;
+using static PDAT_Common_Model2.PDAT_C2Constant;
+using Constant = LPR2430ERAV2.Constant;
 
 // Drawing of Measured Data
 using System.Collections;       // For ArrayList
@@ -123,19 +121,19 @@ namespace PDAT_RFEM2400_Model2
                     {
                         switch (PDAT_M2Parameter.Remote[Ix].MeasureConfig)  
                         {
-                            case MeasureConfig_Type.ADC:
+                            case MeasureConfig_Type.ADCOnly:
                                 PDAT_M2Parameter.AlarmStatus[Ix] = PDAT_M2Parameter.Test_ADCAlarmStatus(Ix);  // See the definition of "AlarmStatus[16]"
                                 Disp_MeasuredADCResult(Ix);       // Display remote[Ix] measured results
                                 toolStripStatusLabelComment.Text = string.Format("通常測定: {0}", String_ADCLook());
                                 break;
 
-                            case MeasureConfig_Type.Port:
+                            case MeasureConfig_Type.PortOnly:
                                 PDAT_M2Parameter.AlarmStatus[Ix] = PDAT_M2Parameter.Test_PortAlarmStatus(Ix);
                                 Disp_MeasuredPortResult(Ix);
                                 toolStripStatusLabelComment.Text = string.Format("通常測定: {0}", String_PortLook());
                                 break;
 
-                            case MeasureConfig_Type.Both:
+                            case MeasureConfig_Type.PortADC:
                                 PDAT_M2Parameter.AlarmStatus[Ix] = PDAT_M2Parameter.Test_ADCAlarmStatus(Ix);
                                 Disp_MeasuredADCResult(Ix);
                                 PDAT_M2Parameter.AlarmStatus[Ix] |= PDAT_M2Parameter.Test_PortAlarmStatus(Ix);

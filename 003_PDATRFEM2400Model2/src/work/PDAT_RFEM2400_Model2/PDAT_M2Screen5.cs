@@ -20,12 +20,12 @@ namespace PDAT_RFEM2400_Model2
                                                                          , (int)(1UL * (58) * this.MagnifYMainWindow));
             this.TextBoxParsoCompanyInfoMobileNumber.Size = new Size((int)(1UL * (100) * this.MagnifXMainWindow)
                                                                     , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
-            this.TextBoxParsoCompanyInfoMobileNumber.Font = new Font(this.BasicFontName
+            this.TextBoxParsoCompanyInfoMobileNumber.Font = new Font(BasicFontName
                                                                      , 1UL * (10) * this.MagnifFontSize);
             this.TextBoxParsoCompanyInfoMobileNumber.BringToFront();
             this.TextBoxParsoCompanyInfoMobileNumber.Focus();
 
-            this.TextBoxParsoCompanyInfoMobileNumber.Text = this.PDAT_M2Parameter.Company.MobileNumber;
+            this.TextBoxParsoCompanyInfoMobileNumber.Text = PDAT_M2Parameter.Company.MobileNumber;
 
             this.TextBoxParsoCompanyInfoMobileNumber.MouseDoubleClick += new MouseEventHandler(this.TextBoxParsoCompanyInfoMobileNumber_MouseDoubleClick);     // マウスイベントハンドラ
         }
@@ -36,7 +36,7 @@ namespace PDAT_RFEM2400_Model2
                 case MouseButtons.Left:
                     if (this.TextBoxParsoCompanyInfoMobileNumber.Text != "")
                     {
-                        this.PDAT_M2Parameter.Company.MobileNumber = this.TextBoxParsoCompanyInfoMobileNumber.Text;
+                        PDAT_M2Parameter.Company.MobileNumber = this.TextBoxParsoCompanyInfoMobileNumber.Text;
                     }
                     break;
 
@@ -44,8 +44,8 @@ namespace PDAT_RFEM2400_Model2
                     break;
             }
 
-            this.LabelParsoCompanyInfoMobileNumber.Text = string.Format(this.FormatLabelParsoCompanyInfoMobileNumber
-                                                                        , this.PDAT_M2Parameter.Company.MobileNumber);
+            this.LabelParsoCompanyInfoMobileNumber.Text = string.Format(FormatLabelParsoCompanyInfoMobileNumber
+                                                                        , PDAT_M2Parameter.Company.MobileNumber);
 
             this.TextBoxParsoCompanyInfoMobileNumber.Dispose();
         }
@@ -63,10 +63,10 @@ namespace PDAT_RFEM2400_Model2
                                                              , (int)(1UL * (120) * this.MagnifYMainWindow));
             this.PanelParsonalLotNumber.Size = new Size((int)(1UL * (350) * this.MagnifXMainWindow)
                                                         , (int)(1UL * (300) * this.MagnifYMainWindow));
-            this.PanelParsonalLotNumber.Font = new Font(this.BasicFontName
+            this.PanelParsonalLotNumber.Font = new Font(BasicFontName
                                                         , 1UL * (10) * this.MagnifFontSize);
             this.PanelParsonalLotNumber.BorderStyle = BorderStyle.Fixed3D;
-            this.PanelParsonalLotNumber.BackColor = Color.FromName(this.BackColorPanelParsonalLotNumber);
+            this.PanelParsonalLotNumber.BackColor = Color.FromName(BackColorPanelParsonalLotNumber);
 
             this.PanelParsonalLotNumber.MouseDoubleClick += new MouseEventHandler(this.PanelParsonalLotNumber_MouseDoubleClick);      // マウスイベントハンドラ
             this.PanelParsonalLotNumber.MouseClick += new MouseEventHandler(this.PanelParsonalLotNumber_MouseClick);                  // マウスイベントハンドラ
@@ -82,12 +82,12 @@ namespace PDAT_RFEM2400_Model2
                         {
                             if (this.TextBoxParsonalNewLotNumber.Text != "")
                             {
-                                PDAT_C2Parameter.LotNumber[this.PDAT_M2Parameter.SelectedLotNumber] = this.TextBoxParsonalNewLotNumber.Text;
+                                PDAT_C2Parameter.LotNumber[PDAT_M2Parameter.SelectedLotNumber] = this.TextBoxParsonalNewLotNumber.Text;
                             }
                         }
-                        this.PDAT_M2Parameter.ChangeMade = true;
+                        PDAT_M2Parameter.ChangeMade = true;
                     }
-                    this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);
+                    this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);
                     break;
 
                 case MouseButtons.Right:
@@ -97,25 +97,25 @@ namespace PDAT_RFEM2400_Model2
             {
                 this.TextBoxParsonalNewLotNumber.Dispose();
             }
-            this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);
+            this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);
         }
         private void PanelParsonalLotNumber_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    if (this.PDAT_M2Parameter.ChangeMade)
+                    if (PDAT_M2Parameter.ChangeMade)
                     {
                         // 保存確認
-                        if (MessageBox.Show(this.MeassageLotNumberSave
-                                            , this.CaptionLotNumberSave
+                        if (MessageBox.Show(MeassageLotNumberSave
+                                            , CaptionLotNumberSave
                                             , MessageBoxButtons.YesNo
                                             , MessageBoxIcon.Information
                                             , MessageBoxDefaultButton.Button1)
                             == DialogResult.Yes)
                         {
-                            this.PDAT_M2FileSystem.LotNumber_File(false);
-                            this.PDAT_M2Parameter.ChangeMade = false;
+                            PDAT_M2FileSystem.LotNumber_File(false);
+                            PDAT_M2Parameter.ChangeMade = false;
                         }
                     }
                     break;
@@ -138,9 +138,9 @@ namespace PDAT_RFEM2400_Model2
                                                                   , (int)(1UL * (5) * this.MagnifYMainWindow));
             this.ButtonParsonalAutoLotNumber.Size = new Size((int)(1UL * (90) * this.MagnifXMainWindow)
                                                              , (int)(1UL * (30) * this.MagnifYMainWindow));
-            this.ButtonParsonalAutoLotNumber.Font = new Font(this.BasicFontName
+            this.ButtonParsonalAutoLotNumber.Font = new Font(BasicFontName
                                                              , 1UL * (10) * this.MagnifFontSize);
-            this.ButtonParsonalAutoLotNumber.Text = this.NameButtonParsonalAutoLotNumber;
+            this.ButtonParsonalAutoLotNumber.Text = NameButtonParsonalAutoLotNumber;
 
             this.ButtonParsonalAutoLotNumber.BringToFront();
             this.ButtonParsonalAutoLotNumber.MouseClick += new MouseEventHandler(this.ButtonParsonalAutoLotNumber_MouseClick);                    // マウスイベントハンドラ
@@ -236,11 +236,11 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalAutoLotNumber.Controls.Add(this.LabelParsonalAutoLotNumber);
             this.LabelParsonalAutoLotNumber.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                  , (int)(1UL * (7) * this.MagnifYMainWindow));
-            this.LabelParsonalAutoLotNumber.Font = new Font(this.BasicFontName
+            this.LabelParsonalAutoLotNumber.Font = new Font(BasicFontName
                                                             , 1UL * (11) * this.MagnifFontSize
                                                             , FontStyle.Bold);
             this.LabelParsonalAutoLotNumber.AutoSize = true;
-            this.LabelParsonalAutoLotNumber.Text = this.NameLabelParsonalAutoLotNumber;
+            this.LabelParsonalAutoLotNumber.Text = NameLabelParsonalAutoLotNumber;
         }
         private void Creat_TextBoxParsonalAutoLotWorker()
         {
@@ -255,7 +255,7 @@ namespace PDAT_RFEM2400_Model2
                                                                    , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotWorker.Size = new Size((int)(1UL * (80) * this.MagnifXMainWindow)
                                                               , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
-            this.TextBoxParsonalAutoLotWorker.Font = new Font(this.BasicFontName
+            this.TextBoxParsonalAutoLotWorker.Font = new Font(BasicFontName
                                                               , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotWorker.Text = "";
         }
@@ -272,7 +272,7 @@ namespace PDAT_RFEM2400_Model2
                                                                  , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotDate.Size = new Size((int)(1UL * (80) * this.MagnifXMainWindow)
                                                             , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
-            this.TextBoxParsonalAutoLotDate.Font = new Font(this.BasicFontName
+            this.TextBoxParsonalAutoLotDate.Font = new Font(BasicFontName
                                                             , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotDate.Text = string.Format("{0:00}{1:00}", (DateTime.Today.Year % 100), DateTime.Today.Month);
         }
@@ -289,7 +289,7 @@ namespace PDAT_RFEM2400_Model2
                                                                   , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotStart.Size = new Size((int)(1UL * (50) * this.MagnifXMainWindow)
                                                              , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
-            this.TextBoxParsonalAutoLotStart.Font = new Font(this.BasicFontName
+            this.TextBoxParsonalAutoLotStart.Font = new Font(BasicFontName
                                                              , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotStart.Text = string.Format("{0:000}", 1);
 
@@ -307,9 +307,9 @@ namespace PDAT_RFEM2400_Model2
                                                                     , (int)(1UL * (65) * this.MagnifYMainWindow));
             this.ButtonParsonalAutoLotNumberGo.Size = new Size((int)(1UL * (80) * this.MagnifXMainWindow)
                                                                , (int)(1UL * (30) * this.MagnifYMainWindow));
-            this.ButtonParsonalAutoLotNumberGo.Font = new Font(this.BasicFontName
+            this.ButtonParsonalAutoLotNumberGo.Font = new Font(BasicFontName
                                                                , 1UL * (11) * this.MagnifFontSize);
-            this.ButtonParsonalAutoLotNumberGo.Text = this.NameButtonParsonalAutoLotNumberGo;
+            this.ButtonParsonalAutoLotNumberGo.Text = NameButtonParsonalAutoLotNumberGo;
 
             this.ButtonParsonalAutoLotNumberGo.MouseClick += new MouseEventHandler(this.ButtonParsonalAutoLotNumberGo_MouseClick);                    // マウスイベントハンドラ
         }
@@ -351,7 +351,7 @@ namespace PDAT_RFEM2400_Model2
                     PDAT_C2Parameter.LotNumber[LotNumberCount] = TextBoxParsonalAutoLotStirng;
                 }
             }
-            this.PDAT_M2Parameter.ChangeMade = true;
+            PDAT_M2Parameter.ChangeMade = true;
         }
         private void ButtonParsonalAutoLotNumberGo_MouseClick(object sender, MouseEventArgs e)
         {
@@ -386,12 +386,12 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumberTitle);
             this.LabelParsonalLotNumberTitle.Location = new Point((int)(1UL * (5) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (5) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumberTitle.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumberTitle.Font = new Font(BasicFontName
                                                              , 1UL * (12) * this.MagnifFontSize
                                                              , FontStyle.Bold);
             this.LabelParsonalLotNumberTitle.AutoSize = true;
             this.LabelParsonalLotNumberTitle.BringToFront();
-            this.LabelParsonalLotNumberTitle.Text = this.NameLabelParsonalLotNumberTitle;
+            this.LabelParsonalLotNumberTitle.Text = NameLabelParsonalLotNumberTitle;
         }
         private void Creat_LabelParsonallotNumberPrefix()
         {
@@ -404,7 +404,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonallotNumberPrefix);
             this.LabelParsonallotNumberPrefix.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (30) * this.MagnifYMainWindow));
-            this.LabelParsonallotNumberPrefix.Font = new Font(this.BasicFontName
+            this.LabelParsonallotNumberPrefix.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonallotNumberPrefix.AutoSize = true;
             this.LabelParsonallotNumberPrefix.BringToFront();
@@ -420,14 +420,14 @@ namespace PDAT_RFEM2400_Model2
 
             this.TextBoxParsonalNewLotNumber = new TextBox();                                                   // 新設
             this.PanelParsonalLotNumber.Controls.Add(this.TextBoxParsonalNewLotNumber);
-            int work0 = (this.PDAT_M2Parameter.SelectedLotNumber % 10);
-            int work1 = (this.PDAT_M2Parameter.SelectedLotNumber / 10);
+            int work0 = (PDAT_M2Parameter.SelectedLotNumber % 10);
+            int work1 = (PDAT_M2Parameter.SelectedLotNumber / 10);
 
             this.TextBoxParsonalNewLotNumber.Location = new Point((int)((50 + work1 * 160) * this.MagnifXMainWindow)
                                                                  ,(int)((40 + work0 *  22)  * this.MagnifYMainWindow));
             this.TextBoxParsonalNewLotNumber.Size = new Size((int)(1UL * (110) * this.MagnifXMainWindow)
                                                       , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
-            this.TextBoxParsonalNewLotNumber.Text = PDAT_C2Parameter.LotNumber[this.PDAT_M2Parameter.SelectedLotNumber];
+            this.TextBoxParsonalNewLotNumber.Text = PDAT_C2Parameter.LotNumber[PDAT_M2Parameter.SelectedLotNumber];
             this.TextBoxParsonalNewLotNumber.BringToFront();
             this.TextBoxParsonalNewLotNumber.Focus();
 
@@ -440,15 +440,15 @@ namespace PDAT_RFEM2400_Model2
                 case MouseButtons.Left:
                     if (this.TextBoxParsonalNewLotNumber.Text != "")
                     {
-                        PDAT_C2Parameter.LotNumber[this.PDAT_M2Parameter.SelectedLotNumber] = this.TextBoxParsonalNewLotNumber.Text;
+                        PDAT_C2Parameter.LotNumber[PDAT_M2Parameter.SelectedLotNumber] = this.TextBoxParsonalNewLotNumber.Text;
                     }
-                    this.PDAT_M2Parameter.ChangeMade = true;
+                    PDAT_M2Parameter.ChangeMade = true;
                     break;
 
                 case MouseButtons.Right:
                     break;
             }
-            this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);   // ロット番号の表示
+            this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);   // ロット番号の表示
 
             this.TextBoxParsonalNewLotNumber.Dispose();
         }
@@ -459,83 +459,83 @@ namespace PDAT_RFEM2400_Model2
             switch (LotNumberCount)
             {
                 case 0:
-                    this.LabelParsonalLotNumber00.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber00.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 1, PDAT_C2Parameter.LotNumber[0]);
                     break;
                 case 1:
-                    this.LabelParsonalLotNumber01.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber01.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 2, PDAT_C2Parameter.LotNumber[1]);
                     break;
                 case 2:
-                    this.LabelParsonalLotNumber02.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber02.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 3, PDAT_C2Parameter.LotNumber[2]);
                     break;
                 case 3:
-                    this.LabelParsonalLotNumber03.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber03.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 4, PDAT_C2Parameter.LotNumber[3]);
                     break;
                 case 4:
-                    this.LabelParsonalLotNumber04.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber04.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 5, PDAT_C2Parameter.LotNumber[4]);
                     break;
                 case 5:
-                    this.LabelParsonalLotNumber05.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber05.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 6, PDAT_C2Parameter.LotNumber[5]);
                     break;
                 case 6:
-                    this.LabelParsonalLotNumber06.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber06.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 7, PDAT_C2Parameter.LotNumber[6]);
                     break;
                 case 7:
-                    this.LabelParsonalLotNumber07.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber07.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 8, PDAT_C2Parameter.LotNumber[7]);
                     break;
                 case 8:
-                    this.LabelParsonalLotNumber08.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber08.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 9, PDAT_C2Parameter.LotNumber[8]);
                     break;
                 case 9:
-                    this.LabelParsonalLotNumber09.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber09.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 10, PDAT_C2Parameter.LotNumber[9]);
                     break;
                 case 10:
-                    this.LabelParsonalLotNumber10.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber10.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 11, PDAT_C2Parameter.LotNumber[10]);
                     break;
                 case 11:
-                    this.LabelParsonalLotNumber11.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber11.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 12, PDAT_C2Parameter.LotNumber[11]);
                     break;
                 case 12:
-                    this.LabelParsonalLotNumber12.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber12.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 13, PDAT_C2Parameter.LotNumber[12]);
                     break;
                 case 13:
-                    this.LabelParsonalLotNumber13.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber13.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 14, PDAT_C2Parameter.LotNumber[13]);
                     break;
                 case 14:
-                    this.LabelParsonalLotNumber14.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber14.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 15, PDAT_C2Parameter.LotNumber[14]);
                     break;
                 case 15:
-                    this.LabelParsonalLotNumber15.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber15.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 16, PDAT_C2Parameter.LotNumber[15]);
                     break;
                 case 16:
-                    this.LabelParsonalLotNumber16.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber16.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 17, PDAT_C2Parameter.LotNumber[16]);
                     break;
                 case 17:
-                    this.LabelParsonalLotNumber17.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber17.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , TopYNodeLabelYDispMax, PDAT_C2Parameter.LotNumber[17]);
                     break;
                 case 18:
-                    this.LabelParsonalLotNumber18.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber18.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 19, PDAT_C2Parameter.LotNumber[TopYNodeLabelYDispMax]);
                     break;
                 case 19:
-                    this.LabelParsonalLotNumber19.Text = string.Format(this.FormatLabelParsonalLotNumber
+                    this.LabelParsonalLotNumber19.Text = string.Format(FormatLabelParsonalLotNumber
                                                                        , 20, PDAT_C2Parameter.LotNumber[19]);
                     break;
             }
@@ -551,7 +551,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumber00);
             this.LabelParsonalLotNumber00.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (40) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumber00.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumber00.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonalLotNumber00.AutoSize = true;
 
@@ -562,12 +562,12 @@ namespace PDAT_RFEM2400_Model2
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
-                    this.PDAT_M2Parameter.SelectedLotNumber = 0;
+                    this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
+                    PDAT_M2Parameter.SelectedLotNumber = 0;
 
                     this.Creat_TextBoxParsonalNewLotNumber();
 
-                    this.LabelParsonalLotNumber00.Text = this.NameLabelParsonalLotNumber;
+                    this.LabelParsonalLotNumber00.Text = NameLabelParsonalLotNumber;
                     break;
 
                 case MouseButtons.Right:
@@ -585,7 +585,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumber01);
             this.LabelParsonalLotNumber01.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (62) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumber01.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumber01.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonalLotNumber01.AutoSize = true;
 
@@ -596,12 +596,12 @@ namespace PDAT_RFEM2400_Model2
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
-                    this.PDAT_M2Parameter.SelectedLotNumber = 1;
+                    this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
+                    PDAT_M2Parameter.SelectedLotNumber = 1;
 
                     this.Creat_TextBoxParsonalNewLotNumber();
 
-                    this.LabelParsonalLotNumber01.Text = this.NameLabelParsonalLotNumber;
+                    this.LabelParsonalLotNumber01.Text = NameLabelParsonalLotNumber;
                     break;
 
                 case MouseButtons.Right:
@@ -619,7 +619,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumber02);
             this.LabelParsonalLotNumber02.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (84) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumber02.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumber02.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonalLotNumber02.AutoSize = true;
 
@@ -630,12 +630,12 @@ namespace PDAT_RFEM2400_Model2
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
-                    this.PDAT_M2Parameter.SelectedLotNumber = 2;
+                    this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
+                    PDAT_M2Parameter.SelectedLotNumber = 2;
 
                     this.Creat_TextBoxParsonalNewLotNumber();
 
-                    this.LabelParsonalLotNumber02.Text = this.NameLabelParsonalLotNumber;
+                    this.LabelParsonalLotNumber02.Text = NameLabelParsonalLotNumber;
                     break;
 
                 case MouseButtons.Right:
@@ -653,7 +653,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumber03);
             this.LabelParsonalLotNumber03.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (106) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumber03.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumber03.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonalLotNumber03.AutoSize = true;
 
@@ -664,12 +664,12 @@ namespace PDAT_RFEM2400_Model2
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    this.Display_LotNumber(this.PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
-                    this.PDAT_M2Parameter.SelectedLotNumber = 3;
+                    this.Display_LotNumber(PDAT_M2Parameter.SelectedLotNumber);  // 選択変数を元に戻す
+                    PDAT_M2Parameter.SelectedLotNumber = 3;
 
                     this.Creat_TextBoxParsonalNewLotNumber();
 
-                    this.LabelParsonalLotNumber03.Text = this.NameLabelParsonalLotNumber;
+                    this.LabelParsonalLotNumber03.Text = NameLabelParsonalLotNumber;
                     break;
 
                 case MouseButtons.Right:
@@ -687,7 +687,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelParsonalLotNumber.Controls.Add(this.LabelParsonalLotNumber04);
             this.LabelParsonalLotNumber04.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (128) * this.MagnifYMainWindow));
-            this.LabelParsonalLotNumber04.Font = new Font(this.BasicFontName
+            this.LabelParsonalLotNumber04.Font = new Font(BasicFontName
                                                                   , 1UL * (10) * this.MagnifFontSize);
             this.LabelParsonalLotNumber04.AutoSize = true;
 

@@ -8,35 +8,7 @@ namespace DorleMex
 {
     public partial class PDAT_Model2_Analysis: System.Windows.Forms.Form
     {
-        const string BasicFontName = "ＭＳ　明朝";
 
-        const string ButtonRemoteGraphOnColor="LightGreen";
-        const string ButtonRemoteGraphOffColor="Transparant";
-        const string NameButtonRemoteGraphOnePointMag="１点拡大";
-        const string NameButtonRemoteGraphTwoPointMag="２点拡大";
-
-
-        const string FormatLabelRemoteChannelKind="チャンネル種： {0}";
-        const string FormatLabelRemoteChannelInfo="チャンネル情報： {0}";
-
-        const string NameButtonRemoteGraphAllData="全データ表示";
-        const string NameButtonRemoteGraphAbnormalList="異常値表示";
-        const string NameButtonRemoteGraphNormalList="正常値表示";
-
-        const string BackColorPanelRemoteChannelStatistics="LightPink";
-        const string FormatLabelRemoteChannelTotal="統計母数：　{0}個";
-        const string FormatLabelRemoteChannelRecordedMax="最大値：　{0:0.0}";
-        const string FormatLabelRemoteChannelRecordedMin="最小値：　{0:0.0}";
-        const string FormatLabelRemoteChannelAverage="平均値：　{0:0.0}";
-        const string FormatLabelRemoteChannelSigma="標準偏差：　{0:000000000}";
-
-        const int TopYGraphBoxChannel=32;
-        RichTextBox RichTextRemote0Graph1DataBox;
-        Panel PanelRemote0GraphChannel2;
-
-        RichTextBox RichTextRemote0Graph2DataBox;
-
-        Button ButtonRemote0Graph2OnePointMag;
 
         private void ButtonRemote0Graph2OnePointMag_Click(object sender,System.EventArgs e)
         {
@@ -74,7 +46,6 @@ namespace DorleMex
         }
 
 
-        Button  ButtonRemote0Graph2TwoPointMag;
 
         private void Creat_ButtonRemote0Graph2TwoPointMag()
         {
@@ -125,7 +96,6 @@ namespace DorleMex
 			RichTextRemote0Graph2DataBox.Text=DispRemote0DataString(2);
         }
 
-        Panel PanelRemote0Channel2Condition;
         private void Creat_PanelRemote0Channel2Condition()
         {
             if(PanelRemote0Channel2Condition!=null)
@@ -139,7 +109,6 @@ namespace DorleMex
 			PanelRemote0Channel2Condition.BackColor=Color.FromName("AliceBlue"); 
             PanelRemote0Channel2Condition.BorderStyle=BorderStyle.Fixed3D;
         }
-        Label LabelRemote0Channel2Kind;
         private void Creat_LabelRemote0Channel2Kind()
         {
             if(LabelRemote0Channel2Kind!=null)
@@ -155,7 +124,6 @@ namespace DorleMex
             LabelRemote0Channel2Kind.Text=string.Format(FormatLabelRemoteChannelKind,PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind ));
         }
 
-        Label LabelRemote0Channel2Info;
         private void Creat_LabelRemote0Channel2Info()
         {
             if(LabelRemote0Channel2Info!=null)
@@ -171,7 +139,6 @@ namespace DorleMex
             LabelRemote0Channel2Info.Text=string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel2.ChannelInfo );
         }
 
-        Label LabelRemote0Channel2Location;
         private void Creat_LabelRemote0Channel2Location()
         {
             if(LabelRemote0Channel2Location!=null)
@@ -188,7 +155,6 @@ namespace DorleMex
         }
 
 
-        Panel PanelRemote0Channel2Statistics;
 
         private void Creat_PanelRemote0Channel2Statistics()
         {
@@ -207,7 +173,6 @@ namespace DorleMex
         private void PanelRemote0Channel2Statistics_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
         {
         }
-        Label LabelRemote0Channel2Total;
         private void Creat_LabelRemote0Channel2Total()
         {
             if(LabelRemote0Channel2Total!=null)
@@ -222,7 +187,6 @@ namespace DorleMex
             LabelRemote0Channel2Total.Text=string.Format(FormatLabelRemoteChannelTotal,PDAT_A2Parameter.Remote0Statistics[2].Number );
         }
 
-        Label LabelRemote0Channel2RecordedMax;
         private void Creat_LabelRemote0Channel2RecordedMax()
         {
             if(LabelRemote0Channel2RecordedMax!=null)
@@ -237,7 +201,6 @@ namespace DorleMex
             LabelRemote0Channel2RecordedMax.Text=string.Format(FormatLabelRemoteChannelRecordedMax,PDAT_A2Parameter.Remote0Statistics[2].Maximum );
         }
 
-        Label LabelRemote0Channel2RecordedMin;
         private void Creat_LabelRemote0Channel2RecordedMin()
         {
             if(LabelRemote0Channel2RecordedMin!=null)
@@ -252,7 +215,6 @@ namespace DorleMex
             LabelRemote0Channel2RecordedMin.Text=string.Format(FormatLabelRemoteChannelRecordedMin,PDAT_A2Parameter.Remote0Statistics[2].Minimum );
         }
 
-        Label LabelRemote0Channel2Average;
         private void Creat_LabelRemote0Channel2Average()
         {
             if(LabelRemote0Channel2Average!=null)
@@ -267,7 +229,6 @@ namespace DorleMex
             LabelRemote0Channel2Average.Text=string.Format(FormatLabelRemoteChannelAverage,PDAT_A2Parameter.Remote0Statistics[2].Average );
         }
 
-        Label LabelRemote0Channel2Sigma;
         private void Creat_LabelRemote0Channel2Sigma()
         {
             if(LabelRemote0Channel2Sigma!=null)
@@ -282,7 +243,6 @@ namespace DorleMex
             LabelRemote0Channel2Sigma.Text=string.Format(FormatLabelRemoteChannelSigma,PDAT_A2Parameter.Remote0Statistics[2].Sigma );
         }
 
-        Button ButtonRemote0Graph2AllData; 
 
         private void Creat_ButtonRemote0Graph2AllData()
         {
@@ -306,7 +266,6 @@ namespace DorleMex
         }
 
 
-        Button  ButtonRemote0Graph2AbnormalList;
         private void Creat_ButtonRemote0Graph2AbnormalList()
         {
             if(ButtonRemote0Graph2AbnormalList!=null)
@@ -328,7 +287,6 @@ namespace DorleMex
             RichTextRemote0Graph2DataBox.Text=DispRemote0AbnormalDataString(2);
         }
 
-        Button ButtonRemote0Graph2NormalList; 
         private void Creat_ButtonRemote0Graph2NormalList()
         {
             if(ButtonRemote0Graph2NormalList!=null)
@@ -349,9 +307,6 @@ namespace DorleMex
             PDAT_A2Parameter.Remote0EndDrawPoint[2]=PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length-1;
             RichTextRemote0Graph2DataBox.Text=DispRemote0NormalDataString(2);
         }
-        float MagnifXAnalysisWindow;
-        float MagnifYAnalysisWindow;
-        float MagnifFontSize;
        
         private string String_Remote0ErrorStatus(int i,int Channel)
         {

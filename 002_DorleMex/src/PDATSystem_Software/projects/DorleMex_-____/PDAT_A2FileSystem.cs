@@ -521,19 +521,19 @@ namespace DorleMex
 										{
 											switch (PDAT_A2Parameter.TempRemote0[MeasureNumber].MeasureConfig)
 											{
-												case PDAT_C2Constant.MeasureConfig_Type.None:
+												case PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
 													break;
 
-												case PDAT_C2Constant.MeasureConfig_Type.Both:
+												case PDAT_C2Constant.MeasureConfig_Type.PortADC:
 													Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 													Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 													break;
 
-												case PDAT_C2Constant.MeasureConfig_Type.PortData:
+												case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
 													Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 													break;
 
-												case PDAT_C2Constant.MeasureConfig_Type.ADCData:
+												case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
 													Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 													break;
 											
@@ -581,19 +581,19 @@ namespace DorleMex
 				{
 					switch (PDAT_A2Parameter.TempRemote0[MeasureNumber].MeasureConfig)
 					{
-						case PDAT_C2Constant.MeasureConfig_Type.None:
+						case PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
 							break;
 
-						case PDAT_C2Constant.MeasureConfig_Type.Both:
+						case PDAT_C2Constant.MeasureConfig_Type.PortADC:
 							Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 							Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 							break;
 
-						case PDAT_C2Constant.MeasureConfig_Type.PortData:
+						case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
 							Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 							break;
 
-						case PDAT_C2Constant.MeasureConfig_Type.ADCData:
+						case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
 							Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
 							break;
 

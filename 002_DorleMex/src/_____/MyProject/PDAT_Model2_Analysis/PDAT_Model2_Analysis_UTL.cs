@@ -8,49 +8,6 @@ namespace DorleMex
 {
     public partial class PDAT_Model2_Analysis : Form
     {
-        // Analysis Graph画面用定数定義-----------------------------------
-        private const string NameLabelRemoteGraphPermittedMax =
-                "許容最大値：　";
-
-        private const string NameLabelRemoteGraphPermittedMin =
-                "許容最小値：　";
-
-        // Analysis Graph画面追加変数-----------------------------------
-        private System.Windows.Forms.PictureBox GraphRemote1Channel0;
-        private System.Windows.Forms.Label LabelRemote1Graph0Xmin;
-        private System.Windows.Forms.Label LabelRemote1Graph0XMax;
-        private System.Windows.Forms.Label LabelRemote1Graph0YMin;
-        private System.Windows.Forms.Label LabelRemote1Graph0YMax;
-        private System.Windows.Forms.Label LabelRemote1Graph0PermittedMax;
-        private System.Windows.Forms.Label LabelRemote1Graph0PermittedMin;
-        private System.Windows.Forms.Button ButtonRemote1Graph0AllData;
-        private System.Windows.Forms.Button ButtonRemote1Graph0AbnormalList;
-        private System.Windows.Forms.Button ButtonRemote1Graph0NormalList;
-
-        private System.Windows.Forms.PictureBox GraphRemote1Channel1;
-        private System.Windows.Forms.Label LabelRemote1Graph1Xmin;
-        private System.Windows.Forms.Label LabelRemote1Graph1XMax;
-        private System.Windows.Forms.Label LabelRemote1Graph1YMin;
-        private System.Windows.Forms.Label LabelRemote1Graph1YMax;
-        private System.Windows.Forms.Label LabelRemote1Graph1PermittedMax;
-        private System.Windows.Forms.Label LabelRemote1Graph1PermittedMin;
-        private System.Windows.Forms.Button ButtonRemote1Graph1AllData;
-        private System.Windows.Forms.Button ButtonRemote1Graph1AbnormalList;
-        private System.Windows.Forms.Button ButtonRemote1Graph1NormalList;
-
-        private System.Windows.Forms.PictureBox GraphRemote1Channel2;
-        private System.Windows.Forms.Label LabelRemote1Graph2Xmin;
-        private System.Windows.Forms.Label LabelRemote1Graph2XMax;
-        private System.Windows.Forms.Label LabelRemote1Graph2YMin;
-        private System.Windows.Forms.Label LabelRemote1Graph2YMax;
-        private System.Windows.Forms.Label LabelRemote1Graph2PermittedMax;
-        private System.Windows.Forms.Label LabelRemote1Graph2PermittedMin;
-        private System.Windows.Forms.Button ButtonRemote1Graph2AllData;
-        private System.Windows.Forms.Button ButtonRemote1Graph2AbnormalList;
-        private System.Windows.Forms.Button ButtonRemote1Graph2NormalList;
-
-        private float MagnifXAnalysisWindow;
-        private float MagnifYAnalysisWindow;
         #region 全データ表示関連Subプロシージャ
         /// ADC値一覧表示データ作成
         ///<summary>ADC値一覧表示データ作成</summary>

@@ -21,8 +21,8 @@ namespace PDAT_RFEM2400_Model2
             PDAT_M2Parameter.Remote[0].Active           = true;
             PDAT_M2Parameter.Remote[0].MeasureStatus    = true;
 
-            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.ShowPageSelect_Start; ;
-            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_AllPort; ;
+            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.PortPage; ;
+            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.PortOnly; ;
             PDAT_M2Parameter.Remote[0].RemoteSite       = "鋳造装置";
             PDAT_M2Parameter.Remote[0].Sampling         = 2000u;
             PDAT_M2Parameter.Remote[0].ProductName      = "ダイカスト品";
@@ -43,48 +43,48 @@ namespace PDAT_RFEM2400_Model2
             //--- port0
             PDAT_M2Parameter.Remote[0].Port0.Active             = true;
             PDAT_M2Parameter.Remote[0].Port0.Name               = "エラー";
-            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P6;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P6;
+            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.Hightest;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Red;
             //--- port1
             PDAT_M2Parameter.Remote[0].Port1.Active             = true;
             PDAT_M2Parameter.Remote[0].Port1.Name               = "自動運転";
-            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P5;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P4;
+            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.SecondHigh;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Green;
 
             //--- port2
             PDAT_M2Parameter.Remote[0].Port2.Active             = true;
             PDAT_M2Parameter.Remote[0].Port2.Name               = "高速運転";
-            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P4;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P2;
+            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ThirdHigh;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Brown;
 
             //--- port3
             PDAT_M2Parameter.Remote[0].Port3.Active             = true;
             PDAT_M2Parameter.Remote[0].Port3.Name               = "主電源";
-            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P3;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P1;
+            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ForthHigh;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Gray;
 
             //--- port4
             PDAT_M2Parameter.Remote[0].Port4.Active             = false;
             PDAT_M2Parameter.Remote[0].Port4.Name               = "";
-            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P0;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.PC0;
+            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.NoPriority;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.White;
             //--- port5
             PDAT_M2Parameter.Remote[0].Port5.Active             = false;
             PDAT_M2Parameter.Remote[0].Port5.Name               = "";
-            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P0;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.PC0;
+            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.NoPriority;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.White;
 
 
         }
@@ -119,8 +119,8 @@ namespace PDAT_RFEM2400_Model2
             PDAT_M2Parameter.Remote[0].Active           = true;
             PDAT_M2Parameter.Remote[0].MeasureStatus    = true;
 
-            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.ShowPageSelect_Start; ;
-            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_AllPort; ;
+            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.PortPage; ;
+            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.PortOnly; ;
             PDAT_M2Parameter.Remote[0].RemoteSite       = "埼玉工場";
             PDAT_M2Parameter.Remote[0].Sampling         = 2000u;
             PDAT_M2Parameter.Remote[0].ProductName      = "SGP300";
@@ -142,45 +142,45 @@ namespace PDAT_RFEM2400_Model2
             //--- port0
             PDAT_M2Parameter.Remote[0].Port0.Active             = true;
             PDAT_M2Parameter.Remote[0].Port0.Name               = "アラーム";
-            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P6;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P6;
+            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.Hightest;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Red;
             //--- port1
             PDAT_M2Parameter.Remote[0].Port1.Active             = true;
             PDAT_M2Parameter.Remote[0].Port1.Name               = "運転休止";
-            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P5;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P5;
+            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.SecondHigh;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Pink;
             //--- port2
             PDAT_M2Parameter.Remote[0].Port2.Active             = true;
             PDAT_M2Parameter.Remote[0].Port2.Name               = "軸回転";
-            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P4;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P4;
+            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ThirdHigh;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Green;
             //--- port3
             PDAT_M2Parameter.Remote[0].Port3.Active             = true;
             PDAT_M2Parameter.Remote[0].Port3.Name               = "自動運転";
-            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P3;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P1;
+            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ForthHigh;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Gray;
             //--- port4
             PDAT_M2Parameter.Remote[0].Port4.Active             = true;
             PDAT_M2Parameter.Remote[0].Port4.Name               = "主電源";
-            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P2;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P1;
+            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.FifthHight;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Gray;
             //--- port5
             PDAT_M2Parameter.Remote[0].Port5.Active             = false;
             PDAT_M2Parameter.Remote[0].Port5.Name               = "";
-            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P0;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.PC0;
+            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.NoPriority;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.White;
 
 
         }
@@ -214,8 +214,8 @@ namespace PDAT_RFEM2400_Model2
             PDAT_M2Parameter.Remote[0].Active           = true;
             PDAT_M2Parameter.Remote[0].MeasureStatus    = true;
 
-            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.ShowPageSelect_Start; ;
-            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_AllPort;;
+            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.PortPage; ;
+            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.PortOnly;;
             PDAT_M2Parameter.Remote[0].RemoteSite       = "鋳造装置";
             PDAT_M2Parameter.Remote[0].Sampling         = 2000u;
             PDAT_M2Parameter.Remote[0].ProductName      = "ダイカスト品";
@@ -235,45 +235,45 @@ namespace PDAT_RFEM2400_Model2
             //--- port0
             PDAT_M2Parameter.Remote[0].Port0.Active             = true;
             PDAT_M2Parameter.Remote[0].Port0.Name               = "動作中";
-            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P1;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P4;
+            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.Lowest;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Green;
             //--- port1
             PDAT_M2Parameter.Remote[0].Port1.Active             = true;
             PDAT_M2Parameter.Remote[0].Port1.Name               = "STM";
-            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P2;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P3;
+            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.FifthHight;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Blue;
             //--- port2
             PDAT_M2Parameter.Remote[0].Port2.Active             = true;
             PDAT_M2Parameter.Remote[0].Port2.Name               = "一時停止";
-            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P3;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P2;
+            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ForthHigh;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Brown;
             //--- port3
             PDAT_M2Parameter.Remote[0].Port3.Active             = true;
             PDAT_M2Parameter.Remote[0].Port3.Name               = "自動停止";
-            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P4;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P1;
+            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ThirdHigh;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Gray;
             //--- port4
             PDAT_M2Parameter.Remote[0].Port4.Active             = true;
             PDAT_M2Parameter.Remote[0].Port4.Name               = "リミット";
-            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P5;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P5;
+            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.SecondHigh;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Pink;
             //--- port5
             PDAT_M2Parameter.Remote[0].Port5.Active             = true;
             PDAT_M2Parameter.Remote[0].Port5.Name               = "アラーム";
-            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P6;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P6;
+            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.Hightest;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Red;
 
 
         }
@@ -307,8 +307,8 @@ namespace PDAT_RFEM2400_Model2
             PDAT_M2Parameter.Remote[0].Active           = true;
             PDAT_M2Parameter.Remote[0].MeasureStatus    = true;
 
-            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.ShowPageSelect_Start; ;
-            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.MeasureConfig_AllPort; ;
+            PDAT_M2Parameter.Remote[0].ShowPageSelect   = PDAT_C2Constant.ShowPageSelect_Type.PortPage; ;
+            PDAT_M2Parameter.Remote[0].MeasureConfig    = PDAT_C2Constant.MeasureConfig_Type.PortOnly; ;
             PDAT_M2Parameter.Remote[0].RemoteSite       = "UPB500プレス機";
             PDAT_M2Parameter.Remote[0].Sampling         = 2000u;
             PDAT_M2Parameter.Remote[0].ProductName      = "プレスシール材";
@@ -327,50 +327,50 @@ namespace PDAT_RFEM2400_Model2
             //--- port0
             PDAT_M2Parameter.Remote[0].Port0.Active             = true;
             PDAT_M2Parameter.Remote[0].Port0.Name               = "エラー";
-            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P6;
-            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P6;
+            PDAT_M2Parameter.Remote[0].Port0.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port0.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.Hightest;
+            PDAT_M2Parameter.Remote[0].Port0.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Red;
             PDAT_M2Parameter.Remote[0].Port0.PortLogic          = true;
             //--- port1
             PDAT_M2Parameter.Remote[0].Port1.Active             = true;
             PDAT_M2Parameter.Remote[0].Port1.Name               = "稼働";
-            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P5;
-            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P5;
+            PDAT_M2Parameter.Remote[0].Port1.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port1.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.SecondHigh;
+            PDAT_M2Parameter.Remote[0].Port1.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Pink;
             PDAT_M2Parameter.Remote[0].Port1.PortLogic          = false;
             //--- port2
             PDAT_M2Parameter.Remote[0].Port2.Active             = true;
             PDAT_M2Parameter.Remote[0].Port2.Name               = "上型";
-            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P4;
-            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P3;
+            PDAT_M2Parameter.Remote[0].Port2.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port2.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ThirdHigh;
+            PDAT_M2Parameter.Remote[0].Port2.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Blue;
             PDAT_M2Parameter.Remote[0].Port2.PortLogic          = true;
             //--- port3
             PDAT_M2Parameter.Remote[0].Port3.Active             = true;
             PDAT_M2Parameter.Remote[0].Port3.Name               = "下型";
-            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P3;
-            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P4;
+            PDAT_M2Parameter.Remote[0].Port3.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port3.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.ForthHigh;
+            PDAT_M2Parameter.Remote[0].Port3.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Green;
             PDAT_M2Parameter.Remote[0].Port3.PortLogic          = true;
             //--- port4
             PDAT_M2Parameter.Remote[0].Port4.Active             = true;
             PDAT_M2Parameter.Remote[0].Port4.Name               = "主電源";
-            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P2;
-            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.P2;
+            PDAT_M2Parameter.Remote[0].Port4.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port4.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.FifthHight;
+            PDAT_M2Parameter.Remote[0].Port4.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.Brown;
             PDAT_M2Parameter.Remote[0].Port4.PortLogic          = true;
             //--- port5
             PDAT_M2Parameter.Remote[0].Port5.Active             = false;
             PDAT_M2Parameter.Remote[0].Port5.Name               = "";
-            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.In;
-            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.Normal;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.P0;
-            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.PC0;
+            PDAT_M2Parameter.Remote[0].Port5.PortDiection       = PDAT_C2Constant.PortDirection_Type.Input;
+            PDAT_M2Parameter.Remote[0].Port5.AlarmStatus        = PDAT_C2Constant.AlarmStatus_Type.NoAlarm;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispPriorityIndex = PDAT_C2Constant.PortDispPriorityIndex_Type.NoPriority;
+            PDAT_M2Parameter.Remote[0].Port5.PortDispColorIndex = PDAT_C2Constant.PortDispColorIndex_Type.White;
 
 
         }

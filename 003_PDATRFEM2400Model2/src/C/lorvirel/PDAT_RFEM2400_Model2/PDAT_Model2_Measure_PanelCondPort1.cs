@@ -19,9 +19,9 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort1Direction.Size = new Size((int)(80 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
             ComboBoxNodeCondPort1Direction.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort1Direction.Items.Clear();
-            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.PortNoUse));
-            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.PortIn));
-            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.PortOut));
+            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
+            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
+            ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Output));
             ComboBoxNodeCondPort1Direction.Text = PDAT_C2Constant.EnumName_PortDirection(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port1.PortDiection);
             this.ComboBoxNodeCondPort1Direction.BringToFront();
             this.ComboBoxNodeCondPort1Direction.Focus();
@@ -67,9 +67,9 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort1AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
             ComboBoxNodeCondPort1AlarmStatus.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort1AlarmStatus.Items.Clear();
-            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NonAlarm));
-            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Attention));
-            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Alarm));
+            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+            ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
             ComboBoxNodeCondPort1AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port1.AlarmStatus);
             this.ComboBoxNodeCondPort1AlarmStatus.BringToFront();
             this.ComboBoxNodeCondPort1AlarmStatus.Focus();

@@ -53,15 +53,15 @@ namespace PDAT_RFEM2400_Model2
                                 // Write Acquired sensor
                                 switch (PDAT_M2Parameter.Remote[Remote_Number].MeasureConfig)
                                 {
-                                    case PDAT_C2Constant.MeasureConfig_Type.TCT5:
+                                    case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                                         Write_ASCII_ADCData(Mywriter, PDAT_M2Parameter.Remote[Remote_Number], PDAT_M2Parameter.ADCData[Remote_Number]);
                                         break;
 
-                                    case PDAT_C2Constant.MeasureConfig_Type.Digital:
+                                    case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                                         Write_ASCII_PortData(Mywriter, PDAT_M2Parameter.Remote[Remote_Number], PDAT_M2Parameter.PortData[Remote_Number]);
                                         break;
 
-                                    case PDAT_C2Constant.MeasureConfig_Type.None:
+                                    case PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
                                         break;
 
                                     default:
@@ -87,15 +87,15 @@ namespace PDAT_RFEM2400_Model2
                                 // Write Acquired sensor
                                 switch (PDAT_M2Parameter.Remote[Remote_Number].MeasureConfig)
                                 {
-                                    case PDAT_C2Constant.MeasureConfig_Type.TCT5:
+                                    case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                                         Write_Binary_ADCData(Mywriter, PDAT_M2Parameter.Remote[Remote_Number], PDAT_M2Parameter.ADCData[Remote_Number]);
                                         break;
 
-                                    case PDAT_C2Constant.MeasureConfig_Type.Digital:
+                                    case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                                         Write_Binary_PortData(Mywriter, PDAT_M2Parameter.Remote[Remote_Number], PDAT_M2Parameter.PortData[Remote_Number]);
                                         break;
 
-                                    case PDAT_C2Constant.MeasureConfig_Type.None:
+                                    case PDAT_C2Constant.MeasureConfig_Type.NoneAtAll:
                                         break;
 
                                     default:

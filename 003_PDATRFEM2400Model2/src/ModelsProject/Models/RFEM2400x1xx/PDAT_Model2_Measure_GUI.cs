@@ -23,9 +23,9 @@ namespace PDAT_RFEM2400_Model2
 										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow ));
 			ComboBoxNodeCondPort0Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0Direction.Items.Clear();
-			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.IN));
-			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.OUT));
-			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.NORMAL));
+			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.Input));
+			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.Output));
+			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.Alarm));
 			ComboBoxNodeCondPort0Direction.Text = PDAT_C2Constant.EnumName_PortDirection( PDAT_M2Parameter.Remote[ PDAT_M2Parameter.SelectedRemote].Port0.PortDiection);
 		  	ComboBoxNodeCondPort0Direction.BringToFront();
 			ComboBoxNodeCondPort0Direction.Focus();
@@ -85,9 +85,9 @@ namespace PDAT_RFEM2400_Model2
 										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow ));
 			ComboBoxNodeCondPort0AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0AlarmStatus.Items.Clear();
-			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.NONE));
-			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.LIGHT));
-			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.HEAVY));
+			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
 			ComboBoxNodeCondPort0AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus( PDAT_M2Parameter.Remote[ PDAT_M2Parameter.SelectedRemote].Port0.AlarmStatus);
 		  	ComboBoxNodeCondPort0AlarmStatus.BringToFront();
 			ComboBoxNodeCondPort0AlarmStatus.Focus();

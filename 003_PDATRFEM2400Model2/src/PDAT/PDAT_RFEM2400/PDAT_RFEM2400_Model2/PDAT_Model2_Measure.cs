@@ -30,9 +30,9 @@ namespace PDAT_RFEM2400_Model2
 				BasicFontName, 10.0f * this.MagnifFontSize);
 
 			this.ComboBoxNodeCondPort5Direction.Items.Clear();
-            ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.IN));
-			ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.OUT));
-			ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.BOTH));
+            ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
+			ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Output));
+			ComboBoxNodeCondPort5Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
 			this.ComboBoxNodeCondPort5Direction.Text = PDAT_C2Constant.EnumName_PortDirection(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port5.PortDiection);
 			this.ComboBoxNodeCondPort5Direction.BringToFront();
 			this.ComboBoxNodeCondPort5Direction.Focus();
@@ -97,9 +97,9 @@ namespace PDAT_RFEM2400_Model2
 				10.0f * this.MagnifFontSize);
 
 			this.ComboBoxNodeCondPort5AlarmStatus.Items.Clear();
-            ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.OFF));
-			ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.L_ONLY));
-			ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.H_ONLY));
+            ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+			ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+			ComboBoxNodeCondPort5AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
             ComboBoxNodeCondPort5AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port5.AlarmStatus);
 			this.ComboBoxNodeCondPort5AlarmStatus.BringToFront();
 			this.ComboBoxNodeCondPort5AlarmStatus.Focus();

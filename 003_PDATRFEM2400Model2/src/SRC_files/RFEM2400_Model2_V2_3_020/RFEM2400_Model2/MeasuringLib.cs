@@ -173,12 +173,12 @@ namespace PDAT_RFEM2400_Model2
             PDAT_M2Parameter.PortData[Remote_Number].MeasuredTime[0] = DateTime.Now;
             PDAT_M2Parameter.PortData[Remote_Number].PortData[0] = 0;
             PDAT_M2Parameter.PortData[Remote_Number].PortStatus[0] = 0;
-            PDAT_M2Parameter.PortData[Remote_Number].ColorIndex[0] = PDAT_C2Constant.PortDispColorIndex_Type.NORMAL;
+            PDAT_M2Parameter.PortData[Remote_Number].ColorIndex[0] = PDAT_C2Constant.PortDispColorIndex_Type.White;
 
             #region "PORT-0 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port0.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 0;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -238,8 +238,8 @@ namespace PDAT_RFEM2400_Model2
 
             #region "PORT-1 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port1.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 1;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -298,8 +298,8 @@ namespace PDAT_RFEM2400_Model2
 
             #region "PORT-2 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port2.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 2;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -358,8 +358,8 @@ namespace PDAT_RFEM2400_Model2
 
             #region "PORT-3 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port3.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 3;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -418,8 +418,8 @@ namespace PDAT_RFEM2400_Model2
 
             #region "PORT-4 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port4.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 4;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -478,8 +478,8 @@ namespace PDAT_RFEM2400_Model2
 
             #region "PORT-5 Data Acquisition"
             if ((PDAT_M2Parameter.Remote[Remote_Number].Port5.Active) &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT &&
-                PDAT_M2Parameter.Remote[Remote_Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.INPUT)
+                PDAT_M2Parameter.Remote[Remote_Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input &&
+                PDAT_M2Parameter.Remote[Remote_Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
             {
                 LPR2430ERAV2.Parameter.Sending.Reg = 5;
                 LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -538,7 +538,7 @@ namespace PDAT_RFEM2400_Model2
             #endregion
 
             bool typeChange = false;
-            PDAT_M2Parameter.PortData[Remote_Number].ColorIndex[0] = PDAT_C2Constant.PortDispColorIndex_Type.NORMAL;
+            PDAT_M2Parameter.PortData[Remote_Number].ColorIndex[0] = PDAT_C2Constant.PortDispColorIndex_Type.White;
             for (int i = 6; (i > 0) && (typeChange == false); i--)
             {
                 if (PDAT_M2Parameter.PriorityColorSearch[Remote_Number].Value[i] > 0)
@@ -567,18 +567,18 @@ namespace PDAT_RFEM2400_Model2
 
                     switch (PDAT_M2Parameter.Remote[Remote_Number].MeasureConfig)
                     {
-                        case (PDAT_C2Constant.MeasureConfig_Type.ADC_ONLY):
+                        case (PDAT_C2Constant.MeasureConfig_Type.ADCOnly):
                             {
                                 Acquire_ADCData(Remote_Number);
                                 Calculation(Remote_Number);
                                 break;
                             }
-                        case (PDAT_C2Constant.MeasureConfig_Type.PORT_ONLY):
+                        case (PDAT_C2Constant.MeasureConfig_Type.PortOnly):
                             {
                                 Acquire_PortData(Remote_Number);
                                 break;
                             }
-                        case (PDAT_C2Constant.MeasureConfig_Type.BLANK):
+                        case (PDAT_C2Constant.MeasureConfig_Type.NoneAtAll):
                             {
                                 break;
                             }

@@ -137,7 +137,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 0;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -161,7 +161,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1
@@ -215,7 +215,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 1;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -259,7 +259,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1
@@ -313,7 +313,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 2;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -357,7 +357,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1
@@ -411,7 +411,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 3;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -455,7 +455,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1
@@ -509,7 +509,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 4;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -550,7 +550,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1
@@ -604,7 +604,7 @@ namespace DorleMex {
             PDAT_A2Parameter.SelectedDispRemote0 = 5;
             switch (PDAT_A2Parameter.TempRemote0[
                 PDAT_A2Parameter.SelectedDispRemote0].MeasureConfig) {
-                case PDAT_C2Constant.MeasureConfig_Type.CoefficientSearchMode:
+                case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
                     PanelRemote0RemoteSelect.Visible = true;
                     #region new Disp
                     int dataLength =
@@ -645,7 +645,7 @@ namespace DorleMex {
                     #region break;
                     break;
                 #endregion
-                case PDAT_C2Constant.MeasureConfig_Type.PortProcessMode:
+                case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = String.Format(
                         FormatLabelRemoteGraphPortResultSegment
                         , PDAT_A2Parameter.SelectedDispRemote0 + 1

@@ -6,8 +6,6 @@ using DorleMex.Properties;
 using System.Drawing.Imaging;
 // Using the PDAT_Common_Model2 solution Project
 using PDAT_Common_Model2;
-using PDAT_Common_Model2.PortDataFile;
-using PDAT_Common_Model2.RemoteDataFile;
 
 
 namespace DorleMex

@@ -1,10 +1,7 @@
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using System.Timers;
-using PDAT_Network2400_Model2;
-using PDAT_Common_Model2.PDAT_C2Tool;
-using PDAT_Common_Model2.PDAT_C2Constant;
-using PDAT_Common_Model2.PDAT_C2DeviceCmd;
+using static PDAT_Common_Model2.PDAT_C2Constant;
 
 namespace PDAT_RFEM2400_Model2
 {
@@ -30,7 +27,7 @@ namespace PDAT_RFEM2400_Model2
                 switch (MeasureConfig)
                 {
                     // 0:AD電圧測定
-                    case MeasureConfig_Type.AD:
+                    case MeasureConfig_Type.NoneAtAll:
                         if (PanelConditionChannel0 != null)
                         { PanelConditionChannel0.Enabled = false; }
                         if (PanelConditionChannel1 != null)
@@ -56,7 +53,7 @@ namespace PDAT_RFEM2400_Model2
 
                         break;
                     // 1:GPIO測定
-                    case MeasureConfig_Type.GPIO:
+                    case MeasureConfig_Type.PortOnly:
                         if (PanelConditionChannel0 != null)
                         { PanelConditionChannel0.Enabled = false; }
                         if (PanelConditionChannel1 != null)
@@ -82,7 +79,7 @@ namespace PDAT_RFEM2400_Model2
 
                         break;
                     // 2:センサー測定
-                    case MeasureConfig_Type.Sensor:
+                    case MeasureConfig_Type.ADCOnly:
                         if (PanelConditionChannel0 != null)
                         { PanelConditionChannel0.Enabled = true; }
                         if (PanelConditionChannel1 != null)
@@ -108,7 +105,7 @@ namespace PDAT_RFEM2400_Model2
 
                         break;
                     // 3:複合測定①
-                    case MeasureConfig_Type.AD_GPIO:
+                    case MeasureConfig_Type.PortADC:
                         if (PanelConditionChannel0 != null)
                         { PanelConditionChannel0.Enabled = true; }
                         if (PanelConditionChannel1 != null)

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Utility.PDATModel2CommonDLL;
 using PDAT_RFEM2400_Model2.Properties;
 using PDAT_Common_Model2;
-using Netech.LPR2430_V7.ControlAPIAgent;
-using TELNOVAN.Utility;
 
 namespace PDAT_RFEM2400_Model2
 {
@@ -33,8 +30,8 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort4Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort4Direction.Items.Clear();
             ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
-            ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Outpu));
-            ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.InpuOut));
+            ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Output));
+            ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
             ComboBoxNodeCondPort4Direction.Text = PDAT_C2Constant.EnumName_PortDirection(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port4.PortDiection);
 
             ComboBoxNodeCondPort4Direction.BringToFront();
@@ -132,9 +129,9 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort4AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
             ComboBoxNodeCondPort4AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort4AlarmStatus.Items.Clear();
-            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Clear));
-            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Alarm));
-            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.Stanby));
+            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
+            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.CPUAlarm));
+            ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.AlarmBox));
             ComboBoxNodeCondPort4AlarmStatus.Text = PDAT_C2Constant.EnumName_AlarmStatus(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port4.AlarmStatus);
             ComboBoxNodeCondPort4AlarmStatus.BringToFront();
             ComboBoxNodeCondPort4AlarmStatus.Focus();
