@@ -15,6 +15,7 @@ internal static class MeasureSupport
     internal const string Port = "/dev/ttyUSB90";
     internal const string SystemRoot = "/PDATSystem2";
     internal static string Log;                                            // log file of the running stand-in
+    internal static PDAT_Model2_Measure Form;                               // the program started last
     internal static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
     internal static readonly List<string> Messages = new List<string>();  // "caption|text" of every message box shown
     static Process StandIn;
@@ -68,11 +69,10 @@ internal static class MeasureSupport
     // pumps until Load and Shown have run (message boxes are answered from Answers, default OK)
     internal static PDAT_Model2_Measure Start_Program()
     {
-        foreach (Type t in new[] { typeof(PDAT_Common_Model2.PDAT_C2Parameter), typeof(LPR2430ERAV2.Parameter), typeof(PDAT_M2Parameter) })
-            t.TypeInitializer?.Invoke(null, null);
+        Fresh_Statics();
         Messages.Clear();
         Start_Watcher();
-        PDAT_Model2_Measure Form = new PDAT_Model2_Measure();
+        Form = new PDAT_Model2_Measure();
         bool Shown = false;
         Form.Shown += (s, e) => Shown = true;
         Form.Show();
@@ -80,13 +80,28 @@ internal static class MeasureSupport
         return Form;
     }
 
-    internal static void Close_Program(Form Form)
+    // The program's static data as a fresh process has them
+    internal static void Fresh_Statics()
     {
-        if (!Form.IsDisposed) Form.Close();
+        foreach (Type t in new[] { typeof(PDAT_Common_Model2.PDAT_C2Parameter), typeof(LPR2430ERAV2.Parameter), typeof(PDAT_M2Parameter) })
+            t.TypeInitializer?.Invoke(null, null);
+    }
+
+    // Closes the program as the user does (FormClosing/FormClosed run)
+    internal static void Close_Program()
+    {
+        if (Form != null && !Form.IsDisposed) Form.Close();
         Pump(100);
-        Form.Dispose();
+        Form?.Dispose();
+        Form = null;
         Watcher?.Dispose();
         Watcher = null;
+    }
+
+    // For a test's Dispose: closes the program if it is open and stops the stand-in
+    internal static void Finish()
+    {
+        try { Close_Program(); } finally { Stop_StandIn(); Answers.Clear(); }
     }
 
     // Answers open message boxes with the queued results; runs inside their modal loops too
@@ -100,8 +115,7 @@ internal static class MeasureSupport
             {
                 Messages.Add(f.Text + "|" + f.GetType().GetField("msgbox_text", All).GetValue(f));
                 DialogResult a = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
-                string Click = a == DialogResult.OK ? "OkClick" : a + "Click";
-                f.GetType().GetMethod(Click, All).Invoke(f, new object[] { f, EventArgs.Empty });
+                f.GetType().GetMethod(a == DialogResult.OK ? "OkClick" : a + "Click", All).Invoke(f, new object[] { f, EventArgs.Empty });
             }
         };
         Watcher.Start();
@@ -112,7 +126,7 @@ internal static class MeasureSupport
         Pump_Until(() => false, Ms);
     }
 
-    // Pumps window messages until Done() or Ms have passed; returns Done()
+    // Pumps window messages (the program's timer runs) until Done() or Ms have passed; returns Done()
     internal static bool Pump_Until(Func<bool> Done, int Ms)
     {
         Stopwatch w = Stopwatch.StartNew();
@@ -124,16 +138,25 @@ internal static class MeasureSupport
         return Done();
     }
 
-    // A field (instance or static) or a method of the program, reached as the program wires it
+    // A field of the program (an instance field of Target, or a static field when Target is a Type)
     internal static T Get<T>(object Target, string Name)
     {
         Type t = Target as Type ?? Target.GetType();
         return (T)t.GetField(Name, All).GetValue(Target is Type ? null : Target);
     }
 
+    // A method of the program by name and number of arguments
     internal static object Call(object Target, string Name, params object[] Args)
     {
         Type t = Target as Type ?? Target.GetType();
         return t.GetMethods(All).First(m => m.Name == Name && m.GetParameters().Length == Args.Length).Invoke(Target is Type ? null : Target, Args);
+    }
+
+    // Runs an event handler of the program's form as the control it is wired to raises it
+    // (a mouse handler gets a click of Button)
+    internal static void Click(string Handler, MouseButtons Button = MouseButtons.Left)
+    {
+        bool Mouse = Form.GetType().GetMethods(All).First(m => m.Name == Handler && m.GetParameters().Length == 2).GetParameters()[1].ParameterType == typeof(MouseEventArgs);
+        Call(Form, Handler, Form, Mouse ? new MouseEventArgs(Button, 1, 5, 5, 0) : EventArgs.Empty);
     }
 }

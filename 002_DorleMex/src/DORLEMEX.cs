@@ -159,14 +159,14 @@ namespace DorleMex
                     if ((2 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel0.LowerLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.Remote0OutOfBound.Channel0.LowerLimitOffValue < low)
-                            low = PDAT_A2Parameter.Remote0OutOfBound.Channel0.LowerLimitOffValue;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].CorrecteddData < low)
+                            low = PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].CorrecteddData;
                     }
                     if ((1 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel0.UpperLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].RawData > PDAT_A2Parameter.Remote0OutOfBound.Channel0.UpperLimitOffValue)
-                            PDAT_A2Parameter.Remote0OutOfBound.Channel0.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].RawData;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].CorrecteddData > PDAT_A2Parameter.Remote0OutOfBound.Channel0.UpperLimitOffValue)
+                            PDAT_A2Parameter.Remote0OutOfBound.Channel0.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel0[i].CorrecteddData;
                     }
                 }
                 if (PDAT_A2Parameter.Remote0OutOfBound.Channel0.LowerLimitOffNumber > 0)
@@ -184,14 +184,14 @@ namespace DorleMex
                     if ((8 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel1.LowerLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.Remote0OutOfBound.Channel1.LowerLimitOffValue < low)
-                            low = PDAT_A2Parameter.Remote0OutOfBound.Channel1.LowerLimitOffValue;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].CorrecteddData < low)
+                            low = PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].CorrecteddData;
                     }
                     if ((4 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel1.UpperLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].RawData > PDAT_A2Parameter.Remote0OutOfBound.Channel1.UpperLimitOffValue)
-                            PDAT_A2Parameter.Remote0OutOfBound.Channel1.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].RawData;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].CorrecteddData > PDAT_A2Parameter.Remote0OutOfBound.Channel1.UpperLimitOffValue)
+                            PDAT_A2Parameter.Remote0OutOfBound.Channel1.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel1[i].CorrecteddData;
                     }
                 }
                 if (PDAT_A2Parameter.Remote0OutOfBound.Channel1.LowerLimitOffNumber > 0)
@@ -209,14 +209,14 @@ namespace DorleMex
                     if ((32 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel2.LowerLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.Remote0OutOfBound.Channel2.LowerLimitOffValue < low)
-                            low = PDAT_A2Parameter.Remote0OutOfBound.Channel2.LowerLimitOffValue;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].CorrecteddData < low)
+                            low = PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].CorrecteddData;
                     }
                     if ((16 & PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[i]) > 0)
                     {
                         PDAT_A2Parameter.Remote0OutOfBound.Channel2.UpperLimitOffNumber += 1;
-                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].RawData > PDAT_A2Parameter.Remote0OutOfBound.Channel2.UpperLimitOffValue)
-                            PDAT_A2Parameter.Remote0OutOfBound.Channel2.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].RawData;
+                        if (PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].CorrecteddData > PDAT_A2Parameter.Remote0OutOfBound.Channel2.UpperLimitOffValue)
+                            PDAT_A2Parameter.Remote0OutOfBound.Channel2.UpperLimitOffValue = PDAT_A2Parameter.DispRemote0ADCData.Channel2[i].CorrecteddData;
                     }
                 }
                 if (PDAT_A2Parameter.Remote0OutOfBound.Channel2.LowerLimitOffNumber > 0)

@@ -152,10 +152,10 @@ namespace DorleMex
 
             for (i = 0; i < 3; i++)
             {
-                Calculate_Remote0Stat(i);
+                PDAT_A2Parameter.Remote0Statistics[i] = Calculate_Remote0Stat(i);
             }
 
-            Init_PanelRemote0GeneralInfo();
+            Init_PanelRemote0Report();
             Init_PanelRemote0GraphChannel0();
             Init_PanelRemote0GraphChannel1();
             Init_PanelRemote0GraphChannel2();
@@ -321,6 +321,7 @@ namespace DorleMex
             PDAT_A2Parameter.Remote0TwoPointMagMode = new bool[3];
             PDAT_A2Parameter.Remote0FirstPointSet = new bool[3];
 
+            PDAT_A2Parameter.DispRemote0 = PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0];
             PDAT_A2Parameter.Remote0PortTimeSum = Summing_Remote0PortTime(PDAT_A2Parameter.SelectedDispRemote0);
             Summing_Remote0PortTime();
 

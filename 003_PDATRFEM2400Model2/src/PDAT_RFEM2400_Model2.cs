@@ -259,7 +259,7 @@ namespace PDAT_RFEM2400_Model2
             LabelNodeCondNetworkAddress.BringToFront();
             LabelNodeCondNetworkAddress.Text = String.Format(FormatLabelNodeCondNetworkAddress,
             PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].NetworkAddress[1],
-            PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].NetworkAddress[PDAT_M2Parameter.SelectedRemote]);
+            PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].NetworkAddress[0]);
 
     }
 

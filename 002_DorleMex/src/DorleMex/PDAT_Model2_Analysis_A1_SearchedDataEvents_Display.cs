@@ -19,7 +19,7 @@ namespace DorleMex
 
             if (TwoRemote && Number == 1)
             {
-                PDAT_C2Constant.MeasureConfig_Type temp = PDAT_A2Parameter.TempRemote0[Number].MeasureConfig;
+                PDAT_C2Constant.MeasureConfig_Type temp = PDAT_A2Parameter.TempRemote0[0].MeasureConfig;
                 switch (temp)
                 {
                     case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:

@@ -9,7 +9,7 @@ namespace DorleMex
     {
         private void GraphRemote0Channel0_Paint(object sender, PaintEventArgs e)
         {
-            if (PDAT_A2Parameter.DispRemote1.Channel0.Active)
+            if (PDAT_A2Parameter.DispRemote0.Channel0.Active)
             {
                 Graphics graphics = e.Graphics;
                 this.Draw_LimitLineRemote0Channel(graphics, 0);
@@ -154,7 +154,7 @@ namespace DorleMex
             this.LabelRemote0Graph0YMin.Location = new Point((int) (25f * MagnifXAnalysisWindow), (int) (390f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0YMin.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0YMin.AutoSize = true;
-            this.LabelRemote0Graph0YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel0.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            this.LabelRemote0Graph0YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote0.Channel0.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel0.Kind));
         }
 
         private void Creat_LabelRemote0Graph0YMax()
@@ -168,7 +168,7 @@ namespace DorleMex
             this.LabelRemote0Graph0YMax.Location = new Point((int) (25f * MagnifXAnalysisWindow), (int) (55f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0YMax.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0YMax.AutoSize = true;
-            this.LabelRemote0Graph0YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel0.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            this.LabelRemote0Graph0YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote0.Channel0.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel0.Kind));
         }
 
         private void Creat_LabelRemote0Graph0PermittedMax()
@@ -182,8 +182,8 @@ namespace DorleMex
             this.LabelRemote0Graph0PermittedMax.Location = new Point((int) (120f * MagnifXAnalysisWindow), (int) (30f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0PermittedMax.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0PermittedMax.AutoSize = true;
-            string format = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
-            this.LabelRemote0Graph0PermittedMax.Text = string.Format(format, PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            string format = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind) + " {1}";
+            this.LabelRemote0Graph0PermittedMax.Text = string.Format(format, PDAT_A2Parameter.DispRemote0.Channel0.PermittedMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel0.Kind));
         }
 
         private void Creat_LabelRemote0Graph0PermittedMin()
@@ -197,8 +197,8 @@ namespace DorleMex
             this.LabelRemote0Graph0PermittedMin.Location = new Point((int) (270f * MagnifXAnalysisWindow), (int) (30f * MagnifYAnalysisWindow));
             this.LabelRemote0Graph0PermittedMin.Font = new Font(BasicFontName, 8f * MagnifFontSize);
             this.LabelRemote0Graph0PermittedMin.AutoSize = true;
-            string format = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
-            this.LabelRemote0Graph0PermittedMin.Text = string.Format(format, PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            string format = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind) + " {1}";
+            this.LabelRemote0Graph0PermittedMin.Text = string.Format(format, PDAT_A2Parameter.DispRemote0.Channel0.PermittedMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel0.Kind));
         }
 
         private void Creat_ButtonRemote0Graph0OnePointMag()
@@ -224,7 +224,7 @@ namespace DorleMex
             this.ButtonRemote0Graph0OnePointMag.BackColor = PDAT_A2Parameter.Remote0OnePointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
             this.ButtonRemote0Graph0TwoPointMag.BackColor = PDAT_A2Parameter.Remote0TwoPointMagMode[0] ? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
             PDAT_A2Parameter.Remote0ADCPointRange[0].Magnification = 1;
-            this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
+            this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote0);
             if (PDAT_A2Parameter.Remote0OnePointMagMode[0])
             {
                 this.Valid_Remote0DataDispButtons(0, false);
@@ -233,7 +233,7 @@ namespace DorleMex
             {
                 this.ButtonRemote0Graph0OnePointMag.Text = NameButtonRemoteGraphOnePointMag;
                 this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
-                this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
+                this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote0);
                 this.GraphBoxRemote0Channel(0);
                 this.RichTextRemote0Graph0DataBox.Text = this.DispRemote0DataString(0);
                 this.Valid_Remote0DataDispButtons(0, true);
@@ -266,14 +266,14 @@ namespace DorleMex
             {
                 PDAT_A2Parameter.Remote0StartDrawPoint[0] = 0;
                 PDAT_A2Parameter.Remote0EndDrawPoint[0] = PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1;
-                PDAT_A2Parameter.Remote0LowestDrawHeight[0] = PDAT_A2Parameter.DispRemote1.Channel0.DisplayMin;
-                PDAT_A2Parameter.Remote0HighestDrawHeight[0] = PDAT_A2Parameter.DispRemote1.Channel0.DisplayMax;
+                PDAT_A2Parameter.Remote0LowestDrawHeight[0] = PDAT_A2Parameter.DispRemote0.Channel0.DisplayMin;
+                PDAT_A2Parameter.Remote0HighestDrawHeight[0] = PDAT_A2Parameter.DispRemote0.Channel0.DisplayMax;
             }
             else
             {
                 this.ButtonRemote0Graph0TwoPointMag.Text = NameButtonRemoteGraphTwoPointMag;
                 this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
-                this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
+                this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote0);
                 this.GraphBoxRemote0Channel(0);
             }
         }
@@ -320,7 +320,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Kind.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Kind.AutoSize = true;
             this.LabelRemote0Channel0Kind.BringToFront();
-            this.LabelRemote0Channel0Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+            this.LabelRemote0Channel0Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind));
         }
 
         private void Creat_LabelRemote0Channel0Info()
@@ -335,7 +335,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Info.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Info.AutoSize = true;
             this.LabelRemote0Channel0Info.BringToFront();
-            this.LabelRemote0Channel0Info.Text = string.Format(FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote1.Channel0.ChannelInfo);
+            this.LabelRemote0Channel0Info.Text = string.Format(FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote0.Channel0.ChannelInfo);
         }
 
         private void Creat_LabelRemote0Channel0Location()
@@ -350,7 +350,7 @@ namespace DorleMex
             this.LabelRemote0Channel0Location.Font = new Font(BasicFontName, 9f * MagnifFontSize);
             this.LabelRemote0Channel0Location.AutoSize = true;
             this.LabelRemote0Channel0Location.BringToFront();
-            this.LabelRemote0Channel0Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel0.ChannelLocation);
+            this.LabelRemote0Channel0Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote0.Channel0.ChannelLocation);
         }
 
         private void Creat_PanelRemote0Channel0Statistics()

@@ -45,7 +45,7 @@ namespace DorleMex
             LabelSpecificMeasuredDate = Creat_LabelSpecificTable(250, 15, 0, 0);
             LabelSpecificPStartTime = Creat_LabelSpecificTable(100, 810, OffsetXLabelSpecificTableTime, 0);
             LabelSpecificPStopTime = Creat_LabelSpecificTable(100, 810, 0, 0);
-            LabelSpecificMeasuredDate.Text = string.Format(FormatLabelSpecificMeasuredDate, 2017, 12, 12);
+            LabelSpecificMeasuredDate.Text = string.Format(FormatLabelSpecificMeasuredDate, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Year, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Month, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Day);
             LabelSpecificPStartTime.Text = string.Format("{0} 時 {1} 分", PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStart.Minute);
             LabelSpecificPStopTime.Text = string.Format("{0} 時 {1} 分", PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Hour, PDAT_A2Parameter.LimitTimeRemote0.TotalStop.Minute);
 

@@ -16,7 +16,7 @@ namespace DorleMex
             PanelRemote0Report.Controls.Add(PanelRemote0GraphChannel0);
             PanelRemote0GraphChannel0.Location = new Point((int)(0.0F * MagnifXAnalysisWindow), (int)(130.0F * MagnifYAnalysisWindow));
             PanelRemote0GraphChannel0.Size = new Size((int)(428.0F * MagnifXAnalysisWindow), (int)(850.0F * MagnifYAnalysisWindow));
-            if (PDAT_A2Parameter.DispRemote1.Channel0.Active)
+            if (PDAT_A2Parameter.DispRemote0.Channel0.Active)
             {
                 PanelRemote0GraphChannel0.BackColor = Color.FromName(BackColorPanelRemoteGraphChannel0);
             }
@@ -107,8 +107,8 @@ namespace DorleMex
             if (GraphRemote0Channel0 != null) { GraphRemote0Channel0.Dispose(); }
             GraphRemote0Channel0 = new PictureBox();
             PanelRemote0GraphChannel0.Controls.Add(GraphRemote0Channel0);
-            GraphRemote0Channel0.Location = new Point((int)(0.0F * MagnifXAnalysisWindow), (int)(130.0F * MagnifYAnalysisWindow));
-            GraphRemote0Channel0.Size = new Size((int)(428.0F * MagnifXAnalysisWindow), (int)(850.0F * MagnifYAnalysisWindow));
+            GraphRemote0Channel0.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(50.0F * MagnifYAnalysisWindow));
+            GraphRemote0Channel0.Size = new Size((int)(348.0F * MagnifXAnalysisWindow), (int)(350.0F * MagnifYAnalysisWindow));
             GraphRemote0Channel0.BorderStyle = BorderStyle.Fixed3D;
             GraphRemote0Channel0.BackColor = Color.FromName(BackColorPanelRemoteGraphChannel0);
             GraphRemote0Channel0.MouseUp += new MouseEventHandler(GraphRemote0Channel0_MouseUp);

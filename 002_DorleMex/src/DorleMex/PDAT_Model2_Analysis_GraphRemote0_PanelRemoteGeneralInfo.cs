@@ -65,20 +65,20 @@ namespace DorleMex
         private void Display_PanelRemote0Info()
         {
             LabelRemote0GeneralNetworkAddress.Text = string.Format(FormatLabelRemoteGeneralNetworkAddress,
-                PDAT_A2Parameter.DispRemote1.NetworkAddress[1],
-                PDAT_A2Parameter.DispRemote1.NetworkAddress[0]
+                PDAT_A2Parameter.DispRemote0.NetworkAddress[1],
+                PDAT_A2Parameter.DispRemote0.NetworkAddress[0]
                 );
             LabelRemote0GeneralMacAddress.Text = string.Format(FormatLabelRemoteGeneralMacAddress,
-                PDAT_C2Constant.EnumName_MAC(PDAT_A2Parameter.DispRemote1.MacAddress));
-            LabelRemote0GeneralRemoteName.Text = string.Format(FormatLabelRemoteGeneralRemoteName, PDAT_A2Parameter.DispRemote1.RemoteName);
-            LabelRemote0GeneralRemoteSite.Text = string.Format(FormatLabelRemoteGeneralRemoteSite, PDAT_A2Parameter.DispRemote1.RemoteSite);
+                PDAT_C2Constant.EnumName_MAC(PDAT_A2Parameter.DispRemote0.MacAddress));
+            LabelRemote0GeneralRemoteName.Text = string.Format(FormatLabelRemoteGeneralRemoteName, PDAT_A2Parameter.DispRemote0.RemoteName);
+            LabelRemote0GeneralRemoteSite.Text = string.Format(FormatLabelRemoteGeneralRemoteSite, PDAT_A2Parameter.DispRemote0.RemoteSite);
             LabelRemote0GeneralLotNumber.Text = string.Format(FormatLabelRemoteGeneralLotNumber, PDAT_A2Parameter.DispRemote0.LotNumber);
             LabelRemote0GeneralMethod.Text = string.Format(FormatLabelRemoteGeneralMethod,
                 PDAT_C2Constant.EnumName_MeasureConfig(PDAT_A2Parameter.DispRemote0.MeasureConfig));
             LabelRemote0GeneralProductName.Text = string.Format(FormatLabelRemoteGeneralProductName, PDAT_A2Parameter.DispRemote0.ProductName);
             LabelRemote0GeneralDataStatus.Text = string.Format(FormatLabelRemoteGeneralDataStatus,
-                PDAT_A2Constant.EnumName_ADCData_Status(PDAT_A2Parameter.DispRemote1.DataStatus));
-            LabelRemote0GeneralSampling.Text = string.Format(FormatLabelRemoteGeneralSampling, PDAT_A2Parameter.DispRemote1.Sampling / 60000, (PDAT_A2Parameter.DispRemote1.Sampling % 60000) / 1000);
+                PDAT_A2Constant.EnumName_ADCData_Status(PDAT_A2Parameter.DispRemote0.DataStatus));
+            LabelRemote0GeneralSampling.Text = string.Format(FormatLabelRemoteGeneralSampling, PDAT_A2Parameter.DispRemote0.Sampling / 60000, (PDAT_A2Parameter.DispRemote0.Sampling % 60000) / 1000);
             LabelRemote0GeneralAssignedChannel.Text = string.Format(FormatLabelRemoteGeneralAssignedChannel,
                 PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.PresetChannel.Channel0),
                 PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.PresetChannel.Channel1),

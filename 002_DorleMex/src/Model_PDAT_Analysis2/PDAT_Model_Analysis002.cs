@@ -89,7 +89,7 @@ namespace DorleMex
             if (PanelRemote1Channel1Condition != null) PanelRemote1Channel1Condition.Dispose();
 
             PanelRemote1Channel1Condition = new System.Windows.Forms.Panel();
-            PanelRemote1Report.Controls.Add(PanelRemote1Channel1Condition);
+            PanelRemote1GraphChannel1.Controls.Add(PanelRemote1Channel1Condition);
             PanelRemote1Channel1Condition.Location = new Point((int)(5.0f * MagnifXAnalysisWindow), (int)(435.0f * MagnifYAnalysisWindow));
             PanelRemote1Channel1Condition.Size = new Size((int)(400.0f * MagnifXAnalysisWindow), (int)(50.0f * MagnifYAnalysisWindow));
             PanelRemote1Channel1Condition.BackColor = Color.FromName("AliceBlue");

@@ -39,6 +39,7 @@ namespace DorleMex
             InitializeComponent();
             Set_AnalysisWindow();
             Creat_MainFrame();          //メイン画面をロード
+            Creat_toolTipMain();
 
         }
         #region 分析Welcome画面 

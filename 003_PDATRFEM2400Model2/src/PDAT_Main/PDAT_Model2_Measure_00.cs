@@ -233,6 +233,7 @@ namespace PDAT_RFEM2400_Model2
 			}
 			// 選択機器の異常警告ボタンを表示
             Creat_ButtonWarning01();
+            Creat_PanelLargeWarning01();
 		}
 		// Port表示時の区画の削除
         private void Dispose_PanelNode01Port()

@@ -202,6 +202,7 @@ namespace PDAT_RFEM2400_Model2
 					PDAT_M2Parameter.Remote[nrNode].NetworkAddress = PDAT_M2Parameter.Node[cnt].NetAddress;
 					PDAT_M2Parameter.Remote[nrNode].MacAddress = PDAT_M2Parameter.Node[cnt].MAC;
 					PDAT_M2Parameter.Remote[nrNode].RemoteName = PDAT_M2Parameter.Node[cnt].Name;
+					PDAT_M2Parameter.Remote[nrNode].MeasureConfig = PDAT_M2Parameter.Node[cnt].Config;
 					PDAT_M2Parameter.Remote[nrNode].Channel0 = PDAT_M2Parameter.Node[cnt].Channel0;
 					PDAT_M2Parameter.Remote[nrNode].Channel1 = PDAT_M2Parameter.Node[cnt].Channel1;
 					PDAT_M2Parameter.Remote[nrNode].Channel2 = PDAT_M2Parameter.Node[cnt].Channel2;

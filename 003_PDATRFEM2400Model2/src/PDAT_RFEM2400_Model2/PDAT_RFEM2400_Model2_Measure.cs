@@ -147,11 +147,13 @@ namespace PDAT_RFEM2400_Model2
             CheckBoxNodeCondPWM1Active.AutoSize = true;
             CheckBoxNodeCondPWM1Active.BringToFront();
             CheckBoxNodeCondPWM1Active.Text = string.Format(FormatCheckBoxNodeCondPWMActive, 2); // 画面の2はPWM2を意味している
+            CheckBoxNodeCondPWM1Active.Checked = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM1.Active;
             CheckBoxNodeCondPWM1Active.Click += new EventHandler(CheckBoxNodeCondPWM1Active_Click);
         }
         private void CheckBoxNodeCondPWM1Active_Click(object sender, EventArgs e)
         {
             PDAT_M2Parameter.ChangeMade = true;
+            PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM1.Active = CheckBoxNodeCondPWM1Active.Checked;
             
             if (CheckBoxNodeCondPWM1Active.Checked)
             {
@@ -456,6 +458,9 @@ namespace PDAT_RFEM2400_Model2
                                          );
                 if (result == DialogResult.OK)
                 {
+                    // クライアント特定の条件実施
+                    CustomerSpecificAssignment.Assign_ClientChannel(PDAT_Common_Model2.PDAT_C2Parameter.ClientIndex);
+
                     CheckBoxConditionInitChannel.Enabled = false;
                     PDAT_M2Parameter.ChangeMade = true;
                 }

@@ -325,7 +325,8 @@ namespace PDAT_RFEM2400_Model2
 
         void CheckBoxParameterAlarmSetMasterBeeper_Click(object sender, EventArgs e)
         {
-            CheckBoxParameterAlarmSetMasterBeeper.Checked = CheckBoxParameterAlarmSetMasterBeeper.Checked;
+            PDAT_M2Parameter.AlarmSetting.MasterBeeper = CheckBoxParameterAlarmSetMasterBeeper.Checked;
+            PDAT_M2Parameter.ChangeMade = true;//パラメタが変化したことを示す
             if (CheckBoxParameterAlarmSetMasterBeeper.Checked)
             {
                 LabelParameterAlarmSetMasterBeeper.Visible = true;
@@ -450,6 +451,7 @@ namespace PDAT_RFEM2400_Model2
         void CheckBoxParameterAlarmSetAlarmKeepOn_Click(object sender, EventArgs e)
         {
             PDAT_M2Parameter.AlarmSetting.AlarmKeepOn = CheckBoxParameterAlarmSetAlarmKeepOn.Checked;
+            PDAT_M2Parameter.ChangeMade = true;//パラメタが変化したことを示す
         }
 
         /// <summary>

@@ -127,9 +127,9 @@ public partial class PDAT_Model2_Analysis : Form
 		 Reset_Remote1DrawPoint();
 		 Calcul_Remote1DispRect();
 		 for (int i = 0; i < 3; i++) {
-			 Calculate_Remote1Stat(i);
+			 PDAT_A2Parameter.Remote1Statistics[i] = Calculate_Remote1Stat(i);
 		 }
-		 Init_PanelRemote1GeneralInfo();
+		 Init_PanelRemote1Report();
 		 Init_PanelRemote1GraphChannel0();
 		 Init_PanelRemote1GraphChannel1();
 		 Init_PanelRemote1GraphChannel2();

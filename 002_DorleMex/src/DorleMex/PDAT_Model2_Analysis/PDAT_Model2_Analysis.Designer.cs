@@ -30,7 +30,8 @@ namespace DorleMex
                         RadioButtonFirstRemote.Checked = true;
                         break;
                     case 2:
-                        Init_Remote1SelectedChannelGraph();
+                        Init_Remote0SelectedChannelGraph();
+                        RadioButtonFirstRemote.Text = PDAT_A2Parameter.DispRemote0.RemoteName;
                         RadioButtonSecondRemote.Text = PDAT_A2Parameter.DispRemote1.RemoteName;
                         PanelRemote1GeneralInfo.BringToFront();
                         PanelRemote1GraphChannel0.BringToFront();

@@ -73,7 +73,7 @@ namespace DorleMex
 			PanelRemote0Report.Controls.Add(PanelRemote0GraphChannel1);
 			PanelRemote0GraphChannel1.Location = new Point((int)(428f * MagnifXAnalysisWindow), (int)(130f * MagnifYAnalysisWindow));
 			PanelRemote0GraphChannel1.Size = new Size((int)(428f * MagnifXAnalysisWindow), (int)(850f * MagnifYAnalysisWindow));
-			PanelRemote0GraphChannel1.BackColor = (PDAT_A2Parameter.DispRemote1.Channel1.Active)? Color.FromName("Ivory") : Color.Transparent;
+			PanelRemote0GraphChannel1.BackColor = (PDAT_A2Parameter.DispRemote0.Channel1.Active)? Color.FromName("Ivory") : Color.Transparent;
 			PanelRemote0GraphChannel1.BorderStyle = BorderStyle.Fixed3D;
 
 			PanelRemote0GraphChannel1.MouseDoubleClick += new MouseEventHandler(PanelRemote0GraphChannel1_MouseDoubleClick);
@@ -228,7 +228,7 @@ namespace DorleMex
 
 		private void GraphRemote0Channel1_Paint(object sender, PaintEventArgs e)
 		{
-			if(PDAT_A2Parameter.DispRemote1.Channel1.Active)
+			if(PDAT_A2Parameter.DispRemote0.Channel1.Active)
 			{
 				Graphics g = e.Graphics;
 
@@ -320,9 +320,9 @@ namespace DorleMex
 			LabelRemote0Graph1YMin.Font = new Font(BasicFontName, 10f * MagnifFontSize);
 			LabelRemote0Graph1YMin.AutoSize = true;
 
-			LabelRemote0Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}",
-				PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMin, 
-				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+			LabelRemote0Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
+				PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMin, 
+				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 		private void Creat_LabelRemote0Graph1YMax()
 		{
@@ -338,9 +338,9 @@ namespace DorleMex
 			LabelRemote0Graph1YMax.Font = new Font(BasicFontName, 10f * MagnifFontSize);
 			LabelRemote0Graph1YMax.AutoSize = true;
 
-			LabelRemote0Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}",
-				PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMax, 
-				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+			LabelRemote0Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
+				PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMax, 
+				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 		private void Creat_LabelRemote0Graph1PermittedMax()
 		{
@@ -356,10 +356,10 @@ namespace DorleMex
 			LabelRemote0Graph1PermittedMax.Font = new Font(BasicFontName, 10f * MagnifFontSize);
 			LabelRemote0Graph1PermittedMax.AutoSize = true;
 
-			string FormatString = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
+			string FormatString = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + " {1}";
 			LabelRemote0Graph1PermittedMax.Text = string.Format(FormatString,
-				PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax, 
-				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				PDAT_A2Parameter.DispRemote0.Channel1.PermittedMax, 
+				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 		private void Creat_LabelRemote0Graph1PermittedMin()
 		{
@@ -375,10 +375,10 @@ namespace DorleMex
 			LabelRemote0Graph1PermittedMin.Font = new Font(BasicFontName, 10f * MagnifFontSize);
 			LabelRemote0Graph1PermittedMin.AutoSize = true;
 
-			string FormatString = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
+			string FormatString = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + " {1}";
 			LabelRemote0Graph1PermittedMin.Text = string.Format(FormatString,
-				PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin, 
-				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				PDAT_A2Parameter.DispRemote0.Channel1.PermittedMin, 
+				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 
 		private void Creat_ButtonRemote0Graph1OnePointMag()
@@ -406,7 +406,7 @@ namespace DorleMex
 			ButtonRemote0Graph1OnePointMag.BackColor = (PDAT_A2Parameter.Remote0OnePointMagMode[1])? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
 			ButtonRemote0Graph1TwoPointMag.BackColor = (PDAT_A2Parameter.Remote0TwoPointMagMode[1])? Color.FromName(ButtonRemoteGraphOnColor) : Color.FromName(ButtonRemoteGraphOffColor);
 			PDAT_A2Parameter.Remote0ADCPointRange[1].Magnification = 1;
-			Assign_Remote0MagnifParam1(PDAT_A2Parameter.SelectedDispRemote1);
+			Assign_Remote0MagnifParam1(PDAT_A2Parameter.SelectedDispRemote0);
 
 			if(PDAT_A2Parameter.Remote0OnePointMagMode[1])
 			{
@@ -416,7 +416,7 @@ namespace DorleMex
 			{
 				ButtonRemote0Graph1OnePointMag.Text = NameButtonRemoteGraphOnePointMag;
 				Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[1], PDAT_A2Parameter.Remote0EndDrawPoint[1]);
-				Assign_Remote0MagnifParam1(PDAT_A2Parameter.SelectedDispRemote1);
+				Assign_Remote0MagnifParam1(PDAT_A2Parameter.SelectedDispRemote0);
 				GraphBoxRemote0Channel(1);
 
 				RichTextRemote0Graph1DataBox.Text = DispRemote0DataString(1);
@@ -479,7 +479,7 @@ namespace DorleMex
 
 			PanelRemote0Channel1Condition = new Panel();
 
-			PanelRemote0Report.Controls.Add(PanelRemote0Channel1Condition);
+			PanelRemote0GraphChannel1.Controls.Add(PanelRemote0Channel1Condition);
 			PanelRemote0Channel1Condition.Location = new Point((int)(5f * MagnifXAnalysisWindow), (int)(435f * MagnifYAnalysisWindow));
 			PanelRemote0Channel1Condition.Size = new Size((int)(400f * MagnifXAnalysisWindow), (int)(50f * MagnifYAnalysisWindow));
 			PanelRemote0Channel1Condition.BackColor = Color.FromName("AliceBlue");
@@ -501,7 +501,7 @@ namespace DorleMex
 			LabelRemote0Channel1Kind.AutoSize = true;
 			LabelRemote0Channel1Kind.BringToFront();
 
-			LabelRemote0Channel1Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+			LabelRemote0Channel1Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 
 		private void Creat_LabelRemote0Channel1Info()
@@ -519,7 +519,7 @@ namespace DorleMex
 			LabelRemote0Channel1Info.AutoSize = true;
 			LabelRemote0Channel1Info.BringToFront();
 
-			LabelRemote0Channel1Info.Text = string.Format(FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote1.Channel1.ChannelInfo);
+			LabelRemote0Channel1Info.Text = string.Format(FormatLabelRemoteChannelInfo, PDAT_A2Parameter.DispRemote0.Channel1.ChannelInfo);
 		}
 	}
 }

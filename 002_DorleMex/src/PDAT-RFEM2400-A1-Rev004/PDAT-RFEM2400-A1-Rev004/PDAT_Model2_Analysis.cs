@@ -345,7 +345,7 @@ namespace DorleMex
             {
             PDAT_A2Parameter.GALBEDORDaySum = PDAT_A2Parameter.Init_GALBEDORDaySum();
             PDAT_A2Parameter.GALBEDORDayTotal = PDAT_A2Parameter.Init_GALBEDORDayTotal();
-            PDAT_A2Parameter.Init_GALBEDORSummary();
+            PDAT_A2Parameter.GALBEDORSummary = PDAT_A2Parameter.Init_GALBEDORSummary();
 
             for (int i = 0; i < PDAT_A2Parameter.NumberRemote0Selected; i++)
                 {

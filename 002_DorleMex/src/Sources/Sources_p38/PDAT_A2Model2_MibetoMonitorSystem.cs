@@ -25,7 +25,7 @@ namespace DorleMex
 
             LabelRemote0Channel1Location.BringToFront();
 
-            LabelRemote0Channel1Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel1.ChannelLocation);
+            LabelRemote0Channel1Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote0.Channel1.ChannelLocation);
         }
 
         private void Creat_PanelRemote0Channel1Statistics()
@@ -261,7 +261,7 @@ namespace DorleMex
                 (int)(850F * MagnifYAnalysisWindow));
 
             PanelRemote0GraphChannel2.BorderStyle = BorderStyle.Fixed3D;
-            PanelRemote0GraphChannel2.BackColor = PDAT_A2Parameter.DispRemote1.Channel2.Active ? Color.FromName("White") : Color.Transparent;
+            PanelRemote0GraphChannel2.BackColor = PDAT_A2Parameter.DispRemote0.Channel2.Active ? Color.FromName("White") : Color.Transparent;
 
             PanelRemote0GraphChannel2.MouseDoubleClick += new MouseEventHandler(PanelRemote0GraphChannel2_MouseDoubleClick);
 
@@ -447,7 +447,7 @@ namespace DorleMex
 
         private void GraphRemoteChannel2_Paint(object sender, PaintEventArgs e)
         {
-            if (PDAT_A2Parameter.DispRemote1.Channel2.Active)
+            if (PDAT_A2Parameter.DispRemote0.Channel2.Active)
             {
                 //グラフ描画
                 Graphics g = e.Graphics;
@@ -559,9 +559,9 @@ namespace DorleMex
 
             //表示ラベル
             LabelRemote0Graph2YMin.Text =
-                string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}",
-                    PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMin,
-                    PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+                string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
+                    PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMin,
+                    PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 
         private void Creat_LabelRemote0Graph2YMax()
@@ -582,9 +582,9 @@ namespace DorleMex
 
             //表示ラベル
             LabelRemote0Graph2YMax.Text =
-                string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}",
-                    PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMax,
-                    PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+                string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
+                    PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMax,
+                    PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 
         private void Creat_LabelRemote0Graph2PermittedMax()
@@ -604,12 +604,12 @@ namespace DorleMex
             LabelRemote0Graph2PermittedMax.AutoSize = true;
 
             //表示ラベル
-            string tmpFormat = NameLabelRemoteGraphPermittedMax + PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
+            string tmpFormat = NameLabelRemoteGraphPermittedMax + PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + " {1}";
 
             LabelRemote0Graph2PermittedMax.Text = string.Format(
                 tmpFormat,
-                PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax,
-                PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+                PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax,
+                PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 
         private void Creat_LabelRemote0Graph2PermittedMin()
@@ -629,12 +629,12 @@ namespace DorleMex
             LabelRemote0Graph2PermittedMin.AutoSize = true;
 
             //表示ラベル
-            string tmpFormat = NameLabelRemoteGraphPermittedMin + PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
+            string tmpFormat = NameLabelRemoteGraphPermittedMin + PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + " {1}";
 
             LabelRemote0Graph2PermittedMin.Text = string.Format(
                 tmpFormat,
-                PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin,
-                PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+                PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin,
+                PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 
         private void Creat_ButtonRemote0Graph2OnePointMag()

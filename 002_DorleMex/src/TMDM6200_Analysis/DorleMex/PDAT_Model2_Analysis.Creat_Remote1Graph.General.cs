@@ -168,6 +168,7 @@ namespace DorleMex
             Creat_LabelRemote1GeneralDataStatus();
             Creat_LabelRemote1GeneralSampling();
             Creat_LabelRemote1GeneralAssignedChannel();
+            Display_PanelRemote1Info();
 
             return;
         }

@@ -421,6 +421,7 @@ namespace DorleMex
 
         private void RadioButtonFirstRemote_Click(object sender, EventArgs e)
         {
+            PanelRemote0Report.Visible = true;
             PanelRemote0GeneralInfo.BringToFront();
             PanelRemote0GraphChannel0.BringToFront();
             PanelRemote0GraphChannel1.BringToFront();
@@ -445,6 +446,7 @@ namespace DorleMex
 
         private void RadioButtonSecondRemote_Click(object sender, EventArgs e)
         {
+            PanelRemote0Report.Visible = false;
             PanelRemote1GeneralInfo.BringToFront();
             PanelRemote1GraphChannel0.BringToFront();
             PanelRemote1GraphChannel1.BringToFront();

@@ -361,12 +361,12 @@ namespace PDAT_RFEM2400_Model2
 
             if (PDAT_M2Parameter.BaseExist)
             {
-                PDAT_M2Parameter.RadioSetting.FirmwareVersion = Get_HardwareVersion();
+                PDAT_M2Parameter.RadioSetting.FirmwareVersion = Get_FirmwareVersion();
             }
             
             if (PDAT_M2Parameter.BaseExist)
             {
-                PDAT_M2Parameter.RadioSetting.HardwareVesion = Get_FirmwareVersion();
+                PDAT_M2Parameter.RadioSetting.HardwareVesion = Get_HardwareVersion();
             }
             
             if (PDAT_M2Parameter.BaseExist)

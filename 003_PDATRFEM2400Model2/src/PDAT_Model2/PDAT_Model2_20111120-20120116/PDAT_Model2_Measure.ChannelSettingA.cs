@@ -196,7 +196,7 @@ namespace PDAT_RFEM2400_Model2 {
 			CheckBoxNodeCondChannel2Active.Location					= new Point( (int)(10f * MagnifXMainWindow), (int)(5f * MagnifYMainWindow));
 			CheckBoxNodeCondChannel2Active.Font						= new Font(BasicFontName, (12f * MagnifFontSize));
 			CheckBoxNodeCondChannel2Active.AutoSize					= true;
-			CheckBoxNodeCondChannel2Active.Text						= string.Format(FormatCheckBoxNodeCondChannelActive, 2);
+			CheckBoxNodeCondChannel2Active.Text						= string.Format(FormatCheckBoxNodeCondChannelActive, 3);
 			CheckBoxNodeCondChannel2Active.Checked					= PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel2.Active;
 			CheckBoxNodeCondChannel2Active.Click					+= new EventHandler(CheckBoxNodeCondChannel2Active_Click);
 		}
@@ -218,7 +218,7 @@ namespace PDAT_RFEM2400_Model2 {
 			LabelNodeCondChannel2Kind.Location						= new Point( (int)(130f * MagnifXMainWindow), (int)(7f * MagnifYMainWindow));
 			LabelNodeCondChannel2Kind.Font							= new Font(BasicFontName, (10f * MagnifFontSize));
 			LabelNodeCondChannel2Kind.AutoSize						= true;
-			LabelNodeCondChannel2Kind.BackColor						= PDAT_C2Constant.EnumColor_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedNode].Channel2.Kind);
+			LabelNodeCondChannel2Kind.BackColor						= PDAT_C2Constant.EnumColor_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel2.Kind);
 			LabelNodeCondChannel2Kind.Text							= PDAT_C2Constant.EnumName_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel2.Kind);
 			LabelNodeCondChannel2Kind.MouseClick					+= new MouseEventHandler(LabelNodeCondChannel2Kind_MouseClick);
 			LabelNodeCondChannel2Kind.Visible						= true;

@@ -214,6 +214,7 @@ namespace PDAT_RFEM2400_Model2
 			}
 			
 			Creat_ButtonWarning00();
+			Creat_PanelLargeWarning00();
         }
 
         #endregion

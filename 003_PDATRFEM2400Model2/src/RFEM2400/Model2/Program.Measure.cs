@@ -139,7 +139,7 @@ namespace PDAT_RFEM2400_Model2
         {
             string WorkString = "";
             
-            if (PDAT_M2Parameter.Remote[RemoteNumber].Active && PDAT_M2Parameter.Remote[RemoteNumber].MeasureStatus)
+            if (PDAT_M2Parameter.Remote[RemoteNumber].Active && PDAT_M2Parameter.Remote[RemoteNumber].MeasureStatus && PDAT_M2Parameter.Remote[RemoteNumber].ShowPageSelect == PDAT_C2Constant.ShowPageSelect_Type.ChannelPage)
             {
                 switch (RemoteNumber)
                 {
@@ -253,7 +253,7 @@ namespace PDAT_RFEM2400_Model2
         // 端子の測定結果を表示
         private void Disp_MeasuredPortResult(int RemoteNumber)
         {
-            if (PDAT_M2Parameter.Remote[RemoteNumber].Active && PDAT_M2Parameter.Remote[RemoteNumber].MeasureStatus)
+            if (PDAT_M2Parameter.Remote[RemoteNumber].Active && PDAT_M2Parameter.Remote[RemoteNumber].MeasureStatus && PDAT_M2Parameter.Remote[RemoteNumber].ShowPageSelect == PDAT_C2Constant.ShowPageSelect_Type.PortPage)
             {
                 switch (RemoteNumber)
                 {

@@ -86,7 +86,7 @@ namespace PDAT_RFEM2400_Model2
             Font CharFont1 = new Font(BasicFontName, FontSizePanelLargeWarning * MagnifFontSize, FontStyle.Bold);   // bold 太字
 
             Point Char1 = new Point((int)(50 * MagnifXMainWindow), (int)(50 * MagnifYMainWindow));
-            g.DrawString(Set_LargeAbnormalString(0), CharFont1, CharColor1, Char1);
+            g.DrawString(Set_LargeAbnormalString(1), CharFont1, CharColor1, Char1);
             g.Dispose();
         }
 
@@ -153,7 +153,7 @@ namespace PDAT_RFEM2400_Model2
         }
         private void Draw_PanelSmallWarningInfo01(Graphics g)
         {
-            g.DrawString(Set_SmallAbnormalString(0), new Font(BasicFontName, 8 * MagnifFontSize), Brushes.Black, 5 * MagnifXMainWindow, 5 * MagnifYMainWindow);
+            g.DrawString(Set_SmallAbnormalString(1), new Font(BasicFontName, 8 * MagnifFontSize), Brushes.Black, 5 * MagnifXMainWindow, 5 * MagnifYMainWindow);
         }
         private void PanelSmallWarning01_Paint(object sender, PaintEventArgs e)
         {

@@ -26,7 +26,7 @@ namespace DorleMex
                     :Color.FromName(ButtonRemoteGraphOffColor);
 
             PDAT_A2Parameter.Remote0ADCPointRange[2].Magnification=1;
-            Assign_Remote0MagnifParam2(PDAT_A2Parameter.SelectedDispRemote1);
+            Assign_Remote0MagnifParam2(PDAT_A2Parameter.SelectedDispRemote0);
 
 
             if(PDAT_A2Parameter.Remote0OnePointMagMode[2])
@@ -38,7 +38,7 @@ namespace DorleMex
             {
                 ButtonRemote0Graph2OnePointMag.Text=NameButtonRemoteGraphOnePointMag;
                 Calcul_Remote0MagniRect2(PDAT_A2Parameter.Remote0StartDrawPoint[2],PDAT_A2Parameter.Remote0EndDrawPoint[2]);
-                Assign_Remote0MagnifParam2(PDAT_A2Parameter.SelectedDispRemote1);
+                Assign_Remote0MagnifParam2(PDAT_A2Parameter.SelectedDispRemote0);
                 GraphBoxRemote0Channel(2);
                 RichTextRemote0Graph2DataBox.Text=DispRemote0DataString(2);
                 Valid_Remote0DataDispButtons(2, true);
@@ -121,7 +121,7 @@ namespace DorleMex
             LabelRemote0Channel2Kind.Font=new Font(BasicFontName, 9*MagnifFontSize);
             LabelRemote0Channel2Kind.AutoSize=true;
             LabelRemote0Channel2Kind.BringToFront();
-            LabelRemote0Channel2Kind.Text=string.Format(FormatLabelRemoteChannelKind,PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind ));
+            LabelRemote0Channel2Kind.Text=string.Format(FormatLabelRemoteChannelKind,PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind ));
         }
 
         private void Creat_LabelRemote0Channel2Info()
@@ -136,7 +136,7 @@ namespace DorleMex
             LabelRemote0Channel2Info.Font=new Font(BasicFontName, 9*MagnifFontSize);
             LabelRemote0Channel2Info.AutoSize=true;
             LabelRemote0Channel2Info.BringToFront();
-            LabelRemote0Channel2Info.Text=string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel2.ChannelInfo );
+            LabelRemote0Channel2Info.Text=string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote0.Channel2.ChannelInfo );
         }
 
         private void Creat_LabelRemote0Channel2Location()
@@ -151,7 +151,7 @@ namespace DorleMex
             LabelRemote0Channel2Location.Font=new Font(BasicFontName, 9*MagnifFontSize);
             LabelRemote0Channel2Location.AutoSize=true;
             LabelRemote0Channel2Location.BringToFront();
-            LabelRemote0Channel2Location.Text=string.Format("設置場所: {0}",PDAT_A2Parameter.DispRemote1.Channel2.ChannelLocation );
+            LabelRemote0Channel2Location.Text=string.Format("設置場所: {0}",PDAT_A2Parameter.DispRemote0.Channel2.ChannelLocation );
         }
 
 

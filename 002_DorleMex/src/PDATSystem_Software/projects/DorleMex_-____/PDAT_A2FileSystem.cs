@@ -44,7 +44,7 @@ namespace DorleMex
 
 			for (int i = 0; i < Temp0.Length; i ++)
 			{
-				Temp0[i] = Temp0[i].Substring(0, 2);
+				Temp0[i] = Temp0[i].TrimEnd('\\');
 			}
 
 			return Temp0;
@@ -58,8 +58,8 @@ namespace DorleMex
 		{
 			string Temp0;
 
-			Temp0 = PDAT_A2Parameter.DaySearchParam.AssignedDrive;
-			Temp0 += @"\PDATSystem2";
+			Temp0 = Path.DirectorySeparatorChar == '\\' ? PDAT_A2Parameter.DaySearchParam.AssignedDrive : "";
+			Temp0 += Path.DirectorySeparatorChar + "PDATSystem2";
 
 			return Temp0;
 		}
@@ -67,7 +67,7 @@ namespace DorleMex
 		internal static string Data_Dir_DataFolderName()
 		{
 			string Temp0 = Main_Dir_DataFolderName();
-			Temp0 += @"\DataFiles";
+			Temp0 += Path.DirectorySeparatorChar + "DataFiles";
 
 			return Temp0;
 		}
@@ -79,6 +79,7 @@ namespace DorleMex
 			try
 			{
 				ReturnNames = System.IO.Directory.GetDirectories(Temp0);
+				Array.Sort(ReturnNames);
 				if (ReturnNames.Length > 0)
 				{
 					for (int i = 0; i < ReturnNames.Length; i ++)
@@ -98,7 +99,7 @@ namespace DorleMex
 		internal static string Year_DataFolderName()
 		{
 			string Temp0 = Data_Dir_DataFolderName();
-			Temp0 = Temp0 + "\\" + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedYear);
+			Temp0 = Temp0 + Path.DirectorySeparatorChar + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedYear);
 
 			return Temp0;
 		}
@@ -110,6 +111,7 @@ namespace DorleMex
 			try
 			{
 				ReturnNames = System.IO.Directory.GetDirectories(Temp0);
+				Array.Sort(ReturnNames);
 				if (ReturnNames.Length > 0)
 				{
 					for (int i = 0; i < ReturnNames.Length; i ++)
@@ -129,7 +131,7 @@ namespace DorleMex
 		internal static string Month_DataFolderName()
 		{
 			string Temp0 = Year_DataFolderName();
-			Temp0 = Temp0 + "\\" + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedMonth);
+			Temp0 = Temp0 + Path.DirectorySeparatorChar + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedMonth);
 
 			return Temp0;
 		}
@@ -141,6 +143,7 @@ namespace DorleMex
 			try
 			{
 				ReturnNames = System.IO.Directory.GetDirectories(Temp0);
+				Array.Sort(ReturnNames);
 				if (ReturnNames.Length > 0)
 				{
 					for (int i = 0; i < ReturnNames.Length; i ++)
@@ -160,7 +163,7 @@ namespace DorleMex
 		internal static string Day_DataFolderName()
 		{
 			string Temp0 = Month_DataFolderName();
-			Temp0 = Temp0 + "\\" + string.Format("{0:00}{1:00}", PDAT_A2Parameter.DaySearchParam.AssignedMonth, PDAT_A2Parameter.DaySearchParam.AssignedDay);
+			Temp0 = Temp0 + Path.DirectorySeparatorChar + string.Format("{0:00}{1:00}", PDAT_A2Parameter.DaySearchParam.AssignedMonth, PDAT_A2Parameter.DaySearchParam.AssignedDay);
 
 			return Temp0;
 		}
@@ -172,6 +175,7 @@ namespace DorleMex
 			try
 			{
 				ReturnNames = System.IO.Directory.GetDirectories(Temp0);
+				Array.Sort(ReturnNames);
 				if (ReturnNames.Length > 0)
 				{
 					for (int i = 0; i < ReturnNames.Length; i ++)
@@ -192,7 +196,7 @@ namespace DorleMex
 		{
 			string Temp0 = Day_DataFolderName();
 			
-			Temp0 = Temp0 + "\\" + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedMAC);
+			Temp0 = Temp0 + Path.DirectorySeparatorChar + string.Format("{0}", PDAT_A2Parameter.DaySearchParam.AssignedMAC);
 			
 			PDAT_A2Parameter.RemoteFileNames = System.IO.Directory.GetFiles(Temp0, "*PDB");
 			if (PDAT_A2Parameter.RemoteFileNames.Length > 0)
@@ -348,7 +352,7 @@ namespace DorleMex
 			{
 				if (ReadDataSize > 0)
 				{
-					PDAT_A2Parameter.TempRemote0ADCData = PDAT_C2Parameter.Init_ADCData(10, ReadDataSize);
+					PDAT_A2Parameter.TempRemote0ADCData[MeasureNumber] = PDAT_C2Parameter.Init_ADCData(ReadDataSize);
 
 					for (int j = 0; j < ReadDataSize; j ++)
 					{
@@ -724,8 +728,8 @@ namespace DorleMex
 		{
 			string Temp0;
 
-			Temp0 = @"C:";
-			Temp0 += @"\MTCXLSHolder";
+			Temp0 = Path.DirectorySeparatorChar == '\\' ? @"C:" : "";
+			Temp0 += Path.DirectorySeparatorChar + "MTCXLSHolder";
 
 			return Temp0;
 		}
@@ -745,19 +749,19 @@ namespace DorleMex
 				System.IO.Directory.CreateDirectory(FolderName);
 			}
 
-			FolderName += @"\" + (PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Year).ToString() + "年";
+			FolderName += Path.DirectorySeparatorChar + (PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Year).ToString() + "年";
 			if (!System.IO.Directory.Exists(FolderName))
 			{
 				System.IO.Directory.CreateDirectory(FolderName);
 			}
 
-			FolderName += @"\" + (PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Month).ToString() + "月";
+			FolderName += Path.DirectorySeparatorChar + (PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Month).ToString() + "月";
 			if (!System.IO.Directory.Exists(FolderName))
 			{
 				System.IO.Directory.CreateDirectory(FolderName);
 			}
 			
-			FolderName += @"\" + PDAT_A2Parameter.TempRemote0[0].RemoteName + PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Day.ToString() + "日.txt";
+			FolderName += Path.DirectorySeparatorChar + PDAT_A2Parameter.TempRemote0[0].RemoteName + PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Day.ToString() + "日.txt";
 
 			// Routine Region
 			if (System.IO.File.Exists(FolderName) == true)

@@ -79,6 +79,7 @@ System.Diagnostics.Debug.WriteLine("RemoteContent_Summation");
 			{
 				PDAT_A2Parameter.DaySearchParam.AssignedDay = FolderNameStores[idx];
 				PDAT_A2Parameter.NumberRemote0Selected = PDAT_A2FileSystem.Load_Acquired_Data() + 1;
+				if (!PDAT_A2Parameter.TempRemote0Active[0]) continue;
 
 				//locating position on monthbox
 				ReadPoint = PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Day - 1;
@@ -90,9 +91,9 @@ System.Diagnostics.Debug.WriteLine("RemoteContent_Summation");
 				RemoteDayContent_Summation(ReadPoint);
 				TotalTmpTime += PDAT_A2Parameter.MonthSum[ReadPoint].Measured;
 
-				if(idx == 0)
+				if(TotalTmpTime == PDAT_A2Parameter.MonthSum[ReadPoint].Measured)
 				{
-					PDAT_A2Parameter.DispRemote0 = PDAT_A2Parameter.TempRemote0[idx];
+					PDAT_A2Parameter.DispRemote0 = PDAT_A2Parameter.TempRemote0[0];
 				}
 
 System.Diagnostics.Debug.WriteLine("Founded Folder Name "+FolderNameStores[idx]);				

@@ -309,11 +309,13 @@ namespace PDAT_RFEM2400_Model2
 			CheckBoxNodeCondPWM0Active.AutoSize = true;
 			CheckBoxNodeCondPWM0Active.BringToFront();
 			CheckBoxNodeCondPWM0Active.Text = string.Format(FormatCheckBoxNodeCondPWMActive, 1);
+			CheckBoxNodeCondPWM0Active.Checked = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM0.Active;
 			CheckBoxNodeCondPWM0Active.Click += this.CheckBoxNodeCondPWM0Active_Click;
 		}
 		void CheckBoxNodeCondPWM0Active_Click(object sender, EventArgs e)
 		{
 			PDAT_M2Parameter.ChangeMade = true;
+			PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM0.Active = CheckBoxNodeCondPWM0Active.Checked;
 			if(CheckBoxNodeCondPWM0Active.Checked) {
 				Init_PanelConditionPWM0();
 				ShowItem_PanelConditionPWM0();

@@ -195,7 +195,7 @@ namespace PDAT_RFEM2400_Model2
             {
                 ComboBoxBoxNodeCondSampling.Items.Add(PDAT_C2Parameter.SamplingTime[i].ToString());
             }
-            ComboBoxBoxNodeCondSampling.Text = (PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Sampling / (60 * 1000)).ToString();
+            ComboBoxBoxNodeCondSampling.Text = (PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Sampling / 1000).ToString();
             ComboBoxBoxNodeCondSampling.SelectionChangeCommitted += new EventHandler(ComboBoxBoxNodeCondSampling_SelectionChangeCommitted);
         }
         private void ComboBoxBoxNodeCondSampling_SelectionChangeCommitted(object sender, EventArgs e)
@@ -441,7 +441,7 @@ namespace PDAT_RFEM2400_Model2
             LabelNodeCondChannel0Kind.Location = new Point((int)(130.0f * MagnifXMainWindow), (int)(7.0f * MagnifYMainWindow));
             LabelNodeCondChannel0Kind.Font = new Font(BasicFontName, 10.0f * MagnifFontSize);
             LabelNodeCondChannel0Kind.AutoSize = true;
-            LabelNodeCondChannel0Kind.BackColor = PDAT_C2Constant.EnumColor_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedNode].Channel0.Kind);
+            LabelNodeCondChannel0Kind.BackColor = PDAT_C2Constant.EnumColor_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.Kind);
             LabelNodeCondChannel0Kind.Text = PDAT_C2Constant.EnumName_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.Kind);
             LabelNodeCondChannel0Kind.MouseClick += new MouseEventHandler(LabelNodeCondChannel0Kind_MouseClick);
             LabelNodeCondChannel0Kind.Visible = true;

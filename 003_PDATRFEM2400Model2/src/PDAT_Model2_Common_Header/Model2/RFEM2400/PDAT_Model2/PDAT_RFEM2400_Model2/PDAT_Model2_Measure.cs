@@ -389,6 +389,7 @@ namespace PDAT_RFEM2400_Model2
                 Creat_LabelNodeCondPWM0PWMInfo();
                 Creat_LabelNodeCondPWM0PWMLocation();
                 Creat_LabelNodeCondPWM0Frequency();
+                ShowItem_PanelConditionPWM0();
             }
         }
 
@@ -399,6 +400,7 @@ namespace PDAT_RFEM2400_Model2
                 Creat_LabelNodeCondPWM1PWMInfo();
                 Creat_LabelNodeCondPWM1PWMLocation();
                 Creat_LabelNodeCondPWM1Frequency();
+                ShowItem_PanelConditionPWM1();
             }
         }
 

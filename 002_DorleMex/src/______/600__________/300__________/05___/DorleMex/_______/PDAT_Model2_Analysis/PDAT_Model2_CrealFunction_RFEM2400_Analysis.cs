@@ -468,13 +468,13 @@ namespace DorleMex
 						switch (PDAT_A2Parameter.DispRemote1DispMode)
 						{
 							case 0:
-								RichTextRemote1Graph0DataBox.Text = DispRemote1DataString(1);
+								RichTextRemote1Graph1DataBox.Text = DispRemote1DataString(1);
 								break;
 							case 1:
-								RichTextRemote1Graph0DataBox.Text = DispRemote1AbnormalDataString(1);
+								RichTextRemote1Graph1DataBox.Text = DispRemote1AbnormalDataString(1);
 								break;
 							case 2:
-								RichTextRemote1Graph0DataBox.Text = DispRemote1NormalDataString(1);
+								RichTextRemote1Graph1DataBox.Text = DispRemote1NormalDataString(1);
 								break;
 						}
 					}
