@@ -158,6 +158,21 @@ public class AnalysisDayJobsTests
                 Assert.InRange(PDAT_A2Parameter.Remote0EndDrawPoint[0] - PDAT_A2Parameter.Remote0StartDrawPoint[0], 2, n / 2 + 1);
                 Call(f, "ButtonRemote0Graph0OnePointMag_Click");
                 Assert.Equal(0, PDAT_A2Parameter.Remote0StartDrawPoint[0]);
+                // channel 3's １点拡大 rescales channel 3, not channel 2
+                float s1x = PDAT_A2Parameter.Remote0DispADCRect.S1X, s2x = PDAT_A2Parameter.Remote0DispADCRect.S2X;
+                Call(f, "ButtonRemote0Graph2OnePointMag_Click");
+                Mouse(f, "GraphRemoteChannel2_MouseClick", MouseButtons.Left, 100, 50);
+                Assert.Equal(s1x, PDAT_A2Parameter.Remote0DispADCRect.S1X);
+                Assert.NotEqual(s2x, PDAT_A2Parameter.Remote0DispADCRect.S2X);
+                Call(f, "ButtonRemote0Graph2OnePointMag_Click");
+
+                // in ２点拡大 mode a rectangle dragged from x=100 to x=300 selects the points under it
+                Call(f, "ButtonRemote0Graph0TwoPointMag_Click");
+                float sx = PDAT_A2Parameter.Remote0DispADCRect.S0X;
+                Mouse(f, "GraphRemote0Channel0_MouseDown", MouseButtons.Left, 100, 50);
+                Mouse(f, "GraphRemote0Channel0_MouseMove", MouseButtons.Left, 300, 150);
+                Mouse(f, "GraphRemote0Channel0_MouseUp", MouseButtons.Left, 300, 150);
+                Assert.Equal(new[] { (int)(100 / sx), (int)(300 / sx) }, new[] { PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0] });
             }
         }
         finally { Wipe(); }

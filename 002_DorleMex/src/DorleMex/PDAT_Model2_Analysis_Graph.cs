@@ -97,8 +97,8 @@ namespace DorleMex
                         Graphics graphics = this.GraphRemote0Channel0.CreateGraphics();
                         graphics.DrawRectangle(new Pen(ColorGraphBack), this.AreaRect[0]);
                         graphics.Dispose();
-                        PDAT_A2Parameter.Remote0StartDrawPoint[0] = ((int) (((float) this.AreaRect[0].Left) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
                         PDAT_A2Parameter.Remote0EndDrawPoint[0] = ((int) (((float) this.AreaRect[0].Right) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
+                        PDAT_A2Parameter.Remote0StartDrawPoint[0] = ((int) (((float) this.AreaRect[0].Left) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
                         this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0], this.AreaRect[0].Bottom, this.AreaRect[0].Top);
                         this.GraphBoxRemote0Channel(0);
                         PDAT_A2Parameter.Remote0FirstPointSet[0] = false;

@@ -435,7 +435,7 @@ namespace DorleMex
                                 mouseCurentPoint + LinesCount;
                         }
                         ButtonRemote1Graph2OnePointMag.Text = string.Format(FormatButtonRemoteGraphOnePointMag, PDAT_A2Parameter.Remote1ADCPointRange[2].Magnification);
-                        Calcul_Remote1MagniRect1(PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.Remote1EndDrawPoint[2]);
+                        Calcul_Remote1MagniRect2(PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.Remote1EndDrawPoint[2]);
                         GraphBoxRemote1Channel(2);
                         RichTextRemote1Graph2DataBox.Text = DispRemote1DataString(2);
                     }

@@ -425,7 +425,7 @@ namespace DorleMex
                         ButtonRemote0Graph2OnePointMag.Text = string.Format(FormatButtonRemoteGraphOnePointMag, PDAT_A2Parameter.Remote0ADCPointRange[2].Magnification);
 
                         //リサイズ後も拡大がつづくように
-                        Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.Remote0EndDrawPoint[2]);
+                        Calcul_Remote0MagniRect2(PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.Remote0EndDrawPoint[2]);
 
                         //グラフ描画
                         GraphBoxRemote0Channel(2);
