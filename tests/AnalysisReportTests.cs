@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DorleMex;
 using Xunit;
 using static AnalysisSupport;
+using static FormSupport;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 
 // 002 jobs A5 (port day reports: 文字列型 text export, 実験値型 and 日報型 prints) and A6 (analog report and channel prints),

@@ -238,24 +238,4 @@ internal static class AnalysisSupport
                 if (Page.GetPixel(x, y).ToArgb() == argb) n++;
         return n;
     }
-
-    // Answers the message boxes the form shows with Answers in turn, inside their modal loops (dispose to stop);
-    // Shown gets "caption|text" of each
-    internal static IDisposable Answer_MessageBoxes(List<string> Shown, params DialogResult[] Answers)
-    {
-        var q = new Queue<DialogResult>(Answers);
-        var t = new System.Windows.Forms.Timer { Interval = 100 };
-        t.Tick += (s, e) =>
-        {
-            foreach (Form m in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
-                if (m.GetType().Name == "MessageBoxForm" && m.Visible && q.Count > 0)
-                {
-                    Shown.Add(m.Text + "|" + m.GetType().GetField("msgbox_text", All).GetValue(m));
-                    DialogResult a = q.Dequeue();
-                    m.GetType().GetMethod(a == DialogResult.OK ? "OkClick" : a + "Click", All).Invoke(m, new object[] { m, EventArgs.Empty });
-                }
-        };
-        t.Start();
-        return t;
-    }
 }

@@ -19,7 +19,7 @@ internal static class MeasureSupport
     internal static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
     internal static readonly List<string> Messages = new List<string>();  // "caption|text" of every message box shown
     static Process StandIn;
-    static System.Windows.Forms.Timer Watcher;
+    static IDisposable Watcher;                                             // answers the message boxes from Answers
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
     // Starts stubs/radio-base.sh with the given number of nodes and a fresh log; returns when it is READY
@@ -71,7 +71,8 @@ internal static class MeasureSupport
     {
         Fresh_Statics();
         Messages.Clear();
-        Start_Watcher();
+        Watcher?.Dispose();
+        Watcher = FormSupport.Answer_MessageBoxes(Messages, Answers);
         Form = new PDAT_Model2_Measure();
         bool Shown = false;
         Form.Shown += (s, e) => Shown = true;
@@ -102,23 +103,6 @@ internal static class MeasureSupport
     internal static void Finish()
     {
         try { Close_Program(); } finally { Stop_StandIn(); Answers.Clear(); }
-    }
-
-    // Answers open message boxes with the queued results; runs inside their modal loops too
-    static void Start_Watcher()
-    {
-        Watcher?.Dispose();
-        Watcher = new System.Windows.Forms.Timer { Interval = 100 };
-        Watcher.Tick += (s, e) =>
-        {
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-            {
-                Messages.Add(f.Text + "|" + f.GetType().GetField("msgbox_text", All).GetValue(f));
-                DialogResult a = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
-                f.GetType().GetMethod(a == DialogResult.OK ? "OkClick" : a + "Click", All).Invoke(f, new object[] { f, EventArgs.Empty });
-            }
-        };
-        Watcher.Start();
     }
 
     internal static void Pump(int Ms)
