@@ -156,9 +156,6 @@ namespace DorleMex
             }
 
             Init_PanelRemote0Report();
-            Init_PanelRemote0GraphChannel0();
-            Init_PanelRemote0GraphChannel1();
-            Init_PanelRemote0GraphChannel2();
 
             Reset_Remote0MagnifButtons();
             Reset_Remote0PrintButtons();

@@ -130,9 +130,6 @@ public partial class PDAT_Model2_Analysis : Form
 			 PDAT_A2Parameter.Remote1Statistics[i] = Calculate_Remote1Stat(i);
 		 }
 		 Init_PanelRemote1Report();
-		 Init_PanelRemote1GraphChannel0();
-		 Init_PanelRemote1GraphChannel1();
-		 Init_PanelRemote1GraphChannel2();
 		 Reset_Remote1MagnifButtons();
 		 Reset_Remote1PrintButtons();
 		 PanelButtonSearchDateGo.Visible = false;
