@@ -126,6 +126,13 @@ public class MeasureJobTests : IDisposable
         Assert.True(S.Get<Panel>(form, "PanelNewNetworkCreation").IsDisposed);
         Assert.False(PDAT_M2Parameter.NewNetworktoBuild);
         Assert.Equal(written, File.ReadAllBytes(PDAT_C2FileSystem.Remote_FileName()));
+
+        // 作成 again while frame 0 shows its channel page: the frame is built anew with only its port page
+        S.Click("ButtonShowPageSelect00_Click");
+        S.Click("toolStripMenuItemNewNetworkCreation_Click");
+        S.Click("ButtonNewNetworkDone_Click");
+        Assert.True(S.Get<Button>(form, "ButtonR00S0").IsDisposed);
+        Assert.False(S.Get<Button>(form, "ButtonR00P0").IsDisposed);
     }
 
     [Fact]
@@ -158,7 +165,7 @@ public class MeasureJobTests : IDisposable
 
     // a .PDB file as 001's Write_Binary_* lay it out: the header (read with 001's Read_Remote), then data blocks;
     // per block the raw value and the value of channel 0 (analog) or the port byte, oldest first
-    class Block { public ushort[] Raw; public float[] Value; public byte[] Port; }
+    class Block { public ushort[] Raw; public float[] Value; public float[] Channel1Calculated; public byte[] Port; }
 
     static (PDAT_C2Parameter.Remote_Type Remote, Block[] Blocks) Read_PDB(string File_Name)
     {
@@ -173,7 +180,7 @@ public class MeasureJobTests : IDisposable
                 Assert.True(r.ReadBoolean());
                 var active = Enumerable.Range(0, adc ? 3 : 6).Select(i => r.ReadBoolean()).ToArray();
                 int count = r.ReadInt16() + 1;
-                var b = new Block { Raw = new ushort[count], Value = new float[count], Port = new byte[count] };
+                var b = new Block { Raw = new ushort[count], Value = new float[count], Channel1Calculated = new float[count], Port = new byte[count] };
                 for (int k = 0; k < count; k++)
                 {
                     Assert.Equal(count - 1 - k, r.ReadInt32());
@@ -181,8 +188,9 @@ public class MeasureJobTests : IDisposable
                     for (int c = 0; c < 3 && adc; c++)
                         if (active[c])
                         {
-                            ushort v = r.ReadUInt16(); r.ReadSingle(); float f = r.ReadSingle();
+                            ushort v = r.ReadUInt16(); float calculated = r.ReadSingle(); float f = r.ReadSingle();
                             if (c == 0) { b.Raw[k] = v; b.Value[k] = f; }
+                            if (c == 1) b.Channel1Calculated[k] = calculated;
                         }
                     if (!adc) { b.Port[k] = r.ReadByte(); r.ReadByte(); }
                     r.ReadByte();
@@ -215,6 +223,8 @@ public class MeasureJobTests : IDisposable
         Assert.Single(a.Blocks);
         Assert.Equal(Enumerable.Range(0, n).Select(k => adc.Channel0[n - 1 - k].RawData), a.Blocks[0].Raw);
         Assert.Equal(Enumerable.Range(0, n).Select(k => adc.Channel0[n - 1 - k].CorrecteddData), a.Blocks[0].Value);
+        // averaging off: each channel's calculated value is its value (channel 2 too)
+        Assert.Equal(Enumerable.Range(0, n).Select(k => adc.Channel1[n - 1 - k].CorrecteddData), a.Blocks[0].Channel1Calculated);
         var text = File.ReadAllLines(analog + ".PDA", Encoding.UTF8);
         Assert.Contains(text, l => l.StartsWith("0001 ") && l.Contains(string.Format("S1:{0:0.000}度C", adc.Channel0[n - 1].CorrecteddData)));
 
@@ -324,13 +334,15 @@ public class MeasureJobTests : IDisposable
         S.Click("toolStripMenuItemMeasurement_Click");
         Assert.Equal("SET node 1 5.5 = 00", S.Log_Lines().Last(l => l.StartsWith("SET node 1")));
 
-        // with "large alarm" the large warning panel shows instead; a master beeper (remote 1 = node 2) sounds for all
+        // with "large alarm" the large warning panel shows instead; the master beeper (node 2, as 設定条件 stores it) sounds for all
         PDAT_M2Parameter.AlarmSetting.LargeAlarm = PDAT_M2Parameter.AlarmSetting.MasterBeeper = true;
-        PDAT_M2Parameter.AlarmSetting.BeeperNode = 1;
+        PDAT_M2Parameter.AlarmSetting.BeeperNode = 2;
+        int logged = S.Log_Lines().Length;
         S.Answers.Enqueue(DialogResult.Yes);
         S.Click("toolStripMenuItemMeasurement_Click");
         Assert.True(S.Pump_Until(() => S.Get<Panel>(form, "PanelLargeWarning00").Visible, 5000));
-        Assert.Contains("SET node 2 5.5 = 01", S.Log_Lines());
+        Assert.Contains("SET node 2 5.5 = 01", S.Log_Lines().Skip(logged));
+        Assert.DoesNotContain("SET node 1 5.5 = 01", S.Log_Lines().Skip(logged));
         S.Click("toolStripMenuItemMeasurement_Click");
     }
 
@@ -369,5 +381,10 @@ public class MeasureJobTests : IDisposable
         Assert.False(S.Get<Button>(form, "ButtonR00P0").IsDisposed);
         int before = PDAT_M2Parameter.Remote[0].CurrentPosition;
         Assert.True(Samples(0, before + 3));
+
+        // 標準偏差 of the statistics view: √(Σd²/n), values 2, 4, 4, 6 -> 1.414214
+        PDAT_M2Parameter.Remote[0].LastDisplayed = 5;
+        for (int i = 0; i < 4; i++) PDAT_M2Parameter.ADCData[0].Channel0[i].CorrecteddData = new[] { 2, 4, 4, 6 }[i];
+        Assert.Contains("標準偏差：1.414214", (string)S.Call(form, "String_Stat", 0, 0));
     }
 }

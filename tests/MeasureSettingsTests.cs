@@ -79,9 +79,11 @@ public class MeasureSettingsTests : IDisposable
         Tick("CheckBoxNodeCondPWM0Active");
         Enter("LabelNodeCondPWM0Frequency_MouseClick", "TextBoxNodeCondPWM0Frequency", "250");
 
+        Assert.False(F<Button>("ButtonR01P0").Enabled);
         S.Answers.Enqueue(DialogResult.Yes);
-        S.Click("PanelCondition_MouseDoubleClick");                    // "save?" -> Remotes.PMT
+        S.Click("PanelConditionPort0_MouseDoubleClick");               // closed from a port box: "save?" -> Remotes.PMT
         Assert.Contains(S.Messages, m => m.StartsWith("変更条件の保存|"));
+        Assert.True(F<Button>("ButtonR01P0").Enabled);                  // and the frame is built again with the new ports
 
         PDAT_M2Parameter.Remote = PDAT_C2Parameter.Init_Remote(16);
         Assert.True(PDAT_M2FileSystem.Remote_File(true));
@@ -153,6 +155,7 @@ public class MeasureSettingsTests : IDisposable
         F<RadioButton>("RadioButtonParameterFrequency2430").Checked = true;
         S.Click("RadioButtonParameterFrequency2430_Click");
         S.Click("ButtonParameterFrequencySetFrequency_Click");                    // 設定: mask of 2430 only, reset
+        S.Pump_Until(() => S.Log_Lines().Length > 3, 5000);                       // the stand-in logs the reset after its reply
         Assert.Equal(new[] { "SET base 1.17 = 20 00", "SET base 255.0 = 00", "RESET base" }, S.Log_Lines().Skip(1));
         Assert.True(F<CheckBox>("CheckBoxParameterChannel2430").Checked);
         Assert.False(F<CheckBox>("CheckBoxParameterChannel2405").Checked);

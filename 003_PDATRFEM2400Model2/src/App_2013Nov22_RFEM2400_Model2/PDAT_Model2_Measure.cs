@@ -170,8 +170,8 @@ namespace PDAT_RFEM2400_Model2
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel0[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv = Math.Sqrt(SDv);
 					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+					SDv = Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel0.Kind);
 					break;
 				case 1://チャンネル２
@@ -197,8 +197,8 @@ namespace PDAT_RFEM2400_Model2
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel1[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv =  Math.Sqrt(SDv);
 					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+					SDv =  Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel1.Kind);
 					break;
 				case 2://チャンネル３
@@ -224,9 +224,9 @@ namespace PDAT_RFEM2400_Model2
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel2[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv =  Math.Sqrt(SDv);
-
 					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+
+					SDv =  Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel2.Kind);
 					break;
 			}

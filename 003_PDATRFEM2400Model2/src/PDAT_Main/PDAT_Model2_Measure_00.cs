@@ -216,12 +216,14 @@ namespace PDAT_RFEM2400_Model2
 			{
 			case PDAT_C2Constant.ShowPageSelect_Type.PortPage:		// 次回の計測結果で再表示
 				Dispose_PanelNode01Port();
+				Dispose_PanelNode01Channel();
 				Init_PanelNode01Port();
 																// PortRect用長方形領域寸法計算
 				PDAT_M2Parameter.PortRect[1]	= Calcul_PortRect(1);	// 個別ポートグラフＸ座標計算
 				break;
 			case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:
 				Dispose_PanelNode01Channel();
+				Dispose_PanelNode01Port();
 				Init_PanelNode01Channel();
 				Show_LimitLineMainRemote01(true);
 				Show_GraphMainRemote01(0, PDAT_M2Parameter.Remote[1].LastDisplayed);

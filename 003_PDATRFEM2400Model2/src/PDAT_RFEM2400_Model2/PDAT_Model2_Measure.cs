@@ -227,10 +227,12 @@ namespace PDAT_RFEM2400_Model2
 			int MasterNode;
 			if(PDAT_M2Parameter.AlarmSetting.MasterBeeper)
 			{
-				MasterNode = PDAT_M2Parameter.AlarmSetting.BeeperNode;
-				if(MasterNode<16 && PDAT_M2Parameter.Remote[MasterNode].Active)
+				for(MasterNode=0; MasterNode<16; MasterNode++)		// BeeperNode は子機のネットワークアドレス
 				{
-					RemoteNumber = MasterNode;
+					if(PDAT_M2Parameter.Remote[MasterNode].Active && PDAT_M2Parameter.Remote[MasterNode].NetworkAddress[0] == PDAT_M2Parameter.AlarmSetting.BeeperNode)
+					{
+						RemoteNumber = MasterNode;
+					}
 				}
 			}
 			LPR2430ERAV2.Parameter.Sending.NwkAddr[0] = PDAT_M2Parameter.Remote[RemoteNumber].NetworkAddress[0];

@@ -52,9 +52,9 @@ public partial class PDAT_Model2_Measure : Form
 						PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1 = num;
 					}
 				}
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CalculatedData = num;
 				if (PDAT_M2Parameter.MeasureSetting.DoAverage)
 				{
-					PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CalculatedData = num;
 					var num3 = ((PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
 					for (var j = 1; j <= num3; j++)
 					{

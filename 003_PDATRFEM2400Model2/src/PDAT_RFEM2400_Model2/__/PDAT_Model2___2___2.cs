@@ -184,6 +184,7 @@ namespace PDAT_RFEM2400_Model2
 				case PDAT_C2Constant.ShowPageSelect_Type.PortPage:
 					{
 						Dispose_PanelNode00Port();
+						Dispose_PanelNode00Channel();
 						
 						Init_PanelNode00Port();
 						
@@ -195,6 +196,7 @@ namespace PDAT_RFEM2400_Model2
 				case PDAT_C2Constant.ShowPageSelect_Type.ChannelPage:
 					{
 						Dispose_PanelNode00Channel();
+						Dispose_PanelNode00Port();
 						
 						Init_PanelNode00Channel();
 						
