@@ -242,6 +242,9 @@ public class AnalysisDayJobsTests
                 Get<CheckBox>(f, "CheckBoxShowTwoRemote").Checked = true;
                 Call(f, "CheckBoxShowTwoRemote_Click");
                 Click_Remote(f, 0x21);
+                // the first remote's view stays behind the remote buttons, so the second one can be clicked
+                var next = Get<Button>(f, "ButtonSearchDate01Remote");
+                Assert.Same(Get<Panel>(f, "PanelSearchDate"), f.GetChildAtPoint(f.PointToClient(next.PointToScreen(new Point(next.Width / 2, next.Height / 2)))));
                 Click_Remote(f, 0x22);
 
                 // the first remote chosen is shown as remote 1, the second as remote 0 (the "first" radio button)

@@ -28,8 +28,10 @@ namespace DorleMex
                         Init_Remote1SelectedChannelGraph();
                         RadioButtonFirstRemote.Text = PDAT_A2Parameter.DispRemote0.RemoteName;
                         RadioButtonFirstRemote.Checked = true;
+                        PanelSearchDate.BringToFront();
                         break;
                     case 2:
+                        PanelRemote1Report.BringToFront();
                         Init_Remote0SelectedChannelGraph();
                         RadioButtonFirstRemote.Text = PDAT_A2Parameter.DispRemote0.RemoteName;
                         RadioButtonSecondRemote.Text = PDAT_A2Parameter.DispRemote1.RemoteName;
