@@ -156,6 +156,8 @@ namespace DorleMex
             }
 
             Init_PanelRemote0Report();
+            Init_PanelRemote0SearchDateGo();
+            Assign_Remote0SearchDateGo();
 
             Reset_Remote0MagnifButtons();
             Reset_Remote0PrintButtons();
@@ -211,7 +213,7 @@ namespace DorleMex
 
                     RichTextRemote0Graph0DataBox.Text = DispRemote0DataString(0);
 
-                    Calculate_Remote0Stat(0);
+                    PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
 
                     LabelRemote0Channel0Total.Text = string.Format(FormatLabelRemoteChannelTotal, PDAT_A2Parameter.Remote0Statistics[0].Number);
                     LabelRemote0Channel0RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax, PDAT_A2Parameter.Remote0Statistics[0].Maximum);
@@ -252,7 +254,7 @@ namespace DorleMex
 
                     RichTextRemote0Graph1DataBox.Text = DispRemote0DataString(1);
 
-                    Calculate_Remote0Stat(1);
+                    PDAT_A2Parameter.Remote0Statistics[1] = Calculate_Remote0Stat(1);
 
                     LabelRemote0Channel1Total.Text = string.Format(FormatLabelRemoteChannelTotal, PDAT_A2Parameter.Remote0Statistics[1].Number);
                     LabelRemote0Channel1RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax, PDAT_A2Parameter.Remote0Statistics[1].Maximum);
@@ -293,7 +295,7 @@ namespace DorleMex
 
                     RichTextRemote0Graph2DataBox.Text = DispRemote0DataString(2);
 
-                    Calculate_Remote0Stat(2);
+                    PDAT_A2Parameter.Remote0Statistics[2] = Calculate_Remote0Stat(2);
 
                     LabelRemote0Channel2Total.Text = string.Format(FormatLabelRemoteChannelTotal, PDAT_A2Parameter.Remote0Statistics[2].Number);
                     LabelRemote0Channel2RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax, PDAT_A2Parameter.Remote0Statistics[2].Maximum);

@@ -345,7 +345,7 @@ namespace DorleMex
                 Creat_LabelRemote0Channel0Info();
                 Creat_LabelRemote0Channel0Location();
                 Creat_PanelRemote0Channel0Statistics();
-                Calculate_Remote0Stat(0);
+                PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
                 Creat_LabelRemote0Channel0Total();
                 Creat_LabelRemote0Channel0RecordedMax();
                 Creat_LabelRemote0Channel0RecordedMin();
@@ -384,7 +384,7 @@ namespace DorleMex
                 Creat_LabelRemote0Channel1Info();
                 Creat_LabelRemote0Channel1Location();
                 Creat_PanelRemote0Channel1Statistics();
-                Calculate_Remote0Stat(1);
+                PDAT_A2Parameter.Remote0Statistics[1] = Calculate_Remote0Stat(1);
                 Creat_LabelRemote0Channel1Total();
                 Creat_LabelRemote0Channel1RecordedMax();
                 Creat_LabelRemote0Channel1RecordedMin();
@@ -423,7 +423,7 @@ namespace DorleMex
                 Creat_LabelRemote0Channel2Info();
                 Creat_LabelRemote0Channel2Location();
                 Creat_PanelRemote0Channel2Statistics();
-                Calculate_Remote0Stat(2);
+                PDAT_A2Parameter.Remote0Statistics[2] = Calculate_Remote0Stat(2);
                 Creat_LabelRemote0Channel2Total();
                 Creat_LabelRemote0Channel2RecordedMax();
                 Creat_LabelRemote0Channel2RecordedMin();

@@ -32,7 +32,6 @@ namespace DorleMex
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
                         this.ReDisp_Remote1ADCData();
                     }
-                    PanelRemote0RemoteSelect.Visible = false;
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -86,7 +85,6 @@ namespace DorleMex
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
                         this.ReDisp_Remote1ADCData();
                     }
-                    PanelRemote0RemoteSelect.Visible = false;
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -140,7 +138,6 @@ namespace DorleMex
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
                         this.ReDisp_Remote1ADCData();
                     }
-                    PanelRemote0RemoteSelect.Visible = false;
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -194,7 +191,6 @@ namespace DorleMex
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
                         this.ReDisp_Remote1ADCData();
                     }
-                    PanelRemote0RemoteSelect.Visible = false;
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);

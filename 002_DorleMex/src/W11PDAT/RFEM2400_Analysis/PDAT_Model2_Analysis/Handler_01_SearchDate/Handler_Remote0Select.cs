@@ -157,7 +157,6 @@ namespace DorleMex {
                         );
                     ReDisp_Remote0ADCData();
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
@@ -255,7 +254,6 @@ namespace DorleMex {
                         ReDisp_Remote1ADCData();
                     }
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
@@ -353,7 +351,6 @@ namespace DorleMex {
                         ReDisp_Remote1ADCData();
                     }
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
@@ -451,7 +448,6 @@ namespace DorleMex {
                         ReDisp_Remote1ADCData();
                     }
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
@@ -546,7 +542,6 @@ namespace DorleMex {
                         ReDisp_Remote1ADCData();
                     }
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
@@ -641,7 +636,6 @@ namespace DorleMex {
                         ReDisp_Remote1ADCData();
                     }
                     #endregion
-                    PanelRemote0RemoteSelect.Visible = false;
                     #region break;
                     break;
                 #endregion
