@@ -187,7 +187,8 @@ public class AnalysisDayJobsTests
             p.Port4.PortDiection = PDAT_C2Constant.PortDirection_Type.Output;   // not summed
             p.Port5.Active = false;                                               // not summed
             Write_Port(Day, p, new byte[] { 0x31, 0x31, 0x33, 0x03, 0x02, 0x00 });
-            Write_Port(Day.AddHours(2), p, new byte[] { 0x04, 0x04, 0x05, 0x00 });
+            // the second measurement made after P4 was set to input and P5 ticked: the whole day sums each with its own settings
+            Write_Port(Day.AddHours(2), Remote("PRT1", 0x13, Config.PortOnly, SamplingMs: 2000), new byte[] { 0x34, 0x04, 0x05, 0x00 });
             using (Form f = Start_Form())
             {
                 Open_Remote(f, Day, 0x13);
@@ -195,7 +196,7 @@ public class AnalysisDayJobsTests
                 var seg = PDAT_A2Parameter.Remote0PortTimeSum;
                 Assert.Equal(new ulong[] { 12, 8, 6, 0, 0, 0, 0 }, new[] { seg.TotalTime, seg.SumPort0, seg.SumPort1, seg.SumPort2, seg.SumPort3, seg.SumPort4, seg.SumPort5 });
                 var all = PDAT_A2Parameter.Remote0PortTimeAll;
-                Assert.Equal(new ulong[] { 20, 10, 6, 6, 0, 0, 0 }, new[] { all.TotalTime, all.SumPort0, all.SumPort1, all.SumPort2, all.SumPort3, all.SumPort4, all.SumPort5 });
+                Assert.Equal(new ulong[] { 20, 10, 6, 6, 0, 2, 2 }, new[] { all.TotalTime, all.SumPort0, all.SumPort1, all.SumPort2, all.SumPort3, all.SumPort4, all.SumPort5 });
                 Assert.Equal(50, all.RatioPort0);
                 Assert.Equal(Format(f, "FormatLabelRemoteDispTimeLengthTS", 8UL), Text(f, "LabelRemote0EachTimeLengthTSPT0"));
                 Assert.Equal(Format(f, "FormatLabelRemoteDispTimeLengthTS", 10UL), Text(f, "LabelRemote0AllTimeLengthTSPT0"));
@@ -211,6 +212,7 @@ public class AnalysisDayJobsTests
                 seg = PDAT_A2Parameter.Remote0PortTimeSum;
                 Assert.Equal(new ulong[] { 8, 2, 0, 6 }, new[] { seg.TotalTime, seg.SumPort0, seg.SumPort1, seg.SumPort2 });
                 Assert.Equal(Format(f, "FormatLabelRemoteGraphPortResultSegment", 2), Text(f, "LabelRemote0GraphPortResultSegment"));
+                Assert.Equal((Day, Day.AddHours(2)), (PDAT_A2Parameter.LimitTimeRemote0.TotalStart, PDAT_A2Parameter.LimitTimeRemote0.SegmentStart));
 
                 // 他の選択: back to the drive choice; 戻る: back to the welcome panel
                 Call(f, "ButtomRemote0ReturnSelection_Click");

@@ -22,38 +22,38 @@ namespace DorleMex
         private PDAT_A2Parameter.PortTimeSummation_Type PrintSumming_Remote0PortTime(int Number)
         {
             PDAT_A2Parameter.PortTimeSummation_Type TempSummation = PDAT_A2Parameter.Init_PortTimeSummation();
-            ulong TempSampling = PDAT_A2Parameter.DispRemote0.Sampling / 1000;
+            ulong TempSampling = PDAT_A2Parameter.TempRemote0[Number].Sampling / 1000;
             ulong TempPortContent = 0;
             if (Number < PDAT_A2Parameter.NumberRemote0Selected)
             {
                 for (int i = 0; i < PDAT_A2Parameter.TempRemote0[Number].CurrentPosition; i++)
                 {
-                    if ((PDAT_A2Parameter.DispRemote0.Port0.Active) && (PDAT_A2Parameter.DispRemote0.Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port0.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)1) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort0 += (TempPortContent * TempSampling);
                     }
-                    if ((PDAT_A2Parameter.DispRemote0.Port1.Active) && (PDAT_A2Parameter.DispRemote0.Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port1.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)2) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort1 += (TempPortContent * TempSampling);
                     }
-                    if ((PDAT_A2Parameter.DispRemote0.Port2.Active) && (PDAT_A2Parameter.DispRemote0.Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port2.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)4) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort2 += (TempPortContent * TempSampling);
                     }
-                    if ((PDAT_A2Parameter.DispRemote0.Port3.Active) && (PDAT_A2Parameter.DispRemote0.Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port3.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)8) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort3 += (TempPortContent * TempSampling);
                     }
-                    if ((PDAT_A2Parameter.DispRemote0.Port4.Active) && (PDAT_A2Parameter.DispRemote0.Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port4.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)16) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort4 += (TempPortContent * TempSampling);
                     }
-                    if ((PDAT_A2Parameter.DispRemote0.Port5.Active) && (PDAT_A2Parameter.DispRemote0.Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
+                    if ((PDAT_A2Parameter.TempRemote0[Number].Port5.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
                         TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & TopYGraphBoxChannel) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort5 += (TempPortContent * TempSampling);

@@ -12,13 +12,13 @@ namespace DorleMex
         {
             PDAT_A2Parameter.PortTimeSummation_Type ReturnData = PDAT_A2Parameter.Init_PortTimeSummation();
 
-            ulong PortTimeTick = PDAT_A2Parameter.DispRemote0.Sampling / 1000;
+            ulong PortTimeTick = PDAT_A2Parameter.TempRemote0[Number].Sampling / 1000;
             ulong PortTimeData;
             if (Number < PDAT_A2Parameter.NumberRemote0Selected)
             {
                 for (int i = 0; i < PDAT_A2Parameter.TempRemote0[Number].CurrentPosition; i++)
                 {
-                    if (PDAT_A2Parameter.DispRemote0.Port0.Active == true && PDAT_A2Parameter.DispRemote0.Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port0.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port0.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x01) > 0)
                         {
@@ -30,7 +30,7 @@ namespace DorleMex
                         }
                         ReturnData.SumPort0 += PortTimeData * PortTimeTick;
                     }
-                    if (PDAT_A2Parameter.DispRemote0.Port1.Active == true && PDAT_A2Parameter.DispRemote0.Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port1.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port1.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x02) > 0)
                         {
@@ -42,7 +42,7 @@ namespace DorleMex
                         }
                         ReturnData.SumPort1 += PortTimeData * PortTimeTick;
                     }
-                    if (PDAT_A2Parameter.DispRemote0.Port2.Active == true && PDAT_A2Parameter.DispRemote0.Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port2.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port2.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x04) > 0)
                         {
@@ -54,7 +54,7 @@ namespace DorleMex
                         }
                         ReturnData.SumPort2 += PortTimeData * PortTimeTick;
                     }
-                    if (PDAT_A2Parameter.DispRemote0.Port3.Active == true && PDAT_A2Parameter.DispRemote0.Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port3.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port3.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x08) > 0)
                         {
@@ -66,7 +66,7 @@ namespace DorleMex
                         }
                         ReturnData.SumPort3 += PortTimeData * PortTimeTick;
                     }
-                    if (PDAT_A2Parameter.DispRemote0.Port4.Active == true && PDAT_A2Parameter.DispRemote0.Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port4.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port4.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x10) > 0)
                         {
@@ -78,7 +78,7 @@ namespace DorleMex
                         }
                         ReturnData.SumPort4 += PortTimeData * PortTimeTick;
                     }
-                    if (PDAT_A2Parameter.DispRemote0.Port5.Active == true && PDAT_A2Parameter.DispRemote0.Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
+                    if (PDAT_A2Parameter.TempRemote0[Number].Port5.Active == true && PDAT_A2Parameter.TempRemote0[Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input)
                     {
                         if ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & 0x20) > 0)
                         {
@@ -111,8 +111,8 @@ namespace DorleMex
                     ReturnData.RatioPort5 = 0;
                 }
             }
-            PDAT_A2Parameter.LimitTimeRemote0.TotalStart = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime[0];
-            PDAT_A2Parameter.LimitTimeRemote0.SegmentStart = PDAT_A2Parameter.LimitTimeRemote0.TotalStart;
+            PDAT_A2Parameter.LimitTimeRemote0.TotalStart = PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0];
+            PDAT_A2Parameter.LimitTimeRemote0.SegmentStart = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime[0];
             int j = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length - 1;
             PDAT_A2Parameter.LimitTimeRemote0.SegmentStop= PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime[j];
             j = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.NumberRemote0Selected-1].MeasuredTime.Length - 1;
