@@ -266,9 +266,10 @@ namespace DorleMex
 			}
 			if(PDAT_A2Parameter.Remote0TwoPointMagMode[1])
 			{
-				PDAT_A2Parameter.Remote0FirstPointSet[1] = true;
-				HoldPosX = e.X;
-				HoldPosY = e.Y;
+				PDAT_A2Parameter.Remote0EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
+				PDAT_A2Parameter.Remote0StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
+				Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[1], PDAT_A2Parameter.Remote0EndDrawPoint[1], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+				GraphBoxRemote0Channel(1);
 			}
 		}
 

@@ -557,10 +557,10 @@ namespace DorleMex
 
 			if (PDAT_A2Parameter.Remote1TwoPointMagMode[1])
 			{
-				PDAT_A2Parameter.Remote1FirstPointSet[1] = true;
-
-				HoldPosX = e.X;
-				HoldPosY = e.Y;
+				PDAT_A2Parameter.Remote1EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
+				PDAT_A2Parameter.Remote1StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
+				Calcul_Remote1MagniRect1(PDAT_A2Parameter.Remote1StartDrawPoint[1], PDAT_A2Parameter.Remote1EndDrawPoint[1], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+				GraphBoxRemote1Channel(1);
 			}
 		}
 
