@@ -120,7 +120,7 @@ public class AnalysisDayJobsTests
                 Assert.Contains("00-11", Text(f, "LabelRemote0GeneralNetworkAddress"));
                 for (int c = 0; c < 3; c++)
                 {
-                    double avg = v[c].Average(), sigma = Math.Sqrt(v[c].Sum(x => (x - avg) * (x - avg))) / n;
+                    double avg = v[c].Average(), sigma = Math.Sqrt(v[c].Sum(x => (x - avg) * (x - avg)) / n);
                     var st = PDAT_A2Parameter.Remote0Statistics[c];
                     Assert.Equal((ulong)n, st.Number);
                     Assert.Equal(v[c].Max(), st.Maximum, 3);

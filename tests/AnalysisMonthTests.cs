@@ -60,6 +60,7 @@ public class AnalysisMonthTests
                 Assert.Equal((3, 20u), (m.Validdays, m.TotalMeasure));
                 Assert.Equal((9u, 3u, 5u, 1u), (m.Port0.Total, m.Port0.Average, m.Port0.Highest, m.Port0.Lowest));
                 Assert.Equal((8u, 2u, 6u, 0u), (m.Port1.Total, m.Port1.Average, m.Port1.Highest, m.Port1.Lowest));
+                Assert.Equal(Math.Sqrt((0 + 4 + 4) / 3.0), m.Port0.Sigma, 3);                 // σ of the days' P0 times 3, 5, 1 s
 
                 Call(f, "ButtonSearchedMonthPrint_Click");                                   // 印刷: the month report panel
                 Assert.Equal("会社名:  月報株式会社", Get<Label>(f, "LabelPrintMonthMonthCompany").Text);

@@ -366,12 +366,12 @@ namespace DorleMex
                     PDAT_A2Parameter.PortMonthStat.Port5.Sigma += distance * distance;
                 }
             }
-            PDAT_A2Parameter.PortMonthStat.Port0.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port0.Sigma);
-            PDAT_A2Parameter.PortMonthStat.Port1.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port1.Sigma);
-            PDAT_A2Parameter.PortMonthStat.Port2.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port2.Sigma);
-            PDAT_A2Parameter.PortMonthStat.Port3.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port3.Sigma);
-            PDAT_A2Parameter.PortMonthStat.Port4.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port4.Sigma);
-            PDAT_A2Parameter.PortMonthStat.Port5.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port5.Sigma);
+            PDAT_A2Parameter.PortMonthStat.Port0.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port0.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
+            PDAT_A2Parameter.PortMonthStat.Port1.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port1.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
+            PDAT_A2Parameter.PortMonthStat.Port2.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port2.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
+            PDAT_A2Parameter.PortMonthStat.Port3.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port3.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
+            PDAT_A2Parameter.PortMonthStat.Port4.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port4.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
+            PDAT_A2Parameter.PortMonthStat.Port5.Sigma = (Single)Math.Sqrt(PDAT_A2Parameter.PortMonthStat.Port5.Sigma / PDAT_A2Parameter.PortMonthStat.Validdays);
         }
 
         private void RemoteDayContent_Summation(int DayNumber)

@@ -148,8 +148,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote0ADCData.Channel0[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 				case 1:
 					Statistic.Minimum = PDAT_A2Parameter.DispRemote0ADCData.Channel1[0].CorrecteddData;
@@ -167,8 +167,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote0ADCData.Channel1[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 				case 2:
 					Statistic.Minimum = PDAT_A2Parameter.DispRemote0ADCData.Channel2[0].CorrecteddData;
@@ -186,8 +186,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote0ADCData.Channel2[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 			}
 
@@ -216,8 +216,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote1ADCData.Channel0[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 				case 1:
 					Statistic.Minimum = PDAT_A2Parameter.DispRemote1ADCData.Channel1[0].CorrecteddData;
@@ -235,8 +235,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote1ADCData.Channel1[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 				case 2:
 					Statistic.Minimum = PDAT_A2Parameter.DispRemote1ADCData.Channel2[0].CorrecteddData;
@@ -254,8 +254,8 @@ namespace DorleMex
 						double Data = PDAT_A2Parameter.DispRemote1ADCData.Channel2[Count].CorrecteddData - Statistic.Average;
 						Statistic.Sigma += Data * Data;
 					}
-					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					Statistic.Sigma /= Statistic.Number;
+					Statistic.Sigma = Math.Sqrt(Statistic.Sigma);
 					break;
 			}
 
