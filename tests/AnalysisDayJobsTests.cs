@@ -118,6 +118,9 @@ public class AnalysisDayJobsTests
 
                 Assert.Contains("ANA1", Text(f, "LabelRemote0GeneralRemoteName"));
                 Assert.Contains("00-11", Text(f, "LabelRemote0GeneralNetworkAddress"));
+                // the segment bar: a button per measurement, named by its start
+                Assert.Equal(Format(f, "FormatButtonAssignedDate", 8, 0), Text(f, "ButtonRemote0SearchDate00Go"));
+                Assert.Equal(Format(f, "FormatButtonAssignedDate", 10, 0), Text(f, "ButtonRemote0SearchDate01Go"));
                 for (int c = 0; c < 3; c++)
                 {
                     double avg = v[c].Average(), sigma = Math.Sqrt(v[c].Sum(x => (x - avg) * (x - avg)) / n);
@@ -238,6 +241,8 @@ public class AnalysisDayJobsTests
             float[][] vb = Ramp(12, new float[] { 90, 80, 70 }, new float[] { -5, -5, -5 });
             Write_Analog(Day, a, va);
             Write_Analog(Day, b, vb);
+            Write_Analog(Day.AddHours(2), a, Ramp(5, new float[] { 1, 1, 1 }, new float[] { 0, 0, 0 }));   // second measurements
+            Write_Analog(Day.AddHours(2), b, Ramp(5, new float[] { 2, 2, 2 }, new float[] { 0, 0, 0 }));
             using (Form f = Start_Form())
             {
                 Open_Day(f, Day);
@@ -295,6 +300,13 @@ public class AnalysisDayJobsTests
                             Assert.True(dark > 50, "graph at " + x0 + "," + y0);
                         }
                 }
+
+                // a segment button shows that measurement of both remotes; 他の選択 closes both views
+                Call(f, "ButtonRemote0SearchDate01Go_Click");
+                Assert.Equal(2, PDAT_A2Parameter.Remote0Statistics[0].Maximum, 3);
+                Assert.Equal(1, PDAT_A2Parameter.Remote1Statistics[0].Maximum, 3);
+                Call(f, "ButtomRemote0ReturnSelection_Click");
+                Assert.True(Get<Panel>(f, "PanelRemote1Report").IsDisposed);
             }
         }
         finally { Wipe(); }

@@ -434,6 +434,7 @@ namespace DorleMex {
             PDAT_A2Parameter.DispRemote1ADCData = PDAT_C2Parameter.Init_ADCData(PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length);
             PDAT_A2Parameter.DispRemote1ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote1];
             PDAT_A2Parameter.TempRemote1 = PDAT_A2Parameter.TempRemote0;
+            PDAT_A2Parameter.TempRemote1ADCData = (PDAT_C2Parameter.ADCData_Type[])PDAT_A2Parameter.TempRemote0ADCData.Clone();
             PDAT_A2Parameter.TempRemote0 = PDAT_C2Parameter.Init_Remote(10);
             this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
         }

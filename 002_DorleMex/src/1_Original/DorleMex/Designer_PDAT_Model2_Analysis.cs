@@ -160,7 +160,7 @@ public partial class PDAT_Model2_Analysis : Form
 				LabelRemote1Channel0Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel0.ChannelInfo);
 				LabelRemote1Channel0Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel0.ChannelLocation);
 				RichTextRemote1Graph0DataBox.Text = DispRemote1DataString(0);
-				Calculate_Remote1Stat(0);
+				PDAT_A2Parameter.Remote1Statistics[0] = Calculate_Remote1Stat(0);
 				LabelRemote1Channel0Total.Text = string.Format(FormatLabelRemoteChannelTotal,PDAT_A2Parameter.Remote1Statistics[0].Number);
 				LabelRemote1Channel0RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax,PDAT_A2Parameter.Remote1Statistics[0].Maximum);
 				LabelRemote1Channel0RecordedMin.Text = string.Format(FormatLabelRemoteChannelRecordedMin,PDAT_A2Parameter.Remote1Statistics[0].Minimum);
@@ -186,7 +186,7 @@ public partial class PDAT_Model2_Analysis : Form
 				LabelRemote1Channel1Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel1.ChannelInfo);
 				LabelRemote1Channel1Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel1.ChannelLocation);
 				RichTextRemote1Graph1DataBox.Text = DispRemote1DataString(1);
-				Calculate_Remote1Stat(1);
+				PDAT_A2Parameter.Remote1Statistics[1] = Calculate_Remote1Stat(1);
 				LabelRemote1Channel1Total.Text = string.Format(FormatLabelRemoteChannelTotal,PDAT_A2Parameter.Remote1Statistics[1].Number);
 				LabelRemote1Channel1RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax,PDAT_A2Parameter.Remote1Statistics[1].Maximum);
 				LabelRemote1Channel1RecordedMin.Text = string.Format(FormatLabelRemoteChannelRecordedMin,PDAT_A2Parameter.Remote1Statistics[1].Minimum);
@@ -212,7 +212,7 @@ public partial class PDAT_Model2_Analysis : Form
 				LabelRemote1Channel2Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel2.ChannelInfo);
 				LabelRemote1Channel2Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel2.ChannelLocation);
 				RichTextRemote1Graph2DataBox.Text = DispRemote1DataString(2);
-				Calculate_Remote1Stat(2);
+				PDAT_A2Parameter.Remote1Statistics[2] = Calculate_Remote1Stat(2);
 				LabelRemote1Channel2Total.Text = string.Format(FormatLabelRemoteChannelTotal,PDAT_A2Parameter.Remote1Statistics[2].Number);
 				LabelRemote1Channel2RecordedMax.Text = string.Format(FormatLabelRemoteChannelRecordedMax,PDAT_A2Parameter.Remote1Statistics[2].Maximum);
 				LabelRemote1Channel2RecordedMin.Text = string.Format(FormatLabelRemoteChannelRecordedMin,PDAT_A2Parameter.Remote1Statistics[2].Minimum);

@@ -253,6 +253,7 @@ namespace DorleMex
         private void ButtomRemote0ReturnToMain_Click(object sender, EventArgs e)
         {
             this.Dispose_PanelRemote0Report();
+            this.Dispose_PanelRemote1Report();
             this.Dispose_Remote0SearchDateGo();
 
             this.Init_PortParameter();
@@ -263,6 +264,7 @@ namespace DorleMex
         private void ButtomRemote0ReturnSelection_Click(object sender, EventArgs e)
         {
             this.Dispose_PanelRemote0Report();
+            this.Dispose_PanelRemote1Report();
             this.Dispose_Remote0SearchDateGo();
 
             this.Init_PortParameter();
@@ -313,16 +315,18 @@ namespace DorleMex
 
         private void Assign_Remote0SearchDateGo()
         {
+            DateTime[] SegmentStart = new DateTime[5];          // 各測定の開始時刻: アナログ測定はADCデータ、ポート測定はポートデータから
+            for (int i = 0; i < 5; i++) SegmentStart[i] = (PDAT_A2Parameter.TempRemote0[i].MeasureConfig == PDAT_C2Constant.MeasureConfig_Type.ADCOnly ? PDAT_A2Parameter.TempRemote0ADCData[i].MeasuredTime : PDAT_A2Parameter.TempRemote0PortData[i].MeasuredTime)[0];
             this.ButtonRemote0SearchDate00Go.Enabled = PDAT_A2Parameter.TempRemote0Active[0];
-            this.ButtonRemote0SearchDate00Go.Text = PDAT_A2Parameter.TempRemote0Active[0] ? string.Format(FormatButtonAssignedDate, PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Hour, PDAT_A2Parameter.TempRemote0PortData[0].MeasuredTime[0].Minute) : NameButtonNotAssigned;
+            this.ButtonRemote0SearchDate00Go.Text = PDAT_A2Parameter.TempRemote0Active[0] ? string.Format(FormatButtonAssignedDate, SegmentStart[0].Hour, SegmentStart[0].Minute) : NameButtonNotAssigned;
             this.ButtonRemote0SearchDate01Go.Enabled = PDAT_A2Parameter.TempRemote0Active[1];
-            this.ButtonRemote0SearchDate01Go.Text = PDAT_A2Parameter.TempRemote0Active[1] ? string.Format(FormatButtonAssignedDate, PDAT_A2Parameter.TempRemote0PortData[1].MeasuredTime[0].Hour, PDAT_A2Parameter.TempRemote0PortData[1].MeasuredTime[0].Minute) : NameButtonNotAssigned;
+            this.ButtonRemote0SearchDate01Go.Text = PDAT_A2Parameter.TempRemote0Active[1] ? string.Format(FormatButtonAssignedDate, SegmentStart[1].Hour, SegmentStart[1].Minute) : NameButtonNotAssigned;
             this.ButtonRemote0SearchDate02Go.Enabled = PDAT_A2Parameter.TempRemote0Active[2];
-            this.ButtonRemote0SearchDate02Go.Text = PDAT_A2Parameter.TempRemote0Active[2] ? string.Format(FormatButtonAssignedDate, PDAT_A2Parameter.TempRemote0PortData[2].MeasuredTime[0].Hour, PDAT_A2Parameter.TempRemote0PortData[2].MeasuredTime[0].Minute) : NameButtonNotAssigned;
+            this.ButtonRemote0SearchDate02Go.Text = PDAT_A2Parameter.TempRemote0Active[2] ? string.Format(FormatButtonAssignedDate, SegmentStart[2].Hour, SegmentStart[2].Minute) : NameButtonNotAssigned;
             this.ButtonRemote0SearchDate03Go.Enabled = PDAT_A2Parameter.TempRemote0Active[3];
-            this.ButtonRemote0SearchDate03Go.Text = PDAT_A2Parameter.TempRemote0Active[3] ? string.Format(FormatButtonAssignedDate, PDAT_A2Parameter.TempRemote0PortData[3].MeasuredTime[0].Hour, PDAT_A2Parameter.TempRemote0PortData[3].MeasuredTime[0].Minute) : NameButtonNotAssigned;
+            this.ButtonRemote0SearchDate03Go.Text = PDAT_A2Parameter.TempRemote0Active[3] ? string.Format(FormatButtonAssignedDate, SegmentStart[3].Hour, SegmentStart[3].Minute) : NameButtonNotAssigned;
             this.ButtonRemote0SearchDate04Go.Enabled = PDAT_A2Parameter.TempRemote0Active[4];
-            this.ButtonRemote0SearchDate04Go.Text = PDAT_A2Parameter.TempRemote0Active[4] ? string.Format(FormatButtonAssignedDate, PDAT_A2Parameter.TempRemote0PortData[4].MeasuredTime[0].Hour, PDAT_A2Parameter.TempRemote0PortData[4].MeasuredTime[0].Minute) : NameButtonNotAssigned;
+            this.ButtonRemote0SearchDate04Go.Text = PDAT_A2Parameter.TempRemote0Active[4] ? string.Format(FormatButtonAssignedDate, SegmentStart[4].Hour, SegmentStart[4].Minute) : NameButtonNotAssigned;
 
             this.Reset_Remote0PrintButtons();
 
