@@ -431,35 +431,7 @@ namespace PDAT_RFEM2400_Model2
 
             if (Shown)                              // 表示していた機器のパネルを作り直す
             {
-                switch (PDAT_M2Parameter.SelectedRemote)
-                {
-                    case 0:               // Channel No.1
-                        Init_PanelNode00();
-                        break;
-                    case 1:               // Channel No.2
-                        Init_PanelNode01();
-                        break;
-                    case 2:               // Channel No.3
-                        Init_PanelNode02();
-                        break;
-                    case 3:               // Channel No.4
-                        Init_PanelNode03();
-                        break;
-                    case 4:               // Channel No.5
-                        Init_PanelNode04();
-                        break;
-                    case 5:               // Channel No.6
-                        Init_PanelNode05();
-                        break;
-                    case 6:               // Channel No.7
-                        Init_PanelNode06();
-                        break;
-                    case 7:               // Channel No.8
-                        Init_PanelNode07();
-                        break;
-                    default:
-                        break;
-                }
+                Show_ActiveRemote(PDAT_M2Parameter.SelectedRemote);
             }
         }
 
