@@ -111,7 +111,7 @@ public class AnalysisDayJobsTests
             // status as the measuring program sets it: CH1 under (bit1) for 10,14,18, CH1 over (bit0) for 82,86
             byte[] status = v[0].Select(x => (byte)(x < 20 ? 2 : x > 80 ? 1 : 0)).ToArray();
             Write_Analog(Day, a, v, status);
-            Write_Analog(Day.AddHours(2), a, Ramp(5, new float[] { 1, 1, 1 }, new float[] { 0, 0, 0 }));  // a second measurement
+            Write_Analog(Day.AddHours(2), Remote("ANA1", 0x11, Config.ADCOnly, Channels: 1), Ramp(5, new float[] { 1 }, new float[] { 0 }));  // a second measurement, CH1 only
             using (Form f = Start_Form())
             {
                 Open_Remote(f, Day, 0x11);
@@ -176,6 +176,16 @@ public class AnalysisDayJobsTests
                 Mouse(f, "GraphRemote0Channel0_MouseMove", MouseButtons.Left, 300, 150);
                 Mouse(f, "GraphRemote0Channel0_MouseUp", MouseButtons.Left, 300, 150);
                 Assert.Equal(new[] { (int)(100 / sx), (int)(300 / sx) }, new[] { PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0] });
+                Assert.True(Paint(f, "GraphRemote0Channel0", "GraphRemote0Channel0_Paint").Dark > 50, "zoomed trace inside its box");
+
+                // a segment button shows that measurement as its first showing does: its own channels, statistics and print buttons
+                Call(f, "ButtonRemote0SearchDate01Go_Click");
+                Assert.Equal(5UL, PDAT_A2Parameter.Remote0Statistics[0].Number);
+                Assert.Equal("このチャンネルは未設定です", Text(f, "LabelRemote0GraphChannel1Title"));
+                Assert.False(Get<Button>(f, "ButtonRemote0GeneralGraph1Print").Enabled);
+                Call(f, "ButtonRemote0SearchDate00Go_Click");
+                Assert.Equal(Format(f, "FormatLabelRemoteChannelTotal", (ulong)n), Text(f, "LabelRemote0Channel1Total"));
+                Assert.True(Get<Button>(f, "ButtonRemote0GeneralGraph1Print").Enabled);
             }
         }
         finally { Wipe(); }
@@ -305,6 +315,10 @@ public class AnalysisDayJobsTests
                 Call(f, "ButtonRemote0SearchDate01Go_Click");
                 Assert.Equal(2, PDAT_A2Parameter.Remote0Statistics[0].Maximum, 3);
                 Assert.Equal(1, PDAT_A2Parameter.Remote1Statistics[0].Maximum, 3);
+                Assert.Equal(Format(f, "FormatLabelRemoteChannelTotal", 5UL), Text(f, "LabelRemote1Channel2Total"));
+                Assert.True(f.Controls.GetChildIndex(Get<Panel>(f, "PanelRemote0Report")) < f.Controls.GetChildIndex(Get<Panel>(f, "PanelRemote1Report")), "remote 0's view stays over remote 1's");
+                Call(f, "ButtonRemote0SearchDate00Go_Click");
+                Assert.Equal(va[0].Max(), PDAT_A2Parameter.Remote1Statistics[0].Maximum, 3);
                 Call(f, "ButtomRemote0ReturnSelection_Click");
                 Assert.True(Get<Panel>(f, "PanelRemote1Report").IsDisposed);
             }

@@ -220,7 +220,7 @@ namespace DorleMex {
             this.Print_ReportHeader(e.Graphics, 50, 20);
             this.Print_Remote1(e.Graphics, 40, 40);
             for (int i = 0; i < 3; i++) {
-                this.Calculate_Remote1Stat(i);
+                PDAT_A2Parameter.Remote1Statistics[i] = this.Calculate_Remote1Stat(i);
             }
             this.Print_Remote1Statistics(e.Graphics, 40, 330);
             for (int j = 0; j < 3; j++) {

@@ -99,7 +99,7 @@ namespace DorleMex
                         graphics.Dispose();
                         PDAT_A2Parameter.Remote0EndDrawPoint[0] = ((int) (((float) this.AreaRect[0].Right) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
                         PDAT_A2Parameter.Remote0StartDrawPoint[0] = ((int) (((float) this.AreaRect[0].Left) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
-                        this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0], this.AreaRect[0].Bottom, this.AreaRect[0].Top);
+                        this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                         this.GraphBoxRemote0Channel(0);
                         PDAT_A2Parameter.Remote0FirstPointSet[0] = false;
                     }

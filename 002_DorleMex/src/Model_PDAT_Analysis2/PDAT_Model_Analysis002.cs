@@ -491,7 +491,7 @@ namespace DorleMex
             {
                 PDAT_A2Parameter.Remote1EndDrawPoint[2] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2];
                 PDAT_A2Parameter.Remote1StartDrawPoint[2] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2];
-                Calcul_Remote1MagniRect2(PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.Remote1EndDrawPoint[2], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+                Calcul_Remote1MagniRect2(PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.Remote1EndDrawPoint[2]);
                 GraphBoxRemote1Channel(2);
             }
         }

@@ -324,7 +324,7 @@ namespace DorleMex
                             var previousStart = PDAT_A2Parameter.Remote1StartDrawPoint[0];
                             PDAT_A2Parameter.Remote1StartDrawPoint[0] = (int)(AreaRect[0].Left / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart;
                             PDAT_A2Parameter.Remote1EndDrawPoint[0] = (int)(AreaRect[0].Right / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart;
-                            this.Calcul_Remote1MagniRect0(PDAT_A2Parameter.Remote1StartDrawPoint[0], PDAT_A2Parameter.Remote1EndDrawPoint[0], AreaRect[0].Bottom, AreaRect[0].Top);
+                            this.Calcul_Remote1MagniRect0(PDAT_A2Parameter.Remote1StartDrawPoint[0], PDAT_A2Parameter.Remote1EndDrawPoint[0]);
 
                             GraphBoxRemote1Channel(0);
 

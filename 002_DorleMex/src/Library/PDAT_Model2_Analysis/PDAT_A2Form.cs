@@ -268,7 +268,7 @@ namespace DorleMex
 			{
 				PDAT_A2Parameter.Remote0EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
 				PDAT_A2Parameter.Remote0StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
-				Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[1], PDAT_A2Parameter.Remote0EndDrawPoint[1], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+				Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[1], PDAT_A2Parameter.Remote0EndDrawPoint[1]);
 				GraphBoxRemote0Channel(1);
 			}
 		}

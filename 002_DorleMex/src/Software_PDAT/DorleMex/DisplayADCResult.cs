@@ -60,7 +60,7 @@ namespace DorleMex
                 //  PanelRemote1Channel2Statistics
                 Creat_PanelRemote1Channel2Statistics();
                 // 統計量計算
-                Calculate_Remote1Stat(2);
+                PDAT_A2Parameter.Remote1Statistics[2] = Calculate_Remote1Stat(2);
                 //  LabelRemote1Channel2Total
                 Creat_LabelRemote1Channel2Total();
                 //  LabelRemote1Channel2RecordedMax

@@ -491,7 +491,7 @@ namespace DorleMex
                 //２点拡大モードの場合は，押した点と離した点の間を拡大する
                 PDAT_A2Parameter.Remote0EndDrawPoint[2] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2];
                 PDAT_A2Parameter.Remote0StartDrawPoint[2] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2];
-                Calcul_Remote0MagniRect2(PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.Remote0EndDrawPoint[2], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+                Calcul_Remote0MagniRect2(PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.Remote0EndDrawPoint[2]);
                 GraphBoxRemote0Channel(2);
             }
         }

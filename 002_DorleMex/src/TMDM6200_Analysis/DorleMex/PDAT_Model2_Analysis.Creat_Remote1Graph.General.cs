@@ -204,7 +204,7 @@ namespace DorleMex
                 Creat_LabelRemote1Channel0Location();
 
                 Creat_PanelRemote1Channel0Statistics();
-                Calculate_Remote1Stat(0);
+                PDAT_A2Parameter.Remote1Statistics[0] = Calculate_Remote1Stat(0);
                 Creat_LabelRemote1Channel0Total();
                 Creat_LabelRemote1Channel0RecordedMax();
                 Creat_LabelRemote1Channel0RecordedMin();
@@ -250,7 +250,7 @@ namespace DorleMex
                 Creat_LabelRemote1Channel1Location();         // 位置
 
                 Creat_PanelRemote1Channel1Statistics();
-                Calculate_Remote1Stat(1);
+                PDAT_A2Parameter.Remote1Statistics[1] = Calculate_Remote1Stat(1);
                 Creat_LabelRemote1Channel1Total();
                 Creat_LabelRemote1Channel1RecordedMax();      // 記録点と最高・最低値
                 Creat_LabelRemote1Channel1RecordedMin();

@@ -21,7 +21,6 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0];
                     this.Assign_Remote0MagnifParams(PDAT_A2Parameter.SelectedDispRemote0);
-                    this.ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote)
                     {
                         PDAT_A2Parameter.SelectedDispRemote1 = 6;
@@ -30,8 +29,10 @@ namespace DorleMex
                         PDAT_A2Parameter.DispRemote1ADCData = PDAT_A2Parameter.TempRemote1ADCData[PDAT_A2Parameter.SelectedDispRemote1];
                         PDAT_A2Parameter.DispRemote1 = PDAT_A2Parameter.TempRemote1[PDAT_A2Parameter.SelectedDispRemote1];
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
-                        this.ReDisp_Remote1ADCData();
+                        this.Init_Remote1SelectedChannelGraph();
                     }
+                    this.Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -74,7 +75,6 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0];
                     this.Assign_Remote0MagnifParams(PDAT_A2Parameter.SelectedDispRemote0);
-                    this.ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote)
                     {
                         PDAT_A2Parameter.SelectedDispRemote1 = 7;
@@ -83,8 +83,10 @@ namespace DorleMex
                         PDAT_A2Parameter.DispRemote1ADCData = PDAT_A2Parameter.TempRemote1ADCData[PDAT_A2Parameter.SelectedDispRemote1];
                         PDAT_A2Parameter.DispRemote1 = PDAT_A2Parameter.TempRemote1[PDAT_A2Parameter.SelectedDispRemote1];
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
-                        this.ReDisp_Remote1ADCData();
+                        this.Init_Remote1SelectedChannelGraph();
                     }
+                    this.Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -127,7 +129,6 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0];
                     this.Assign_Remote0MagnifParams(PDAT_A2Parameter.SelectedDispRemote0);
-                    this.ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote)
                     {
                         PDAT_A2Parameter.SelectedDispRemote1 = 8;
@@ -136,8 +137,10 @@ namespace DorleMex
                         PDAT_A2Parameter.DispRemote1ADCData = PDAT_A2Parameter.TempRemote1ADCData[PDAT_A2Parameter.SelectedDispRemote1];
                         PDAT_A2Parameter.DispRemote1 = PDAT_A2Parameter.TempRemote1[PDAT_A2Parameter.SelectedDispRemote1];
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
-                        this.ReDisp_Remote1ADCData();
+                        this.Init_Remote1SelectedChannelGraph();
                     }
+                    this.Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -180,7 +183,6 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_C2Parameter.Init_ADCData(Channel0Length);
                     PDAT_A2Parameter.DispRemote0ADCData = PDAT_A2Parameter.TempRemote0ADCData[PDAT_A2Parameter.SelectedDispRemote0];
                     this.Assign_Remote0MagnifParams(PDAT_A2Parameter.SelectedDispRemote0);
-                    this.ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote)
                     {
                         PDAT_A2Parameter.SelectedDispRemote1 = 9;
@@ -189,8 +191,10 @@ namespace DorleMex
                         PDAT_A2Parameter.DispRemote1ADCData = PDAT_A2Parameter.TempRemote1ADCData[PDAT_A2Parameter.SelectedDispRemote1];
                         PDAT_A2Parameter.DispRemote1 = PDAT_A2Parameter.TempRemote1[PDAT_A2Parameter.SelectedDispRemote1];
                         this.Assign_Remote1MagnifParams(PDAT_A2Parameter.SelectedDispRemote1);
-                        this.ReDisp_Remote1ADCData();
+                        this.Init_Remote1SelectedChannelGraph();
                     }
+                    this.Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);

@@ -155,7 +155,28 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
+                    if (PDAT_A2Parameter.ShowTwoRemote) {
+                        PDAT_A2Parameter.SelectedDispRemote1 =
+                            PDAT_A2Parameter.SelectedDispRemote0;
+                        dataLength =
+                            PDAT_A2Parameter.TempRemote1ADCData[
+                                PDAT_A2Parameter.SelectedDispRemote1
+                                ].Channel0.Length;
+                        PDAT_A2Parameter.DispRemote1ADCData =
+                            PDAT_C2Parameter.Init_ADCData(dataLength);
+                        PDAT_A2Parameter.DispRemote1ADCData =
+                            PDAT_A2Parameter.TempRemote1ADCData[
+                                PDAT_A2Parameter.SelectedDispRemote1];
+                        PDAT_A2Parameter.DispRemote1 =
+                            PDAT_A2Parameter.TempRemote1[
+                                PDAT_A2Parameter.SelectedDispRemote1];
+                        Assign_Remote1MagnifParams(
+                                PDAT_A2Parameter.SelectedDispRemote1
+                            );
+                        Init_Remote1SelectedChannelGraph();
+                    }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -232,7 +253,6 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote) {
                         PDAT_A2Parameter.SelectedDispRemote1 =
                             PDAT_A2Parameter.SelectedDispRemote0;
@@ -251,8 +271,10 @@ namespace DorleMex {
                         Assign_Remote1MagnifParams(
                                 PDAT_A2Parameter.SelectedDispRemote1
                             );
-                        ReDisp_Remote1ADCData();
+                        Init_Remote1SelectedChannelGraph();
                     }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -329,7 +351,6 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote) {
                         PDAT_A2Parameter.SelectedDispRemote1 =
                             PDAT_A2Parameter.SelectedDispRemote0;
@@ -348,8 +369,10 @@ namespace DorleMex {
                         Assign_Remote1MagnifParams(
                                 PDAT_A2Parameter.SelectedDispRemote1
                             );
-                        ReDisp_Remote1ADCData();
+                        Init_Remote1SelectedChannelGraph();
                     }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -426,7 +449,6 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote) {
                         PDAT_A2Parameter.SelectedDispRemote1 =
                             PDAT_A2Parameter.SelectedDispRemote0;
@@ -445,8 +467,10 @@ namespace DorleMex {
                         Assign_Remote1MagnifParams(
                                 PDAT_A2Parameter.SelectedDispRemote1
                             );
-                        ReDisp_Remote1ADCData();
+                        Init_Remote1SelectedChannelGraph();
                     }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -520,7 +544,6 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote) {
                         PDAT_A2Parameter.SelectedDispRemote1 =
                             PDAT_A2Parameter.SelectedDispRemote0;
@@ -539,8 +562,10 @@ namespace DorleMex {
                         Assign_Remote1MagnifParams(
                                 PDAT_A2Parameter.SelectedDispRemote1
                             );
-                        ReDisp_Remote1ADCData();
+                        Init_Remote1SelectedChannelGraph();
                     }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -614,7 +639,6 @@ namespace DorleMex {
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
-                    ReDisp_Remote0ADCData();
                     if (PDAT_A2Parameter.ShowTwoRemote) {
                         PDAT_A2Parameter.SelectedDispRemote1 =
                             PDAT_A2Parameter.SelectedDispRemote0;
@@ -633,8 +657,10 @@ namespace DorleMex {
                         Assign_Remote1MagnifParams(
                                 PDAT_A2Parameter.SelectedDispRemote1
                             );
-                        ReDisp_Remote1ADCData();
+                        Init_Remote1SelectedChannelGraph();
                     }
+                    Init_Remote0SelectedChannelGraph();
+                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;

@@ -559,7 +559,7 @@ namespace DorleMex
 			{
 				PDAT_A2Parameter.Remote1EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
 				PDAT_A2Parameter.Remote1StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
-				Calcul_Remote1MagniRect1(PDAT_A2Parameter.Remote1StartDrawPoint[1], PDAT_A2Parameter.Remote1EndDrawPoint[1], Math.Max(HoldPosY, e.Y), Math.Min(HoldPosY, e.Y));
+				Calcul_Remote1MagniRect1(PDAT_A2Parameter.Remote1StartDrawPoint[1], PDAT_A2Parameter.Remote1EndDrawPoint[1]);
 				GraphBoxRemote1Channel(1);
 			}
 		}
