@@ -162,6 +162,11 @@ namespace DorleMex
             Reset_Remote0MagnifButtons();
             Reset_Remote0PrintButtons();
             PanelButtonSearchDateGo.Visible = false;
+            if (PDAT_A2Parameter.ShowTwoRemote)
+            {
+                RadioButtonFirstRemote.Checked = true;
+                PanelPrint6Graphs.BringToFront();
+            }
         }
 
         /// <summary>

@@ -32,7 +32,6 @@ namespace DorleMex
                         this.Init_Remote1SelectedChannelGraph();
                     }
                     this.Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -86,7 +85,6 @@ namespace DorleMex
                         this.Init_Remote1SelectedChannelGraph();
                     }
                     this.Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -140,7 +138,6 @@ namespace DorleMex
                         this.Init_Remote1SelectedChannelGraph();
                     }
                     this.Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);
@@ -194,7 +191,6 @@ namespace DorleMex
                         this.Init_Remote1SelectedChannelGraph();
                     }
                     this.Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     break;
                 case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
                     LabelRemote0GraphPortResultSegment.Text = string.Format(FormatLabelRemoteGraphPortResultSegment, PDAT_A2Parameter.SelectedDispRemote0 + 1);

@@ -176,7 +176,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -274,7 +273,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -372,7 +370,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -470,7 +467,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -565,7 +561,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
@@ -660,7 +655,6 @@ namespace DorleMex {
                         Init_Remote1SelectedChannelGraph();
                     }
                     Init_Remote0SelectedChannelGraph();
-                    if (PDAT_A2Parameter.ShowTwoRemote) { RadioButtonFirstRemote.Checked = true; PanelPrint6Graphs.BringToFront(); }
                     #endregion
                     #region break;
                     break;
