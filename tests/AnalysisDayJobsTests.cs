@@ -177,6 +177,10 @@ public class AnalysisDayJobsTests
                 Mouse(f, "GraphRemote0Channel0_MouseUp", MouseButtons.Left, 300, 150);
                 Assert.Equal(new[] { (int)(100 / sx), (int)(300 / sx) }, new[] { PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0] });
                 Assert.True(Paint(f, "GraphRemote0Channel0", "GraphRemote0Channel0_Paint").Dark > 50, "zoomed trace inside its box");
+                // ２点拡大 off: the whole measurement again, at its whole-width scale
+                Call(f, "ButtonRemote0Graph0TwoPointMag_Click");
+                Assert.Equal(new[] { 0, n - 1 }, new[] { PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0] });
+                Assert.Equal(sx, PDAT_A2Parameter.Remote0DispADCRect.S0X);
 
                 // a segment button shows that measurement as its first showing does: its own channels, statistics and print buttons
                 Call(f, "ButtonRemote0SearchDate01Go_Click");

@@ -272,8 +272,8 @@ namespace DorleMex
             else
             {
                 this.ButtonRemote0Graph0TwoPointMag.Text = NameButtonRemoteGraphTwoPointMag;
-                this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                 this.Assign_Remote0MagnifParam0(PDAT_A2Parameter.SelectedDispRemote0);
+                this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                 this.GraphBoxRemote0Channel(0);
             }
         }

@@ -526,8 +526,8 @@ namespace DorleMex
             else
             {
                 ButtonRemote1Graph0TwoPointMag.Text = NameButtonRemoteGraphTwoPointMag;
-                this.Calcul_Remote1MagniRect0(PDAT_A2Parameter.Remote1StartDrawPoint[0], PDAT_A2Parameter.Remote1EndDrawPoint[0]);
                 Assign_Remote1MagnifParam0(PDAT_A2Parameter.SelectedDispRemote1);
+                this.Calcul_Remote1MagniRect0(PDAT_A2Parameter.Remote1StartDrawPoint[0], PDAT_A2Parameter.Remote1EndDrawPoint[0]);
                 GraphBoxRemote1Channel(0);
             }
         }
