@@ -964,7 +964,7 @@ namespace PDAT_Common_Model2
             w.Write(LotNumber.Length);
             for (int i = 0; i < LotNumber.Length; i++)
             {
-                w.Write(LotNumber[i]);
+                w.Write(LotNumber[i] ?? "");
             }
         }
         public static string[] Read_LotNumber(BinaryReader r)
@@ -991,7 +991,7 @@ namespace PDAT_Common_Model2
             w.Write(Product.Length);
             for (int i = 0; i < Product.Length; i++)
             {
-                w.Write(Product[i]);
+                w.Write(Product[i] ?? "");
             }
         }
         public static string[] Read_Product(BinaryReader r)
