@@ -244,9 +244,9 @@ namespace DorleMex
                     LabelRemote0Graph1XMax.Text = string.Format("{0}月{1}日{2}時{3}分", VorkDateTime.Month, VorkDateTime.Day, VorkDateTime.Hour, VorkDateTime.Minute);
 
                     LabelRemote0Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
-                                                                                PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
+                                                                                PDAT_A2Parameter.DispRemote0.Channel1.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
                     LabelRemote0Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
-                                                                                PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
+                                                                                PDAT_A2Parameter.DispRemote0.Channel1.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
                     LabelRemote0Graph1PermittedMax.Text = string.Format(NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + " {1}",
                                                                                 PDAT_A2Parameter.DispRemote0.Channel1.PermittedMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
                     LabelRemote0Graph1PermittedMin.Text = string.Format(NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + " {1}",
@@ -285,9 +285,9 @@ namespace DorleMex
                     LabelRemote0Graph2XMax.Text = string.Format("{0}月{1}日{2}時{3}分", VorkDateTime.Month, VorkDateTime.Day, VorkDateTime.Hour, VorkDateTime.Minute);
 
                     LabelRemote0Graph2YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
-                                                                                PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
+                                                                                PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
                     LabelRemote0Graph2YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
-                                                                                PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
+                                                                                PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
                     LabelRemote0Graph2PermittedMax.Text = string.Format(NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + " {1}",
                                                                                 PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
                     LabelRemote0Graph2PermittedMin.Text = string.Format(NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + " {1}",

@@ -38,7 +38,7 @@ namespace DorleMex
             LabelRemote1Graph2YMin.Font = new System.Drawing.Font( BasicFontName, 9 * MagnifFontSize );
             LabelRemote1Graph2YMin.AutoSize = true;
             LabelRemote1Graph2YMin.Text = string.Format( PDAT_C2Constant.EnumFormat_ChannelKind( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) + "{1}", 
-                PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMin, PDAT_C2Constant.EnumName_Unit( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) );
+                PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin, PDAT_C2Constant.EnumName_Unit( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) );
         }
         private void Creat_LabelRemote1Graph2YMax(){
             if( LabelRemote1Graph2YMax != null ) LabelRemote1Graph2YMax.Dispose();
@@ -48,7 +48,7 @@ namespace DorleMex
             LabelRemote1Graph2YMax.Font = new System.Drawing.Font( BasicFontName, 9 * MagnifFontSize );
             LabelRemote1Graph2YMax.AutoSize = true;
             LabelRemote1Graph2YMax.Text = string.Format( PDAT_C2Constant.EnumFormat_ChannelKind( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) + "{1}", 
-                PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMax, PDAT_C2Constant.EnumName_Unit( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) );
+                PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax, PDAT_C2Constant.EnumName_Unit( PDAT_A2Parameter.DispRemote1.Channel2.Kind ) );
         }
         private void Creat_LabelRemote1Graph2PermittedMax(){
             if( LabelRemote1Graph2PermittedMax != null ) LabelRemote1Graph2PermittedMax.Dispose();

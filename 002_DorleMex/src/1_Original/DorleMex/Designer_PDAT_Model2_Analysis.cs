@@ -176,8 +176,8 @@ public partial class PDAT_Model2_Analysis : Form
 				LabelRemote1Graph1Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",valor3.Month,valor3.Day,valor3.Hour,valor3.Minute);
 				valor3 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
 				LabelRemote1Graph1XMax.Text = string.Format("{0}月{1}日{2}時{3}分",valor3.Month,valor3.Day,valor3.Hour,valor3.Minute);
-				LabelRemote1Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
-				LabelRemote1Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				LabelRemote1Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				LabelRemote1Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 				string valor1 = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
 				LabelRemote1Graph1PermittedMax.Text = string.Format(valor1,PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 				valor1 = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
@@ -202,8 +202,8 @@ public partial class PDAT_Model2_Analysis : Form
 				LabelRemote1Graph2Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",valor2.Month,valor2.Day,valor2.Hour,valor2.Minute);
 				valor2 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
 				LabelRemote1Graph2XMax.Text = string.Format("{0}月{1}日{2}時{3}分",valor2.Month,valor2.Day,valor2.Hour,valor2.Minute);
-				LabelRemote1Graph2YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
-				LabelRemote1Graph2YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.AbsoluteMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+				LabelRemote1Graph2YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+				LabelRemote1Graph2YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
 				string valor3 = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
 				LabelRemote1Graph2PermittedMax.Text = string.Format(valor3,PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
 				valor3 = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";

@@ -322,7 +322,7 @@ namespace DorleMex
 			LabelRemote0Graph1YMin.AutoSize = true;
 
 			LabelRemote0Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
-				PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMin, 
+				PDAT_A2Parameter.DispRemote0.Channel1.DisplayMin, 
 				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 		private void Creat_LabelRemote0Graph1YMax()
@@ -340,7 +340,7 @@ namespace DorleMex
 			LabelRemote0Graph1YMax.AutoSize = true;
 
 			LabelRemote0Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind) + "{1}",
-				PDAT_A2Parameter.DispRemote0.Channel1.AbsoluteMax, 
+				PDAT_A2Parameter.DispRemote0.Channel1.DisplayMax, 
 				PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel1.Kind));
 		}
 		private void Creat_LabelRemote0Graph1PermittedMax()

@@ -561,7 +561,7 @@ namespace DorleMex
             //表示ラベル
             LabelRemote0Graph2YMin.Text =
                 string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
-                    PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMin,
+                    PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin,
                     PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 
@@ -584,7 +584,7 @@ namespace DorleMex
             //表示ラベル
             LabelRemote0Graph2YMax.Text =
                 string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind) + "{1}",
-                    PDAT_A2Parameter.DispRemote0.Channel2.AbsoluteMax,
+                    PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax,
                     PDAT_Common_Model2.PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel2.Kind));
         }
 

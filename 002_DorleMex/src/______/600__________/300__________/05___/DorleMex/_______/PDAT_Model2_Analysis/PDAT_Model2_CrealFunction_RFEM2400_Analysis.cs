@@ -620,7 +620,7 @@ namespace DorleMex
 			LabelRemote1Graph1YMin.Location = new System.Drawing.Point((int)(25 * MagnifXAnalysisWindow), (int)(390 * MagnifYAnalysisWindow));
 			LabelRemote1Graph1YMin.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
 			LabelRemote1Graph1YMin.AutoSize = true;
-			LabelRemote1Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+			LabelRemote1Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 		}
 
 		//‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐
@@ -639,7 +639,7 @@ namespace DorleMex
 			LabelRemote1Graph1YMax.Location = new System.Drawing.Point((int)(25 * MagnifXAnalysisWindow), (int)(55 * MagnifYAnalysisWindow));
 			LabelRemote1Graph1YMax.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
 			LabelRemote1Graph1YMax.AutoSize = true;
-			LabelRemote1Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.AbsoluteMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+			LabelRemote1Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 		}
 
 		//‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐----‐
