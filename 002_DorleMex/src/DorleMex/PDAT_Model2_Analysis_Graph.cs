@@ -45,7 +45,7 @@ namespace DorleMex
                     if (PDAT_A2Parameter.Remote0TwoPointMagMode[0])
                     {
                         Graphics graphics = this.GraphRemote0Channel0.CreateGraphics();
-                        graphics.DrawRectangle(new Pen(ColorGraphBack), this.AreaRect[0]);
+                        using (var backPen = new Pen(ColorGraphBack)) graphics.DrawRectangle(backPen, this.AreaRect[0]);
                         if (e.X > this.StartPoint[0].X)
                         {
                             this.AreaRect[0].X = this.StartPoint[0].X;
@@ -76,9 +76,10 @@ namespace DorleMex
                             this.AreaRect[0].Width = this.StartPoint[0].X - e.X;
                             this.AreaRect[0].Y = e.Y;
                         }
-                        graphics.DrawRectangle(new Pen(ColorGraphPen), this.AreaRect[0]);
+                        using (var rectPen = new Pen(ColorGraphPen)) graphics.DrawRectangle(rectPen, this.AreaRect[0]);
                         this.Draw_LimitLineRemote0Channel(graphics, 0);
                         this.Draw_GraphBoxRemote0Channel(graphics, 0);
+                        graphics.Dispose();
                     }
                     return;
 

@@ -255,7 +255,7 @@ namespace DorleMex
                         if (PDAT_A2Parameter.Remote1TwoPointMagMode[0])
                         {
                             var g = GraphRemote1Channel0.CreateGraphics();
-                            g.DrawRectangle(new Pen(ColorGraphBack), AreaRect[0]);
+                            using (var backPen = new Pen(ColorGraphBack)) g.DrawRectangle(backPen, AreaRect[0]);
 
                             if (e.X > StartPoint[0].X)
                             {
@@ -289,9 +289,10 @@ namespace DorleMex
                                     AreaRect[0].Y = e.Y;
                                 }
                             }
-                            g.DrawRectangle(new Pen(ColorGraphPen), AreaRect[0]);
+                            using (var rectPen = new Pen(ColorGraphPen)) g.DrawRectangle(rectPen, AreaRect[0]);
                             this.Draw_LimitLineRemote1Channel(g, 0);
                             this.Draw_GraphBoxRemote1Channel(g, 0);
+                            g.Dispose();
                         }
                         break;
                     }
