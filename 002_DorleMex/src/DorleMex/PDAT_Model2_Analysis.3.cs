@@ -313,16 +313,16 @@ namespace DorleMex {
                         PDAT_A2Parameter.Remote0OutOfRange.BelowLowerLimit[0]++;
                     }
                     if ((PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[(int) i] & 4) != 0) {
-                        PDAT_A2Parameter.Remote0OutOfRange.OverUpperLimit[0]++;
+                        PDAT_A2Parameter.Remote0OutOfRange.OverUpperLimit[1]++;
                     }
                     if ((PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[(int) i] & 8) != 0) {
-                        PDAT_A2Parameter.Remote0OutOfRange.BelowLowerLimit[0]++;
+                        PDAT_A2Parameter.Remote0OutOfRange.BelowLowerLimit[1]++;
                     }
                     if ((PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[(int) i] & 0x10) != 0) {
-                        PDAT_A2Parameter.Remote0OutOfRange.OverUpperLimit[0]++;
+                        PDAT_A2Parameter.Remote0OutOfRange.OverUpperLimit[2]++;
                     }
                     if ((PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[(int) i] & 0x20) != 0) {
-                        PDAT_A2Parameter.Remote0OutOfRange.BelowLowerLimit[0]++;
+                        PDAT_A2Parameter.Remote0OutOfRange.BelowLowerLimit[2]++;
                     }
                     if ((PDAT_A2Parameter.DispRemote0ADCData.ADCStatus[(int) i] & 0x40) != 0) {
                         PDAT_A2Parameter.Remote0OutOfRange.ZeroValue++;
@@ -444,7 +444,7 @@ namespace DorleMex {
             PDAT_A2Parameter.DispRemote0PortData = PDAT_C2Parameter.Init_PortData(0x800);
             PDAT_A2Parameter.SelectedDispRemote1 = 0;
             PDAT_A2Parameter.DispRemote1PortData = PDAT_C2Parameter.Init_PortData(PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length);
-            PDAT_A2Parameter.DispRemote1PortData = PDAT_A2Parameter.TempRemote1PortData[PDAT_A2Parameter.SelectedDispRemote1];
+            PDAT_A2Parameter.DispRemote1PortData = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote1];
             PDAT_A2Parameter.TempRemote1 = PDAT_A2Parameter.TempRemote0;
             PDAT_A2Parameter.TempRemote0 = PDAT_C2Parameter.Init_Remote(10);
         }
