@@ -227,13 +227,13 @@ namespace DorleMex
             ButtonSearchDate17Year.Location = new Point((int)(281 * MagnifXAnalysisWindow), (int)(453 * MagnifYAnalysisWindow));
             ButtonSearchDate17Year.Size = new Size((int)(136 * MagnifXAnalysisWindow), (int)(139 * MagnifYAnalysisWindow));
             ButtonSearchDate17Year.Font = new Font(BasicFontName, (float)(12.0 * MagnifFontSize));
-            ButtonSearchDate17Year.Text = string.Format("{0}", PDAT_A2Parameter.YearFolderName[PrintStatOffsetY]);
+            ButtonSearchDate17Year.Text = string.Format("{0}", PDAT_A2Parameter.YearFolderName[17]);
             ButtonSearchDate17Year.Click += new EventHandler(ButtonSearchDate17Year_Click);
         }
         //------------------------------------------------------------
         private void ButtonSearchDate17Year_Click(object sender, EventArgs e)
         {
-            PDAT_A2Parameter.DaySearchParam.AssignedYear = PDAT_A2Parameter.YearFolderName[PrintStatOffsetY];
+            PDAT_A2Parameter.DaySearchParam.AssignedYear = PDAT_A2Parameter.YearFolderName[17];
             LabelSearchedYear.Text = string.Format(FormatLabelSearchedYear, PDAT_A2Parameter.DaySearchParam.AssignedYear);
 
             FindMonthCanedates();
