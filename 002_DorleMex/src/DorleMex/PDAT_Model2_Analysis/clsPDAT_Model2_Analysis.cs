@@ -324,9 +324,9 @@ namespace DorleMex
                         {
                             PDAT_A2Parameter.Remote1OutOfBound.Channel0.LowerLimitOffNumber
                                                         = PDAT_A2Parameter.Remote1OutOfBound.Channel0.LowerLimitOffNumber + 1;
-                            if (PDAT_A2Parameter.Remote1OutOfBound.Channel0.LowerLimitOffValue < ViewData)
+                            if (PDAT_A2Parameter.DispRemote1ADCData.Channel0[I].CorrecteddData < ViewData)
                             {
-                                ViewData = PDAT_A2Parameter.Remote1OutOfBound.Channel0.LowerLimitOffValue;
+                                ViewData = PDAT_A2Parameter.DispRemote1ADCData.Channel0[I].CorrecteddData;
                             }
                         }
                         if ((1 & PDAT_A2Parameter.DispRemote1ADCData.ADCStatus[I]) > 0) //0x01
@@ -362,9 +362,9 @@ namespace DorleMex
                         {
                             PDAT_A2Parameter.Remote1OutOfBound.Channel1.LowerLimitOffNumber
                                                         = PDAT_A2Parameter.Remote1OutOfBound.Channel1.LowerLimitOffNumber + 1;
-                            if (PDAT_A2Parameter.Remote1OutOfBound.Channel1.LowerLimitOffValue < ViewData)
+                            if (PDAT_A2Parameter.DispRemote1ADCData.Channel1[I].CorrecteddData < ViewData)
                             {
-                                ViewData = PDAT_A2Parameter.Remote1OutOfBound.Channel1.LowerLimitOffValue;
+                                ViewData = PDAT_A2Parameter.DispRemote1ADCData.Channel1[I].CorrecteddData;
                             }
                         }
                         if ((4 & PDAT_A2Parameter.DispRemote1ADCData.ADCStatus[I]) > 0) //0x04
@@ -400,9 +400,9 @@ namespace DorleMex
                         {
                             PDAT_A2Parameter.Remote1OutOfBound.Channel2.LowerLimitOffNumber
                                                         = PDAT_A2Parameter.Remote1OutOfBound.Channel2.LowerLimitOffNumber + 1;
-                            if (PDAT_A2Parameter.Remote1OutOfBound.Channel2.LowerLimitOffValue < ViewData)
+                            if (PDAT_A2Parameter.DispRemote1ADCData.Channel2[I].CorrecteddData < ViewData)
                             {
-                                ViewData = PDAT_A2Parameter.Remote1OutOfBound.Channel2.LowerLimitOffValue;
+                                ViewData = PDAT_A2Parameter.DispRemote1ADCData.Channel2[I].CorrecteddData;
                             }
                         }
                         if ((16 & PDAT_A2Parameter.DispRemote1ADCData.ADCStatus[I]) > 0) //0x10
