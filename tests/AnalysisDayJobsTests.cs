@@ -181,6 +181,12 @@ public class AnalysisDayJobsTests
                 Call(f, "ButtonRemote0Graph0TwoPointMag_Click");
                 Assert.Equal(new[] { 0, n - 1 }, new[] { PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0] });
                 Assert.Equal(sx, PDAT_A2Parameter.Remote0DispADCRect.S0X);
+                // released left of channel 2's graph (and its click): the span starts at the first point
+                Call(f, "ButtonRemote0Graph1TwoPointMag_Click");
+                Mouse(f, "GraphRemote0Channel1_MouseDown", MouseButtons.Left, 100, 50);
+                Mouse(f, "GraphRemote0Channel1_MouseClick", MouseButtons.Left, -50, 50);
+                Mouse(f, "GraphRemote0Channel1_MouseUp", MouseButtons.Left, -50, 50);
+                Assert.Equal(0, PDAT_A2Parameter.Remote0StartDrawPoint[1]);
 
                 // a segment button shows that measurement as its first showing does: its own channels, statistics and print buttons
                 Call(f, "ButtonRemote0SearchDate01Go_Click");

@@ -98,8 +98,8 @@ namespace DorleMex
                         Graphics graphics = this.GraphRemote0Channel0.CreateGraphics();
                         graphics.DrawRectangle(new Pen(ColorGraphBack), this.AreaRect[0]);
                         graphics.Dispose();
-                        PDAT_A2Parameter.Remote0EndDrawPoint[0] = ((int) (((float) this.AreaRect[0].Right) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
-                        PDAT_A2Parameter.Remote0StartDrawPoint[0] = ((int) (((float) this.AreaRect[0].Left) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
+                        PDAT_A2Parameter.Remote0EndDrawPoint[0] = Math.Min(((int) (((float) this.AreaRect[0].Right) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
+                        PDAT_A2Parameter.Remote0StartDrawPoint[0] = Math.Max(((int) (((float) this.AreaRect[0].Left) / PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0], 0);
                         this.Calcul_Remote0MagniRect0(PDAT_A2Parameter.Remote0StartDrawPoint[0], PDAT_A2Parameter.Remote0EndDrawPoint[0]);
                         this.GraphBoxRemote0Channel(0);
                         PDAT_A2Parameter.Remote0FirstPointSet[0] = false;

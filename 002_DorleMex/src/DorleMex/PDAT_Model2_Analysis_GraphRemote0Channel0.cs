@@ -120,6 +120,7 @@ namespace DorleMex
         private void GraphRemote0Channel0_MouseClick(Object sender, MouseEventArgs e)
         {
             int TempNumPoint = (int)(((double)e.X / (double)PDAT_A2Parameter.Remote0DispADCRect.S0X)) + PDAT_A2Parameter.Remote0StartDrawPoint[0];
+            TempNumPoint = Math.Min(Math.Max(TempNumPoint, 0), PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
             string MouseClickText = string.Format("開始より {0}回目\n測定値：{1:0.0}",
                 TempNumPoint, PDAT_A2Parameter.DispRemote0ADCData.Channel0[TempNumPoint].CorrecteddData);
 

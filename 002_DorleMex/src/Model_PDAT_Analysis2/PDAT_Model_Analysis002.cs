@@ -407,6 +407,7 @@ namespace DorleMex
 
             int mouseCurentPoint = (int)((float)(e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X)
                                             + PDAT_A2Parameter.Remote1StartDrawPoint[2];
+            mouseCurentPoint = Math.Min(Math.Max(mouseCurentPoint, 0), PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
             string msg = string.Format("開始より {0}回目\n測定値：{1:0.0}",
                             mouseCurentPoint, PDAT_A2Parameter.DispRemote1ADCData.Channel2[mouseCurentPoint].CorrecteddData);
             int LinesCount;
@@ -489,8 +490,8 @@ namespace DorleMex
             }
             if (PDAT_A2Parameter.Remote1TwoPointMagMode[2])
             {
-                PDAT_A2Parameter.Remote1EndDrawPoint[2] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2];
-                PDAT_A2Parameter.Remote1StartDrawPoint[2] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2];
+                PDAT_A2Parameter.Remote1EndDrawPoint[2] = Math.Min((int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
+                PDAT_A2Parameter.Remote1StartDrawPoint[2] = Math.Max((int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S2X) + PDAT_A2Parameter.Remote1StartDrawPoint[2], 0);
                 Calcul_Remote1MagniRect2(PDAT_A2Parameter.Remote1StartDrawPoint[2], PDAT_A2Parameter.Remote1EndDrawPoint[2]);
                 GraphBoxRemote1Channel(2);
             }

@@ -149,6 +149,7 @@ namespace DorleMex
         {
             var DrawPoint = (int)(e.X / PDAT_A2Parameter.Remote1DispADCRect.S0X);
             DrawPoint += PDAT_A2Parameter.Remote1StartDrawPoint[0];
+            DrawPoint = Math.Min(Math.Max(DrawPoint, 0), PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
 
             var ShowText = string.Format("開始より {0}回目\n測定値：{1:0.0}", DrawPoint, (PDAT_A2Parameter.DispRemote1ADCData.Channel0[DrawPoint].CorrecteddData));
 
@@ -323,8 +324,8 @@ namespace DorleMex
 
                             //がぞうのゲタの時間を求めて開始時間と終了時間を求める
                             var previousStart = PDAT_A2Parameter.Remote1StartDrawPoint[0];
-                            PDAT_A2Parameter.Remote1StartDrawPoint[0] = (int)(AreaRect[0].Left / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart;
-                            PDAT_A2Parameter.Remote1EndDrawPoint[0] = (int)(AreaRect[0].Right / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart;
+                            PDAT_A2Parameter.Remote1StartDrawPoint[0] = Math.Max((int)(AreaRect[0].Left / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart, 0);
+                            PDAT_A2Parameter.Remote1EndDrawPoint[0] = Math.Min((int)(AreaRect[0].Right / PDAT_A2Parameter.Remote1DispADCRect.S0X) + previousStart, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
                             this.Calcul_Remote1MagniRect0(PDAT_A2Parameter.Remote1StartDrawPoint[0], PDAT_A2Parameter.Remote1EndDrawPoint[0]);
 
                             GraphBoxRemote1Channel(0);

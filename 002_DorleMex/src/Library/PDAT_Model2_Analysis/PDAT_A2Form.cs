@@ -185,6 +185,7 @@ namespace DorleMex
 			string ToolTipString;
 
 			PointCount = (int)((double)e.X / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
+			PointCount = Math.Min(Math.Max(PointCount, 0), PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
 			ToolTipString = string.Format("開始より {0}回目\n測定値：{1:0.0}", PointCount,
 				PDAT_A2Parameter.DispRemote0ADCData.Channel1[PointCount].CorrecteddData);
 
@@ -266,8 +267,9 @@ namespace DorleMex
 			}
 			if(PDAT_A2Parameter.Remote0TwoPointMagMode[1])
 			{
-				PDAT_A2Parameter.Remote0EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
-				PDAT_A2Parameter.Remote0StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1];
+				PDAT_A2Parameter.Remote0EndDrawPoint[1] = Math.Min((int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1],
+					PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
+				PDAT_A2Parameter.Remote0StartDrawPoint[1] = Math.Max((int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S1X) + PDAT_A2Parameter.Remote0StartDrawPoint[1], 0);
 				Calcul_Remote0MagniRect1(PDAT_A2Parameter.Remote0StartDrawPoint[1], PDAT_A2Parameter.Remote0EndDrawPoint[1]);
 				GraphBoxRemote0Channel(1);
 			}

@@ -395,6 +395,7 @@ namespace DorleMex
         {
             //クリックされたdispADCindex
             int dispADCindex = (int)((double)(e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2];
+            dispADCindex = Math.Min(Math.Max(dispADCindex, 0), PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
             string tmpString = string.Format("開始より {0}回目\n測定値：{1:0.0}", dispADCindex, PDAT_A2Parameter.DispRemote0ADCData.Channel2[dispADCindex].CorrecteddData);
 
             switch (e.Button)
@@ -489,8 +490,8 @@ namespace DorleMex
             if (PDAT_A2Parameter.Remote0TwoPointMagMode[2] == true)
             {
                 //２点拡大モードの場合は，押した点と離した点の間を拡大する
-                PDAT_A2Parameter.Remote0EndDrawPoint[2] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2];
-                PDAT_A2Parameter.Remote0StartDrawPoint[2] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2];
+                PDAT_A2Parameter.Remote0EndDrawPoint[2] = Math.Min((int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime.Length - 1);
+                PDAT_A2Parameter.Remote0StartDrawPoint[2] = Math.Max((int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote0DispADCRect.S2X) + PDAT_A2Parameter.Remote0StartDrawPoint[2], 0);
                 Calcul_Remote0MagniRect2(PDAT_A2Parameter.Remote0StartDrawPoint[2], PDAT_A2Parameter.Remote0EndDrawPoint[2]);
                 GraphBoxRemote0Channel(2);
             }

@@ -440,6 +440,7 @@ namespace DorleMex
 				pointX = (int)((double)e.X / (PDAT_A2Parameter.Remote1DispADCRect.S1X / PDAT_A2Parameter.Remote1ADCPointRange[1].Magnification)) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
 			}
 
+			pointX = Math.Min(Math.Max(pointX, 0), PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
 			str = "処理開始時間：" + PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[pointX].ToString();
 
 			switch (e.Button)
@@ -557,8 +558,8 @@ namespace DorleMex
 
 			if (PDAT_A2Parameter.Remote1TwoPointMagMode[1])
 			{
-				PDAT_A2Parameter.Remote1EndDrawPoint[1] = (int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
-				PDAT_A2Parameter.Remote1StartDrawPoint[1] = (int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1];
+				PDAT_A2Parameter.Remote1EndDrawPoint[1] = Math.Min((int)(Math.Max(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1], PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1);
+				PDAT_A2Parameter.Remote1StartDrawPoint[1] = Math.Max((int)(Math.Min(HoldPosX, e.X) / PDAT_A2Parameter.Remote1DispADCRect.S1X) + PDAT_A2Parameter.Remote1StartDrawPoint[1], 0);
 				Calcul_Remote1MagniRect1(PDAT_A2Parameter.Remote1StartDrawPoint[1], PDAT_A2Parameter.Remote1EndDrawPoint[1]);
 				GraphBoxRemote1Channel(1);
 			}
