@@ -131,6 +131,10 @@ namespace DorleMex
 				uint TotalMeasurementCountGPrintPortPitch6 = TotalMeasurementCountGALBEDORPrintPort;
 				for (int iCount = 0; iCount < PDAT_A2Parameter.NumberRemote0Selected; iCount++)
 				{
+					if (PDAT_A2Parameter.TempRemote0Active[iCount] != true)
+					{
+						continue;
+					}
 					if (PDAT_A2Parameter.TempRemote0Active[iCount] == true)
 					{
 						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
@@ -292,7 +296,7 @@ namespace DorleMex
 			Init_PrintGALBEDORResorces();
 			PrintGALBEDORDialog.AllowSomePages = true;
 			PrintGALBEDORDialog.ShowHelp       = true;
-			PrintGALBEDORDialog.Document       = MonthPrintDocument;
+			PrintGALBEDORDialog.Document       = GJWPortToPrint;
 			if (PrintGALBEDORDialog.ShowDialog() == DialogResult.OK)
 			{
 				GJWPortToPrint.PrintPage += new PrintPageEventHandler(this.PrintGALBEDORReport_Print);
