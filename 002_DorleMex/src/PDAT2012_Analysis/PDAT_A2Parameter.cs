@@ -365,7 +365,7 @@ internal class PDAT_A2Parameter: PDAT_Common_Model2.PDAT_C2Parameter
     internal static string[] TempRemote1Name = new string[10];
     internal static bool[] TempRemote1Active = new bool[10];
     internal static Remote_Type[] TempRemote1 = Init_Remote(10);
-    internal static ADCData_Type[] TempRemote1ADCData = Init_ADCData(2048, 10);
+    internal static ADCData_Type[] TempRemote1ADCData = Init_ADCData(10, 2048);
     internal static PortData_Type[] TempRemote1PortData = Init_PortData(10, 2048);
     internal static int SelectedDispRemote1 = 0;
     internal static Remote_Type DispRemote1 = Init_Remote();
