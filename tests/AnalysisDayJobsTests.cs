@@ -349,6 +349,9 @@ public class AnalysisDayJobsTests
             var p = Remote("PRT", 0x32, Config.PortOnly);
             Write_Port(Day, p, new byte[] { 1, 2, 3 });
             Write_Port(Day.AddHours(1), p, new byte[] { 4, 8 });
+            var m = Remote("MIX", 0x33, Config.PortADC, Channels: 1);
+            Write_Analog(Day, m, Ramp(3, new float[] { 5 }, new float[] { 1 }));
+            Write_Port(Day, m, new byte[] { 1, 2, 3 }, Header: false);          // a measurement of both: its ADC block, then its port block
 
             PDAT_A2Parameter.DaySearchParam.AssignedYear = "2019年";
             PDAT_A2Parameter.DaySearchParam.AssignedMonth = "05月";
@@ -367,6 +370,11 @@ public class AnalysisDayJobsTests
             Assert.Equal(new byte[] { 1, 2, 3 }, PDAT_A2Parameter.TempRemote0PortData[0].PortData);
             Assert.Equal(new byte[] { 4, 8 }, PDAT_A2Parameter.TempRemote0PortData[1].PortData);
             Assert.Equal(Day.AddHours(1), PDAT_A2Parameter.TempRemote0PortData[1].MeasuredTime[0]);
+
+            PDAT_A2Parameter.DaySearchParam.AssignedMAC = "PDATM2001C2C4305A00133";
+            Assert.Equal(0, PDAT_A2FileSystem.Load_Acquired_Data());
+            Assert.Equal(new float[] { 5, 6, 7 }, PDAT_A2Parameter.TempRemote0ADCData[0].Channel0.Select(d => d.CorrecteddData));
+            Assert.Equal(new byte[] { 1, 2, 3 }, PDAT_A2Parameter.TempRemote0PortData[0].PortData);
         }
         finally { Wipe(); }
     }

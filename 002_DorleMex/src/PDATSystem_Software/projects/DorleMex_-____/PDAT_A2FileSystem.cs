@@ -31,6 +31,8 @@ namespace DorleMex
 		private const int LengthPortPrintField14 = 4;
 		private const int LengthPortPrintField15 = 18;
 
+		private static int PortTop = 0;
+
 		#endregion
 
 
@@ -442,16 +444,16 @@ namespace DorleMex
 						Temp0[1] = r.ReadInt32();
 						Temp0[0] = r.ReadInt32();
 						
-						PDAT_A2Parameter.DispRemote0PortData.MeasuredTime[PDAT_A2Parameter.CurrentTop] = new System.DateTime(Temp0[5], Temp0[4], Temp0[3], Temp0[2], Temp0[1], Temp0[0]);
-						PDAT_A2Parameter.DispRemote0PortData.PortData[PDAT_A2Parameter.CurrentTop] = r.ReadByte();
-						PDAT_A2Parameter.DispRemote0PortData.PortStatus[PDAT_A2Parameter.CurrentTop] = r.ReadByte();
-						PDAT_A2Parameter.DispRemote0PortData.ColorIndex[PDAT_A2Parameter.CurrentTop] = (PDAT_C2Constant.PortDispColorIndex_Type)r.ReadByte();
+						PDAT_A2Parameter.DispRemote0PortData.MeasuredTime[PortTop] = new System.DateTime(Temp0[5], Temp0[4], Temp0[3], Temp0[2], Temp0[1], Temp0[0]);
+						PDAT_A2Parameter.DispRemote0PortData.PortData[PortTop] = r.ReadByte();
+						PDAT_A2Parameter.DispRemote0PortData.PortStatus[PortTop] = r.ReadByte();
+						PDAT_A2Parameter.DispRemote0PortData.ColorIndex[PortTop] = (PDAT_C2Constant.PortDispColorIndex_Type)r.ReadByte();
 				
-						PDAT_A2Parameter.CurrentTop ++;
+						PortTop ++;
 				
 						i ++;
 					}
-					while((i < BlockCount) && (PDAT_A2Parameter.CurrentTop < 43200));
+					while((i < BlockCount) && (PortTop < 43200));
 				}
 			}
 			catch (System.Exception)
@@ -530,11 +532,11 @@ namespace DorleMex
 
 												case PDAT_C2Constant.MeasureConfig_Type.PortADC:
 													Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
-													Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+													Relocate_PortDataSegment(MeasureNumber, PortTop);
 													break;
 
 												case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
-													Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+													Relocate_PortDataSegment(MeasureNumber, PortTop);
 													break;
 
 												case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
@@ -543,11 +545,11 @@ namespace DorleMex
 											
 												default:
 													Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
-													Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+													Relocate_PortDataSegment(MeasureNumber, PortTop);
 													break;
 											}
 										
-											PDAT_A2Parameter.TempRemote0[MeasureNumber].CurrentPosition = PDAT_A2Parameter.CurrentTop;
+											PDAT_A2Parameter.TempRemote0[MeasureNumber].CurrentPosition = Math.Max(PDAT_A2Parameter.CurrentTop, PortTop);
 										
 											PDAT_A2Parameter.DataReading = false;
 
@@ -559,6 +561,7 @@ namespace DorleMex
 										PDAT_A2Parameter.TempRemote0Active[MeasureNumber] = true;
 
 										PDAT_A2Parameter.CurrentTop = 0;
+										PortTop = 0;
 										break;
 
 									case "PDATM2ADCData":
@@ -590,11 +593,11 @@ namespace DorleMex
 
 						case PDAT_C2Constant.MeasureConfig_Type.PortADC:
 							Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
-							Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+							Relocate_PortDataSegment(MeasureNumber, PortTop);
 							break;
 
 						case PDAT_C2Constant.MeasureConfig_Type.PortOnly:
-							Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+							Relocate_PortDataSegment(MeasureNumber, PortTop);
 							break;
 
 						case PDAT_C2Constant.MeasureConfig_Type.ADCOnly:
@@ -603,10 +606,10 @@ namespace DorleMex
 
 						default:
 							Relocate_ADCDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
-							Relocate_PortDataSegment(MeasureNumber, PDAT_A2Parameter.CurrentTop);
+							Relocate_PortDataSegment(MeasureNumber, PortTop);
 							break;
 					}
-					PDAT_A2Parameter.TempRemote0[MeasureNumber].CurrentPosition = PDAT_A2Parameter.CurrentTop;
+					PDAT_A2Parameter.TempRemote0[MeasureNumber].CurrentPosition = Math.Max(PDAT_A2Parameter.CurrentTop, PortTop);
 				}
 			}
 
