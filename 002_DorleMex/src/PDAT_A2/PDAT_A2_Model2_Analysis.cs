@@ -174,8 +174,8 @@ namespace DorleMex
         {
             if (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition > 0)
             {
-                int sx = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length;
-                for (int i = 0; i < PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length; i++)
+                int sx = PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition;
+                for (int i = 0; i < PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition; i++)
                 {
                     Pen p = ((PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].PortData[i] & 8) > 0)
                           ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].Port3.PortDispColorIndex)), LineSizePictureRemoteGraphBoxPortTrace)
@@ -404,8 +404,8 @@ namespace DorleMex
         {
             if (PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition > 0)
             {
-                int sx = PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length;
-                for (int i = 0; i < PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].MeasuredTime.Length; i++)
+                int sx = PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition;
+                for (int i = 0; i < PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].CurrentPosition; i++)
                 {
                     Pen p = ((PDAT_A2Parameter.TempRemote0PortData[PDAT_A2Parameter.SelectedDispRemote0].PortData[i] & 32) > 0)
                           ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[PDAT_A2Parameter.SelectedDispRemote0].Port5.PortDispColorIndex)), LineSizePictureRemoteGraphBoxPortTrace)
