@@ -404,7 +404,7 @@ namespace DorleMex
 			Button16SearchMonthRemote = Creat_ButtonSearchMonthRemote(16);
 			Button16SearchMonthRemote.Click += new System.EventHandler(Button16SearchMonthRemote_Click);
 
-			Button17SearchMonthRemote = Creat_ButtonSearchMonthRemote(PrintStatOffsetY);
+			Button17SearchMonthRemote = Creat_ButtonSearchMonthRemote(17);
 			Button17SearchMonthRemote.Click += new System.EventHandler(Button17SearchMonthRemote_Click);
 
 			Button18SearchMonthRemote = Creat_ButtonSearchMonthRemote(18);
