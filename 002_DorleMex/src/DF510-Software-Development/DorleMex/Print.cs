@@ -287,6 +287,9 @@ namespace DorleMex
                             --dlong;
                         }
                     }
+
+                    if (!PDAT_A2Parameter.TempRemote0Active[k]) continue;
+
                     if (PDAT_A2Parameter.TempRemote0[k].Port0.Active)
                     {
                         for (int m = 0;

@@ -114,6 +114,8 @@ namespace DorleMex
                         }
                     }
 
+                    if (!PDAT_A2Parameter.TempRemote0Active[i]) continue;
+
                     if(PDAT_A2Parameter.TempRemote0[i].Port0.Active)
                     {
                         for (int j = 0; j < PDAT_A2Parameter.TempRemote0PortData[i].MeasuredTime.Length; j++)
@@ -508,8 +510,8 @@ namespace DorleMex
                 int ChartPosST = (int)(650 * MagnifXAnalysisWindow
                     - (float)(UsePositionCnt - 1)
                     * PDAT_A2Parameter.Remote0DispPortRect.SAX);
-                int ChartPosED = (int)((650 * MagnifXAnalysisWindow
-                    - (float)UsePositionCnt)
+                int ChartPosED = (int)(650 * MagnifXAnalysisWindow
+                    - (float)UsePositionCnt
                     * PDAT_A2Parameter.Remote0DispPortRect.SAX);
 
                 int LineYPoint = (int)(LineSizePictureRemoteGaphByPriority/2
