@@ -55,7 +55,7 @@ namespace DorleMex
                     }
                     if ((PDAT_A2Parameter.TempRemote0[Number].Port5.Active) && (PDAT_A2Parameter.TempRemote0[Number].Port5.PortDiection == PDAT_C2Constant.PortDirection_Type.Input))
                     {
-                        TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & TopYGraphBoxChannel) > 0) ? (ulong)1 : 0;
+                        TempPortContent = ((PDAT_A2Parameter.TempRemote0PortData[Number].PortData[i] & (UInt16)32) > 0) ? (ulong)1 : 0;
                         TempSummation.SumPort5 += (TempPortContent * TempSampling);
                     }
                     TempSummation.TotalTime += TempSampling;
