@@ -67,6 +67,11 @@ namespace DorleMex
                         }
                     }
 
+                    if (!PDAT_A2Parameter.TempRemote0Active[SelectedCount])
+                    {
+                        continue;
+                    }
+
                     if (PDAT_A2Parameter.TempRemote0[SelectedCount].Port0.Active)
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
