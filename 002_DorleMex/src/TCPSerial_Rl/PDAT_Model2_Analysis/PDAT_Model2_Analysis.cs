@@ -519,9 +519,10 @@ namespace DorleMex
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    if (TextBoxSpecificGALBEDORWorkNumber.Text != "")
+                    int WorkNumber = 0;
+                    if (TextBoxSpecificGALBEDORWorkNumber.Text != "" && Int32.TryParse(TextBoxSpecificGALBEDORWorkNumber.Text, out WorkNumber))
                     {
-                        LabelSpecificGALBEDORWorkNumber.Text = TextBoxSpecificGALBEDORWorkNumber.Text;
+                        PDAT_A2Parameter.GALBEDORWorkStatus.WorkNumber = WorkNumber;
                     }
                     break;
                 case MouseButtons.Right:
