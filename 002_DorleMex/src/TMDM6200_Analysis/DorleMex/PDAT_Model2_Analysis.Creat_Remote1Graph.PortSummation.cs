@@ -32,7 +32,7 @@ namespace DorleMex
             PDAT_A2Parameter.Remote1DispPortRect.SEX = ((float)(348 * MagnifXAnalysisWindow)) / PDAT_A2Parameter.DispRemote1.CurrentPosition;
 
             //'--- Gain DispPortRect.SEY
-            PDAT_A2Parameter.Remote1DispPortRect.SEY = ((float)(350 * MagnifYAnalysisWindow)) / ((float)(PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin));
+            PDAT_A2Parameter.Remote1DispPortRect.SEY = ((float)(350 * MagnifYAnalysisWindow)) / ((float)(PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax - PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin));
 
             return;
         }
