@@ -537,6 +537,9 @@ namespace DorleMex {
                     PDAT_A2Parameter.DispRemote0ADCData =
                         PDAT_A2Parameter.TempRemote0ADCData[
                             PDAT_A2Parameter.SelectedDispRemote0];
+                    PDAT_A2Parameter.DispRemote0 =
+                        PDAT_A2Parameter.TempRemote0[
+                            PDAT_A2Parameter.SelectedDispRemote0];
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
                         );
@@ -630,6 +633,9 @@ namespace DorleMex {
                         PDAT_C2Parameter.Init_ADCData(dataLength);
                     PDAT_A2Parameter.DispRemote0ADCData =
                         PDAT_A2Parameter.TempRemote0ADCData[
+                            PDAT_A2Parameter.SelectedDispRemote0];
+                    PDAT_A2Parameter.DispRemote0 =
+                        PDAT_A2Parameter.TempRemote0[
                             PDAT_A2Parameter.SelectedDispRemote0];
                     Assign_Remote0MagnifParams(
                             PDAT_A2Parameter.SelectedDispRemote0
