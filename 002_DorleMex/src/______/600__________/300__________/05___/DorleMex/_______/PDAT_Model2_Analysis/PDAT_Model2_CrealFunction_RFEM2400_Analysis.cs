@@ -449,7 +449,7 @@ namespace DorleMex
 					if (PDAT_A2Parameter.Remote1OnePointMagMode[1])       //1点拡大画像モード
 					{
 						PDAT_A2Parameter.Remote1ADCPointRange[1].Magnification *= 2;
-						if (PDAT_A2Parameter.Remote1ADCPointRange[1].Magnification > 64 || PDAT_A2Parameter.Remote1EndDrawPoint[1] < PDAT_A2Parameter.Remote1StartDrawPoint[0] + 4)
+						if (PDAT_A2Parameter.Remote1ADCPointRange[1].Magnification > 64 || PDAT_A2Parameter.Remote1EndDrawPoint[1] < PDAT_A2Parameter.Remote1StartDrawPoint[1] + 4)
 						{
 							PDAT_A2Parameter.Remote1ADCPointRange[1].Magnification = 1;
 							PDAT_A2Parameter.Remote1StartDrawPoint[1] = 0;
