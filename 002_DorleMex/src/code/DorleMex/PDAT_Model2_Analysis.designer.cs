@@ -412,7 +412,7 @@ namespace DorleMex
             this.RadioButtonFirstRemote.Font = new Font(BasicFontName, 9 * MagnifFontSize);
             this.RadioButtonFirstRemote.AutoSize = true;
             this.RadioButtonFirstRemote.BackColor = Color.FromName("LightGray");
-            this.RadioButtonFirstRemote.Text = PDAT_A2Parameter.DispRemote1.RemoteName;
+            this.RadioButtonFirstRemote.Text = PDAT_A2Parameter.DispRemote0.RemoteName;
             this.RadioButtonFirstRemote.Checked = false;
             this.RadioButtonFirstRemote.BringToFront();
             this.RadioButtonFirstRemote.Visible = true;
