@@ -33,9 +33,9 @@ public partial class PDAT_Model2_Measure : Form
 					num /= num2 + 1;
 				}
 				PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CorrecteddData = num;
-				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData == 0)
+				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData != 0)
 				{
-					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue0 = num;
+					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue0 = PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CalculatedData;
 				}
 			}
 			if (PDAT_M2Parameter.Remote[Remote_Number].Channel1.Active)
@@ -86,9 +86,9 @@ public partial class PDAT_Model2_Measure : Form
 					num /= num4 + 1;
 				}
 				PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CorrecteddData = num;
-				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData == 0)
+				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData != 0)
 				{
-					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue2 = num;
+					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue2 = PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CalculatedData;
 				}
 			}
 			Find_OutLimits(Remote_Number);
