@@ -383,7 +383,7 @@ public class MeasureJobTests : IDisposable
         Assert.True(Samples(0, before + 3));
 
         // 標準偏差 of the statistics view: √(Σd²/n), values 2, 4, 4, 6 -> 1.414214
-        PDAT_M2Parameter.Remote[0].LastDisplayed = 5;
+        PDAT_M2Parameter.Remote[0].LastDisplayed = 4;
         for (int i = 0; i < 4; i++) PDAT_M2Parameter.ADCData[0].Channel0[i].CorrecteddData = new[] { 2, 4, 4, 6 }[i];
         Assert.Contains("標準偏差：1.414214", (string)S.Call(form, "String_Stat", 0, 0));
     }

@@ -124,8 +124,8 @@ namespace PDAT_RFEM2400_Model2
 			string StrAc = "";	//戻り値
 			string Unit = "未設定";	//拡張可能性のある項目に用いる為
 			double Rec = 0.0d;	//記録値
-			double Max = 0.0d;	//最大値
-			double Min = 1000.0d;	//最小値
+			double Max = double.MinValue;	//最大値
+			double Min = double.MaxValue;	//最小値
 			double Tot = 0.0d;	//合計
 			double Avg = 0.0d;	//平均
 			double SDv = 0.0d;	//標準偏差
@@ -157,20 +157,20 @@ namespace PDAT_RFEM2400_Model2
 					StrAc += String.Format(NameString_Stat_PermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_M2Parameter.Remote[RemoteNumber].Channel0.Kind) + "\n",
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel0.PermittedMin , 
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel0.Unit);
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel0[i].CorrecteddData;
 						Tot = Tot + Rec;
 						Max = (Rec > Max) ? Rec : Max;
 						Min = (Rec < Min) ? Rec : Min;
 					}
-					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed -1);
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed);
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel0[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed);//表示欄
 					SDv = Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel0.Kind);
 					break;
@@ -184,20 +184,20 @@ namespace PDAT_RFEM2400_Model2
 					StrAc += String.Format(NameString_Stat_PermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_M2Parameter.Remote[RemoteNumber].Channel1.Kind) + "\n" , 
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel1.PermittedMin , 
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel1.Unit );
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel1[i].CorrecteddData;
 						Tot = Tot + Rec;
 						Max = (Rec > Max) ? Rec : Max;
 						Min = (Rec < Min) ? Rec : Min;
 					}
-					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1) ;
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed) ;
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel1[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed);//表示欄
 					SDv =  Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel1.Kind);
 					break;
@@ -211,20 +211,20 @@ namespace PDAT_RFEM2400_Model2
 					StrAc += String.Format(NameString_Stat_PermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_M2Parameter.Remote[RemoteNumber].Channel2.Kind) + "\n" , 
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel2.PermittedMin , 
 						PDAT_M2Parameter.Remote[RemoteNumber].Channel2.Unit );
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel2[i].CorrecteddData;
 						Tot = Tot + Rec;
 						Max = (Rec > Max) ? Rec : Max;
 						Min = (Rec < Min) ? Rec : Min;
 					}
-					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1) ;
-					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1; i++)
+					Avg = Tot / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed) ;
+					for (int i = 0; i < PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed; i++)
 					{
 						Rec = PDAT_M2Parameter.ADCData[RemoteNumber].Channel2[i].CorrecteddData - Avg;
 						SDv = SDv + Rec * Rec;
 					}
-					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed - 1);//表示欄
+					SDv = SDv / (double)(PDAT_M2Parameter.Remote[RemoteNumber].LastDisplayed);//表示欄
 
 					SDv =  Math.Sqrt(SDv);
 					Unit = PDAT_C2Constant.EnumName_Unit(PDAT_M2Parameter.Remote[RemoteNumber].Channel2.Kind);
