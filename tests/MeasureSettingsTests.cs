@@ -168,6 +168,7 @@ public class MeasureSettingsTests : IDisposable
         Tick("CheckBoxParameterChannel2475");
         S.Click("ButtonParameterChannelSetChannel_Click");
         Assert.Equal("SET base 1.17 = 20 40", S.Log_Lines().Last());
+        Assert.Equal(new byte[] { 0x20, 0x40 }, PDAT_M2Parameter.RadioSetting.ChannelMask);   // taken once the base replies
         S.Click("ButtonParameterChannelGetChannel_Click");
         Assert.Equal(new byte[] { 0x20, 0x40 }, PDAT_M2Parameter.RadioSetting.ChannelMask);
 

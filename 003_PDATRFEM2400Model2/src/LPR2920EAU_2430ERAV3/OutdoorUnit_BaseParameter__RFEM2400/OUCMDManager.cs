@@ -205,7 +205,7 @@ namespace PDAT_RFEM2400_Model2
         {
             LPR2430ERAV2.Constant.ProtocolMode ProtocolMode = LPR2430ERAV2.Constant.ProtocolMode.Protocol_1_0_Low;
             Parameter.Sending.Packet_Type = 3;
-            Parameter.Sending.Bank = 0;
+            Parameter.Sending.Bank = 4;
             Parameter.Sending.Reg = 0;
             Parameter.Sending.Span = 1;
             Parameter.Send_Buffer_Length = Transmitter.Command_GetRegister(Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
@@ -259,7 +259,7 @@ namespace PDAT_RFEM2400_Model2
 
             Transmitter.Send_Network_Command();
 
-            PDAT_M2Parameter.BaseExist = Utillities.Wait_BaseReply(5, 300);
+            ret = PDAT_M2Parameter.BaseExist = Utillities.Wait_BaseReply(5, 300);
             PDAT_M2Parameter.BaseExist |= Transmitter.ComPortIsOpen();
 
             return ret;
@@ -488,10 +488,8 @@ namespace PDAT_RFEM2400_Model2
         {
             byte[] remoteName = new byte[32];
 
-            for (int i = 0; i < Name.Length; i++)
-            {
-                remoteName[i] = Convert.ToByte(Name[i]);
-            }
+            byte[] nameBytes = System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes(Name);
+            Array.Copy(nameBytes, remoteName, Math.Min(nameBytes.Length, remoteName.Length));
 
             Parameter.Sending.NwkAddr[1] = 0;
             Parameter.Sending.NwkAddr[0] = (byte)Remote_Number;
