@@ -188,6 +188,8 @@ namespace PDAT_RFEM2400_Model2
 					{
 						PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel2.AveragePoint = Kai;
 					}
+					
+					PDAT_M2Parameter.ChangeMade = true;
 					break;
 				case MouseButtons.Right:
 					break;
