@@ -270,7 +270,7 @@ namespace PDAT_RFEM2400_Model2
                 case ERA.CurrentChannel_Type.Channel2475:
                     ChannelMask[1] = 0x40; break;
                 default:
-                    ChannelMask[1] = 0x8F;
+                    ChannelMask[1] = 0x7F;
                     ChannelMask[0] = 0xFF;
                     break;
             }
