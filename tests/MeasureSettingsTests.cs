@@ -224,6 +224,9 @@ public class MeasureSettingsTests : IDisposable
         Choose("PanelParsoCompanyInformation_MouseDoubleClick", Right, "ComboBoxParsonalClientIndex", "緑川製作所");
         Assert.Equal(2, PDAT_C2Parameter.ClientIndex);
         Assert.Equal("会社名  株式会社サンプル第二", Text("LabelParsoCompanyInfoCompanyName"));
+        S.Click("LabelParsoCompanyInfoCompanyName_MouseClick");           // a double-click on the name: its box opens and closes, the name stays
+        S.Click("LabelParsoCompanyInfoCompanyName_MouseDoubleClick");
+        Assert.Equal("会社名  株式会社サンプル第二", Text("LabelParsoCompanyInfoCompanyName"));
 
         string[] Fields = { "CompanyName", "PostalCode", "CompanyAddress", "DivisionName", "SectionName", "PersonInCharge", "PhoneNumber", "FaxNumber", "MobileNumber" };
         foreach (string f in Fields.Skip(1))

@@ -756,9 +756,9 @@ namespace PDAT_RFEM2400_Model2
             switch (e.Button)
             {
                 case MouseButtons.Left:
-                    if (LabelParsoCompanyInfoCompanyName.Text != null)
+                    if (TextBoxParsoCompanyInfoCompanyName != null && TextBoxParsoCompanyInfoCompanyName.Text != "")
                     {
-                        PDAT_M2Parameter.Company.CompanyName = LabelParsoCompanyInfoCompanyName.Text;
+                        PDAT_M2Parameter.Company.CompanyName = TextBoxParsoCompanyInfoCompanyName.Text;
                     }
                     LabelParsoCompanyInfoCompanyName.Text = String.Format(FormatLabelParsoCompanyInfoCompanyName, PDAT_M2Parameter.Company.CompanyName);
                     if (TextBoxParsoCompanyInfoCompanyName != null)
