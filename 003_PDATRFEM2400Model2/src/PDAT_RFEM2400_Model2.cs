@@ -432,7 +432,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondProductName.Location = new System.Drawing.Point((int)(43 * MagnifXMainWindow),(int)(173 * MagnifYMainWindow));
             TextBoxNodeCondProductName.Size = new System.Drawing.Size((int)(120 * MagnifXMainWindow),(int)(20 * MagnifYMainWindow));
             TextBoxNodeCondProductName.Font = new System.Drawing.Font(BasicFontName,10 * MagnifFontSize);
-            TextBoxNodeCondProductName.Text = LabelNodeCondProductName.Text;
+            TextBoxNodeCondProductName.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].ProductName;
             TextBoxNodeCondProductName.BringToFront();
             TextBoxNodeCondProductName.Focus();
             TextBoxNodeCondProductName.DoubleClick += new System.EventHandler(TextBoxNodeCondProductName_DoubleClick); 
