@@ -73,7 +73,7 @@ namespace PDAT_RFEM2400_Model2
             LabelNodeCondChannel0PermittedMin.AutoSize = true;
 
             // 下限値_値　転送
-            LabelNodeCondChannel0PermittedMin.Text = string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.Kind), PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.PermittedMin);
+            LabelNodeCondChannel0PermittedMin.Text = string.Format(PDAT_Common_Model2.PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.Kind), PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.PermittedMin, PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.Unit);
 
             LabelNodeCondChannel0PermittedMin.MouseClick += new System.Windows.Forms.MouseEventHandler(this.LabelNodeCondChannel0PermittedMin_MouseClick);
         }
@@ -439,6 +439,8 @@ namespace PDAT_RFEM2400_Model2
                     {
                         PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Channel0.AveragePoint = WorkInt;
                     }
+
+                    PDAT_M2Parameter.ChangeMade = true;
 
                     break;
 
