@@ -100,7 +100,7 @@ namespace PDAT_RFEM2400_Model2
 						LPR2430ERAV2.Parameter.Sending.Reg = 0;
 						LPR2430ERAV2.Parameter.Sending.Span = 1;
 						LPR2430ERAV2.Parameter.Sending.Val[0] = 0x20;
-						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span);
+						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_SetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span, LPR2430ERAV2.Parameter.Sending.Val);
 						LPR2430ERAV2.Transmitter.Send_Network_Command();
 						test = LPR2430ERAV2.Utillities.Received_or_Timeout(5, 300, false);
 						LPR2430ERAV2.Parameter.received = false;
@@ -108,7 +108,7 @@ namespace PDAT_RFEM2400_Model2
 						LPR2430ERAV2.Parameter.Sending.Reg = 3;
 						LPR2430ERAV2.Parameter.Sending.Span = 1;
 						LPR2430ERAV2.Parameter.Sending.Val[0] = 0x04;
-						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span);
+						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_SetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span, LPR2430ERAV2.Parameter.Sending.Val);
 						LPR2430ERAV2.Transmitter.Send_Network_Command();
 						test = LPR2430ERAV2.Utillities.Received_or_Timeout(5, 300, false);
 						LPR2430ERAV2.Parameter.received = false;
@@ -116,7 +116,7 @@ namespace PDAT_RFEM2400_Model2
 						LPR2430ERAV2.Parameter.Sending.Reg = 30;
 						LPR2430ERAV2.Parameter.Sending.Span = 1;
 						LPR2430ERAV2.Parameter.Sending.Val[0] = 0x04;
-						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span);
+						LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_SetRemoteRegister(LPR2430ERAV2.Parameter.Sending.NwkAddr, LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span, LPR2430ERAV2.Parameter.Sending.Val);
 						LPR2430ERAV2.Transmitter.Send_Network_Command();
 						test = LPR2430ERAV2.Utillities.Received_or_Timeout(5, 300, false);
 						LPR2430ERAV2.Parameter.received = false;
