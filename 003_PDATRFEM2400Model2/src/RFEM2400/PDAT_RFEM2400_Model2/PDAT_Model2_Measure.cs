@@ -239,13 +239,13 @@ namespace PDAT_RFEM2400_Model2
                 return;
             }
             PanelNewNetworkNode18.BackColor = ColorFound;
-            g.DrawString(string.Format("アドレス {0:X2}-{1:X2}", PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].NetAddress[1], PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].NetAddress[0]), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 5 * MagnifYMainWindow);
-            g.DrawString(string.Format("MAC {0}", PDAT_Common_Model2.PDAT_C2Constant.EnumName_MAC(PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].MAC)), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 20 * MagnifYMainWindow);
-            g.DrawString(string.Format("名称 {0}", PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 35 * MagnifYMainWindow);
-            g.DrawString(string.Format(FormatLabelNewNetworkNodeConfig, PDAT_Common_Model2.PDAT_C2Constant.EnumName_MeasureConfig(PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].Config)), new System.Drawing.Font(BasicFontName, 8 * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 50 * MagnifYMainWindow);
-            g.DrawString(string.Format(FormatLabelNewNetworkNodePort0, PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].Port0.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 65 * MagnifYMainWindow);
-            g.DrawString(string.Format(FormatLabelNewNetworkNodePort1, PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].Port1.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 80 * MagnifYMainWindow);
-            g.DrawString(string.Format(FormatLabelNewNetworkNodePort2, PDAT_M2Parameter.Node[TopYNodeLabelYDispMax].Port2.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 95 * MagnifYMainWindow);
+            g.DrawString(string.Format("アドレス {0:X2}-{1:X2}", PDAT_M2Parameter.Node[18].NetAddress[1], PDAT_M2Parameter.Node[18].NetAddress[0]), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 5 * MagnifYMainWindow);
+            g.DrawString(string.Format("MAC {0}", PDAT_Common_Model2.PDAT_C2Constant.EnumName_MAC(PDAT_M2Parameter.Node[18].MAC)), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 20 * MagnifYMainWindow);
+            g.DrawString(string.Format("名称 {0}", PDAT_M2Parameter.Node[18].Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 35 * MagnifYMainWindow);
+            g.DrawString(string.Format(FormatLabelNewNetworkNodeConfig, PDAT_Common_Model2.PDAT_C2Constant.EnumName_MeasureConfig(PDAT_M2Parameter.Node[18].Config)), new System.Drawing.Font(BasicFontName, 8 * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 50 * MagnifYMainWindow);
+            g.DrawString(string.Format(FormatLabelNewNetworkNodePort0, PDAT_M2Parameter.Node[18].Port0.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 65 * MagnifYMainWindow);
+            g.DrawString(string.Format(FormatLabelNewNetworkNodePort1, PDAT_M2Parameter.Node[18].Port1.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 80 * MagnifYMainWindow);
+            g.DrawString(string.Format(FormatLabelNewNetworkNodePort2, PDAT_M2Parameter.Node[18].Port2.Name), new System.Drawing.Font(BasicFontName, FontSize * MagnifFontSize), System.Drawing.Brushes.Black, 5 * MagnifXMainWindow, 95 * MagnifYMainWindow);
         }
         private void PanelNewNetworkNode18_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
