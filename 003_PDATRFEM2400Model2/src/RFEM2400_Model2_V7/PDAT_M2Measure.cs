@@ -418,6 +418,7 @@ namespace PDAT_RFEM2400_Model2
                 PDAT_M2Parameter.AlarmSetting.BeeperNode = TempByte;
             }
             LabelParameterAlarmSetMasterBeeper.Text = String.Format(FormatLabelParameterAlarmSetMasterBeeper, PDAT_M2Parameter.AlarmSetting.BeeperNode);
+            PDAT_M2Parameter.ChangeMade = true;//パラメタが変化したことを示す
             comboBoxParameterAlarmSetBeeperNodeSelect.Visible = false;//選択操作が済んだのでコンボボックスを見えない様にする。
         }
 
