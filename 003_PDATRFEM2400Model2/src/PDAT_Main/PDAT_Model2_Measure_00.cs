@@ -634,7 +634,7 @@ namespace PDAT_RFEM2400_Model2
 			Point		TargetPoint	= new Point((int)(50 * MagnifXMainWindow), (int)(50 * MagnifYMainWindow));
 			
             g.DrawString(Set_LargeAbnormalString(0), FontMess, BrushWarn, TargetPoint);
-            g.Dispose();
+            FontMess.Dispose();
 		}
 		// 異常表示パネルを再描画
 	    private void PanelLargeWarning00_Paint(object sender, PaintEventArgs e)

@@ -87,7 +87,7 @@ namespace PDAT_RFEM2400_Model2
 
             Point Char1 = new Point((int)(50 * MagnifXMainWindow), (int)(50 * MagnifYMainWindow));
             g.DrawString(Set_LargeAbnormalString(1), CharFont1, CharColor1, Char1);
-            g.Dispose();
+            CharFont1.Dispose();
         }
 
         // 中身が書かれている
