@@ -532,7 +532,7 @@ namespace PDAT_RFEM2400_Model2
                     break;
                 case 18:
                     this.LabelParsonalLotNumber18.Text = string.Format(FormatLabelParsonalLotNumber
-                                                                       , 19, PDAT_C2Parameter.LotNumber[TopYNodeLabelYDispMax]);
+                                                                       , 19, PDAT_C2Parameter.LotNumber[18]);
                     break;
                 case 19:
                     this.LabelParsonalLotNumber19.Text = string.Format(FormatLabelParsonalLotNumber
