@@ -10,7 +10,7 @@ using Xunit;
 using static AnalysisSupport;
 using Config = PDAT_Common_Model2.PDAT_C2Constant.MeasureConfig_Type;
 
-// 002 jobs A1-A4 (作業日集計: day search, analog day view, port day view, two remotes compared) on data files
+// Analysis program, 作業日集計: day search, analog day view, port day view, two remotes compared, on data files
 // written with 001's writers in the measuring program's layout, driven through the form's own handlers.
 [Collection("PDATSystem2 files")]
 public class AnalysisDayJobsTests
@@ -50,7 +50,7 @@ public class AnalysisDayJobsTests
     }
 
     [Fact]
-    public void A1_DaySearch_ListsTheYearsMonthsDaysAndRemotesOfTheTree()
+    public void DaySearch_ListsTheYearsMonthsDaysAndRemotesOfTheTree()
     {
         try
         {
@@ -100,7 +100,7 @@ public class AnalysisDayJobsTests
     }
 
     [Fact]
-    public void A2_AnalogRemote_ShowsEachChannelWithStatisticsValueListsAndZoom()
+    public void AnalogRemote_ShowsEachChannelWithStatisticsValueListsAndZoom()
     {
         try
         {
@@ -202,7 +202,7 @@ public class AnalysisDayJobsTests
     }
 
     [Fact]
-    public void A3_PortRemote_OnTimesPerPortAndOneSegmentButtonPerMeasurement()
+    public void PortRemote_OnTimesPerPortAndOneSegmentButtonPerMeasurement()
     {
         try
         {
@@ -251,7 +251,7 @@ public class AnalysisDayJobsTests
     }
 
     [Fact]
-    public void A4_TwoRemotesOfADay_SideBySide_AndTheSixGraphPage()
+    public void TwoRemotesOfADay_SideBySide_AndTheSixGraphPage()
     {
         try
         {

@@ -8,7 +8,7 @@ using Xunit;
 using static AnalysisSupport;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 
-// 002 job A8: the GALBEDOR customer's machine-state chart (company client index 4) from the port day view,
+// Analysis program: the GALBEDOR customer's machine-state chart (company client index 4) from the port day view,
 // on data files written with 001's writers. Port bits: 0x10 power, 0x08 die set, 0x02 running, 0x01 error stop.
 [Collection("PDATSystem2 files")]
 public class AnalysisGalbedorTests

@@ -8,7 +8,7 @@ using Xunit;
 using static AnalysisSupport;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 
-// 002 job A7 (月度集計): month search, per-port day table and statistics of a remote, month report, on data files
+// Analysis program, 月度集計: month search, per-port day table and statistics of a remote, month report, on data files
 // written with 001's writers.
 [Collection("PDATSystem2 files")]
 public class AnalysisMonthTests

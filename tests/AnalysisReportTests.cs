@@ -10,7 +10,7 @@ using static AnalysisSupport;
 using static FormSupport;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 
-// 002 jobs A5 (port day reports: 文字列型 text export, 実験値型 and 日報型 prints) and A6 (analog report and channel prints),
+// Analysis program: port day reports (文字列型 text export, 実験値型 and 日報型 prints), the analog report and channel prints,
 // on data files written with 001's writers, through the day views the user opens.
 [Collection("PDATSystem2 files")]
 public class AnalysisReportTests

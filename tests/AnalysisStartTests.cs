@@ -2,7 +2,7 @@ using DorleMex;
 using PDAT_Common_Model2;
 using Xunit;
 
-// 002 job A0: the analysis form starts as program.cs starts it and its Load reads the company file.
+// Analysis program: the form starts as program.cs starts it and its Load reads the company file.
 [Collection("PDATSystem2 files")]
 public class AnalysisStartTests
 {

@@ -9,7 +9,7 @@ using Xunit;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 using S = MeasureSupport;
 
-// 003 jobs M3-M8 with the radio base stand-in: node 1 analog (remote 0), node 2 port-reading (remote 1).
+// Measuring program with the radio base stand-in: node 1 analog (remote 0), node 2 port-reading (remote 1).
 [Collection("PDATSystem2 files")]
 public class MeasureJobTests : IDisposable
 {

@@ -9,7 +9,7 @@ using static PDAT_Common_Model2.PDAT_C2Constant;
 using CH = LPR2430ERAV2.Constant.CurrentChannel_Type;
 using S = MeasureSupport;
 
-// 003 jobs M9-M12: node conditions and customer presets, radio/measurement/alarm settings (設定条件),
+// Measuring program: node conditions and customer presets, radio/measurement/alarm settings (設定条件),
 // company (個々設定), lot numbers and products; driven through the form's own handlers with the radio stand-in.
 [Collection("PDATSystem2 files")]
 public class MeasureSettingsTests : IDisposable
@@ -57,7 +57,7 @@ public class MeasureSettingsTests : IDisposable
     }
 
     [Fact]
-    public void M9_Conditions_EditedInThePanel_AreSavedToRemotesPMT_AndShownAgain()
+    public void Conditions_EditedInThePanel_AreSavedToRemotesPMT_AndShownAgain()
     {
         Start();
         S.Click("PanelNode01_MouseDoubleClick");                        // frame of the second remote
@@ -110,7 +110,7 @@ public class MeasureSettingsTests : IDisposable
     }
 
     [Fact]
-    public void M9_CustomerPresetBox_AppliesTheChosenClientsPresets()
+    public void CustomerPresetBox_AppliesTheChosenClientsPresets()
     {
         Start();
         S.Click("PanelNode00_MouseDoubleClick");
@@ -145,7 +145,7 @@ public class MeasureSettingsTests : IDisposable
     }
 
     [Fact]
-    public void M10_FrequencyReachesTheBase_AndSettingsAreReadBackAtTheNextStart()
+    public void FrequencyReachesTheBase_AndSettingsAreReadBackAtTheNextStart()
     {
         Start();
         S.Click("toolStripMenuItemParameter_Click");
@@ -217,7 +217,7 @@ public class MeasureSettingsTests : IDisposable
     }
 
     [Fact]
-    public void M11_Company_PresetAndEditedFields_AreSavedToCompanyPCF()
+    public void Company_PresetAndEditedFields_AreSavedToCompanyPCF()
     {
         Start();
         S.Click("toolStripMenuItemParsonal_Click");
@@ -246,7 +246,7 @@ public class MeasureSettingsTests : IDisposable
     }
 
     [Fact]
-    public void M12_LotNumbersAndProducts_AreSaved_AndOfferedInTheConditionsPanel()
+    public void LotNumbersAndProducts_AreSaved_AndOfferedInTheConditionsPanel()
     {
         Start();
         S.Click("toolStripMenuItemParsonal_Click");

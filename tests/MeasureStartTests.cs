@@ -7,7 +7,7 @@ using PDAT_RFEM2400_Model2;
 using Xunit;
 using S = MeasureSupport;
 
-// 003 jobs M1, M2: the measuring program starts against the radio base stand-in (or without it) and reconnects its port.
+// Measuring program: it starts against the radio base stand-in (or without it) and reconnects its port.
 [Collection("PDATSystem2 files")]
 public class MeasureStartTests : IDisposable
 {
