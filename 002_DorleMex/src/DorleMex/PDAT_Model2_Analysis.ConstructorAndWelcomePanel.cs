@@ -66,7 +66,7 @@ namespace DorleMex
             if (LabelAnalysisTitle != null) LabelAnalysisTitle.Dispose();
             LabelAnalysisTitle = new System.Windows.Forms.Label();
             PanelAnalysisWelcome.Controls.Add(LabelAnalysisTitle);
-            LabelAnalysisTitle.Location = new System.Drawing.Point((int)(40 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            LabelAnalysisTitle.Location = new System.Drawing.Point((int)(40 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             LabelAnalysisTitle.Font = new System.Drawing.Font(BasicFontName, FontSizeLabelAnalysisTitle * MagnifFontSize);
             LabelAnalysisTitle.AutoSize = true;
             LabelAnalysisTitle.Text = NameLabelAnalysisTitle;
@@ -80,7 +80,7 @@ namespace DorleMex
             if (LabelAnlysisWorkSelect != null) LabelAnlysisWorkSelect.Dispose();
             LabelAnlysisWorkSelect = new System.Windows.Forms.Label();
             PanelAnalysisWelcome.Controls.Add(LabelAnlysisWorkSelect);
-            LabelAnlysisWorkSelect.Location = new System.Drawing.Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            LabelAnlysisWorkSelect.Location = new System.Drawing.Point((int)(70 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             LabelAnlysisWorkSelect.Font = new System.Drawing.Font(BasicFontName, FontSizePanelAnalysisWelcome * MagnifFontSize);
             LabelAnlysisWorkSelect.AutoSize = true;
             LabelAnlysisWorkSelect.Text = NameLabelAnlysisWorkSelect;
@@ -92,7 +92,7 @@ namespace DorleMex
             ButtonAnalysisDataByDate = new System.Windows.Forms.Button();
             PanelAnalysisWelcome.Controls.Add(ButtonAnalysisDataByDate);
             ButtonAnalysisDataByDate.Location = new System.Drawing.Point((int)(120 * MagnifXAnalysisWindow), (int)(120 * MagnifYAnalysisWindow));
-            ButtonAnalysisDataByDate.Size = new System.Drawing.Size((int)(150 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            ButtonAnalysisDataByDate.Size = new System.Drawing.Size((int)(150 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             ButtonAnalysisDataByDate.Font = new System.Drawing.Font(BasicFontName, (14) * MagnifFontSize);
             ButtonAnalysisDataByDate.Text = "作業日集計";
             ButtonAnalysisDataByDate.BackColor = System.Drawing.Color.FromName("White");
@@ -110,7 +110,7 @@ namespace DorleMex
             ButtonAnalysisDataByMonth = new System.Windows.Forms.Button();
             PanelAnalysisWelcome.Controls.Add(ButtonAnalysisDataByMonth);
             ButtonAnalysisDataByMonth.Location = new System.Drawing.Point((int)(120 * MagnifXAnalysisWindow), (int)(200 * MagnifYAnalysisWindow));
-            ButtonAnalysisDataByMonth.Size = new System.Drawing.Size((int)(150 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            ButtonAnalysisDataByMonth.Size = new System.Drawing.Size((int)(150 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             ButtonAnalysisDataByMonth.Font = new System.Drawing.Font(BasicFontName, (14) * MagnifFontSize);
             ButtonAnalysisDataByMonth.Text = "月度集計";
             ButtonAnalysisDataByMonth.BackColor = System.Drawing.Color.FromName("White");

@@ -202,7 +202,7 @@ namespace DorleMex
             LabelSpecificGALBEDORTitle = new Label();
 
             PanelSpecificGALBEDOR.Controls.Add(LabelSpecificGALBEDORTitle);
-            LabelSpecificGALBEDORTitle.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(10.0F * MagnifYAnalysisWindow));
+            LabelSpecificGALBEDORTitle.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(10.0F * MagnifYAnalysisWindow));
             LabelSpecificGALBEDORTitle.Font = new Font(BasicFontName, 14.0F * MagnifFontSize, FontStyle.Bold);
             LabelSpecificGALBEDORTitle.AutoSize = true;
 
@@ -526,7 +526,7 @@ namespace DorleMex
             Label LabelRet = new System.Windows.Forms.Label();
 
             PanelSpecificGALBEDOR.Controls.Add(LabelRet);
-            LabelRet.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)((TopY + 60 * YStep) * MagnifYAnalysisWindow));
+            LabelRet.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)((TopY + 60 * YStep) * MagnifYAnalysisWindow));
             LabelRet.Font = new Font(BasicFontName, 11.0F * MagnifFontSize, FontStyle.Bold);
             LabelRet.AutoSize = true;
 
@@ -761,7 +761,7 @@ namespace DorleMex
             TextBoxSpecificGALBEDORSetProduct = new TextBox();
 
             PanelSpecificGALBEDORSetting.Controls.Add(TextBoxSpecificGALBEDORSetProduct);
-            TextBoxSpecificGALBEDORSetProduct.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(60.0F * MagnifYAnalysisWindow));
+            TextBoxSpecificGALBEDORSetProduct.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(60.0F * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetProduct.Size = new Size((int)(120.0F * MagnifXAnalysisWindow), (int)(30.0F * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetProduct.BringToFront();
             TextBoxSpecificGALBEDORSetProduct.Focus();

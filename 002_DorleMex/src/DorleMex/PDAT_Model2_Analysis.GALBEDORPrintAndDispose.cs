@@ -101,7 +101,7 @@ namespace DorleMex
 
 			g.DrawString("暖気/生産", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY +  70);
 			g.DrawString("電源投入", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + 130);
-			g.DrawString("型取付け", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + SizeXPanelRemoteChannelStatistics);
+			g.DrawString("型取付け", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + 170);
 			g.DrawString("設備稼働", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + 210);
 			g.DrawString("エラー停止", FontLabelTitle1, BrushPrintColorBlack, TopX +  5, TopY + 250);
 			g.DrawString("暖気運転", FontLabelTitle1, BrushPrintColorBlack, TopX +   5, TopY + 290);
@@ -165,11 +165,11 @@ namespace DorleMex
 						{
 							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT0) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port0.PortDispColorIndex)), 20f);
 							}
 							else
 							{
-								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 							}
                             g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch1 * fStepUpPrintForGALBEDOR + 5f), 138 + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch1 - 1) * fStepUpPrintForGALBEDOR + 5f), 138 + TopY);
 							TotalMeasurementCountGPrintPortPitch1 = TotalMeasurementCountGPrintPortPitch1 - 1;
@@ -185,11 +185,11 @@ namespace DorleMex
 						{
 							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT1) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port1.PortDispColorIndex)), 20f);
 							}
 							else
 							{
-								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 							}
                             g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch2 * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT1Start + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch2 - 1) * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT1Start + TopY);
 							TotalMeasurementCountGPrintPortPitch2 = TotalMeasurementCountGPrintPortPitch2 - 1;
@@ -205,11 +205,11 @@ namespace DorleMex
 						{
 							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT2) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port2.PortDispColorIndex)), 20f);
 							}
 							else
 							{
-								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 							}
                             g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch3 * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT2Start + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch3 - 1) * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT2Start + TopY);
 							TotalMeasurementCountGPrintPortPitch3 = TotalMeasurementCountGPrintPortPitch3 - 1;
@@ -225,11 +225,11 @@ namespace DorleMex
 						{
 							if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT3) > 0)
 							{
-                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[iCount].Port3.PortDispColorIndex)), 20f);
 							}
 							else
 							{
-								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+								trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 							}
                             g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch4 * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT3Start + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch4 - 1) * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT3Start + TopY);
 							TotalMeasurementCountGPrintPortPitch4 = TotalMeasurementCountGPrintPortPitch4 - 1;
@@ -244,11 +244,11 @@ namespace DorleMex
 					{
 						if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT6) > 0)
 						{
-                            trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDORWormUp), FontSizeLabelAnalysisTitle);
+                            trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDORWormUp), 20f);
 						}
 						else
 						{
-							trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+							trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 						}
                         g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch5 * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT4Start + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch5 - 1) * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT4Start + TopY);
 						TotalMeasurementCountGPrintPortPitch5 = TotalMeasurementCountGPrintPortPitch5 - 1;
@@ -258,11 +258,11 @@ namespace DorleMex
 					{
 						if ((PDAT_A2Parameter.TempRemote0PortData[iCount].PortData[iCount1] & PDAT_A2Parameter.GALBEDORBitAssignment.BIT7) > 0)
 						{
-                            trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDOROnWork), FontSizeLabelAnalysisTitle);
+                            trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName(LineColorPictureBoxSpecificGALBEDOROnWork), 20f);
 						}
 						else
 						{
-							trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), FontSizeLabelAnalysisTitle);
+							trgPen = new System.Drawing.Pen(System.Drawing.Color.FromName("White"), 20f);
 						}
                         g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch6 * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT5Start + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch6 - 1) * fStepUpPrintForGALBEDOR + 5f), PosYPrintGALBEDORPortPT5Start + TopY);
 						TotalMeasurementCountGPrintPortPitch6 = TotalMeasurementCountGPrintPortPitch6 - 1;

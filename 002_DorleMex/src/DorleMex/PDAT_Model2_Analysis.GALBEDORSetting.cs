@@ -64,7 +64,7 @@ namespace DorleMex
             }
             TextBoxSpecificGALBEDORSetLotNumber = new TextBox(); 
             PanelSpecificGALBEDORSetting.Controls.Add(TextBoxSpecificGALBEDORSetLotNumber);
-            TextBoxSpecificGALBEDORSetLotNumber.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
+            TextBoxSpecificGALBEDORSetLotNumber.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetLotNumber.Size = new Size((int)(120 * MagnifXAnalysisWindow), (int)(30 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetLotNumber.BringToFront();
             TextBoxSpecificGALBEDORSetLotNumber.Focus();
@@ -205,7 +205,7 @@ namespace DorleMex
             }
             TextBoxSpecificGALBEDORSetOperator = new TextBox();
             PanelSpecificGALBEDORSetting.Controls.Add(TextBoxSpecificGALBEDORSetOperator);
-            TextBoxSpecificGALBEDORSetOperator.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(120 * MagnifYAnalysisWindow));
+            TextBoxSpecificGALBEDORSetOperator.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(120 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetOperator.Size = new Size((int)(120 * MagnifXAnalysisWindow), (int)(30 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORSetOperator.BringToFront();
             TextBoxSpecificGALBEDORSetOperator.Focus();

@@ -70,7 +70,7 @@ namespace DorleMex
             }
             LabelSpecificGALBEDORLineNumber = new Label();
             PanelSpecificGALBEDORWork.Controls.Add(LabelSpecificGALBEDORLineNumber);
-            LabelSpecificGALBEDORLineNumber.Location = new Point((int)(10 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            LabelSpecificGALBEDORLineNumber.Location = new Point((int)(10 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             LabelSpecificGALBEDORLineNumber.Font = new Font(BasicFontName, 11 * MagnifFontSize);
             LabelSpecificGALBEDORLineNumber.AutoSize = true;
             LabelSpecificGALBEDORLineNumber.MouseDoubleClick += LabelSpecificGALBEDORLineNumber_MouseDoubleClick;
@@ -105,7 +105,7 @@ namespace DorleMex
             }
             TextBoxSpecificGALBEDORLineNumber = new TextBox();
             PanelSpecificGALBEDORWork.Controls.Add(TextBoxSpecificGALBEDORLineNumber);
-            TextBoxSpecificGALBEDORLineNumber.Location = new Point((int)(110 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            TextBoxSpecificGALBEDORLineNumber.Location = new Point((int)(110 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORLineNumber.Size = new Size((int)(100 * MagnifXAnalysisWindow), (int)(25 * MagnifYAnalysisWindow));
             TextBoxSpecificGALBEDORLineNumber.Font = new Font(BasicFontName, 11 * MagnifFontSize);
             TextBoxSpecificGALBEDORLineNumber.Focus();
@@ -377,7 +377,7 @@ namespace DorleMex
             }
             LabelSpecificGALBEDORTotalWorkTime = new Label();
             PanelSpecificGALBEDORDayTotal.Controls.Add(LabelSpecificGALBEDORTotalWorkTime);
-            LabelSpecificGALBEDORTotalWorkTime.Location = new Point((int)(10 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            LabelSpecificGALBEDORTotalWorkTime.Location = new Point((int)(10 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             LabelSpecificGALBEDORTotalWorkTime.Font = new Font(BasicFontName, 11 * MagnifFontSize);
             LabelSpecificGALBEDORTotalWorkTime.AutoSize = true;
         }

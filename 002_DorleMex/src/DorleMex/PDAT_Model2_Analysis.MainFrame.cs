@@ -16,7 +16,7 @@ namespace DorleMex
 
             PanelAnalysisWelcome.Controls.Add(ButtonAnalysisDataByRemote);
             ButtonAnalysisDataByRemote.Location = new Point((int)(120f * MagnifXAnalysisWindow), (int)(280f * MagnifYAnalysisWindow));
-            ButtonAnalysisDataByRemote.Size = new Size((int)(150f * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            ButtonAnalysisDataByRemote.Size = new Size((int)(150f * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             ButtonAnalysisDataByRemote.Font = new Font(BasicFontName, 14f * MagnifFontSize);
             ButtonAnalysisDataByRemote.Text = NameButtonAnalysisDataByRemote;
             ButtonAnalysisDataByRemote.BackColor = Color.FromName("White");
@@ -131,7 +131,7 @@ namespace DorleMex
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(PosYP3PictureBoxSpecificGALBEDORTable, 261);
+            this.ClientSize = new Size(284, 261);
             this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.Name = "PDAT_Model2_Analysis";
             this.Text = "Form1";

@@ -302,9 +302,9 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port0.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle
+                                    20f
                                     )
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                : new Pen(Color.FromName("White"), 20f);
                             int by0x1 = (int)(105 + d0 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by0x2 = (int)(105 + (d0 - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by0y =
@@ -330,8 +330,8 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port1.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle)
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                    20f)
+                                : new Pen(Color.FromName("White"), 20f);
                             int by1x1 = (int)(105 + d1 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by1x2 = (int)(105 + (d1 - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by1y =
@@ -357,8 +357,8 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port2.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle)
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                    20f)
+                                : new Pen(Color.FromName("White"), 20f);
                             int by2x1 = (int)(105 + d2 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by2x2 = (int)(105 +
                                 (d2 - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
@@ -385,8 +385,8 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port3.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle)
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                    20f)
+                                : new Pen(Color.FromName("White"), 20f);
                             int by3x1 = (int)(105 +
                                 d3 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by3x2 = (int)(105 +
@@ -414,8 +414,8 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port4.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle)
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                    20f)
+                                : new Pen(Color.FromName("White"), 20f);
                             int by4x1 = (int)(105 +
                                 d4 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by4x2 = (int)(105 +
@@ -443,8 +443,8 @@ namespace DorleMex
                                     PDAT_C2Constant.EnumColor_PortDispColorIndex(
                                     PDAT_A2Parameter.TempRemote0[k].Port5.PortDispColorIndex
                                     )),
-                                    FontSizeLabelAnalysisTitle)
-                                : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                    20f)
+                                : new Pen(Color.FromName("White"), 20f);
                             int by5x1 = (int)(105 +
                                 d5 * PDAT_A2Parameter.Remote0PrintPortRect.STX + 5);
                             int by5x2 = (int)(105 +

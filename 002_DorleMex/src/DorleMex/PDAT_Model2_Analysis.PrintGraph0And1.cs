@@ -159,7 +159,7 @@ namespace DorleMex
                 // 許容値文字
 
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + kind + " {1}",
-                    PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin, UnitString), DrawFont, PrintBrush, TopXLabelSearchMonthPTTimeSTD / FactorX + TopX, 10 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin, UnitString), DrawFont, PrintBrush, 520 / FactorX + TopX, 10 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMax + kind + " {1}",
                     PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax, UnitString), DrawFont, PrintBrush, 220 / FactorX + TopX, 10 / FactorY + TopY);        // ﾗﾍﾞﾙ文字
 
@@ -169,7 +169,7 @@ namespace DorleMex
                 e.DrawString(string.Format(kind + "{1}",
                     PDAT_A2Parameter.DispRemote1.Channel0.DisplayMin, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 422 / FactorY + TopY);                // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(kind + "{1}",
-                    PDAT_A2Parameter.DispRemote1.Channel0.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, TopYPrintMonthPortStatData / FactorY + TopY);        // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote1.Channel0.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 27 / FactorY + TopY);        // ﾗﾍﾞﾙ文字
 
                 // 日付の文字
 
@@ -186,7 +186,7 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Day,      // 測定日時（日）
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Hour,     // 測定日時（時）
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Minute);  // 測定日時（分）
-                e.DrawString(DrawString, DrawFont, PrintBrush, SizeXGraphBoxChannel / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
+                e.DrawString(DrawString, DrawFont, PrintBrush, 640 / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
 
                 // Prin変数計算
                 Calcul_Remote1PrintRect(StartPoint, EndPoint, FactorX, FactorY);
@@ -273,7 +273,7 @@ namespace DorleMex
 
                 // 許容値文字
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + kind + " {1}",
-                    PDAT_A2Parameter.DispRemote0.Channel1.PermittedMin, UnitString), DrawFont, PrintBrush, TopXLabelSearchMonthPTTimeSTD / FactorX + TopX, 10 / FactorY + TopY);     // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote0.Channel1.PermittedMin, UnitString), DrawFont, PrintBrush, 520 / FactorX + TopX, 10 / FactorY + TopY);     // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMax + kind + " {1}",
                     PDAT_A2Parameter.DispRemote0.Channel1.PermittedMax, UnitString), DrawFont, PrintBrush, 220 / FactorX + TopX, 10 / FactorY + TopY);         // ﾗﾍﾞﾙ文字
 
@@ -281,7 +281,7 @@ namespace DorleMex
                 e.DrawString(string.Format(kind + "{1}",
                     PDAT_A2Parameter.DispRemote0.Channel1.DisplayMin, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 422 / FactorY + TopY);                 // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(kind + "{1}",
-                    PDAT_A2Parameter.DispRemote0.Channel1.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, TopYPrintMonthPortStatData / FactorY + TopY);         // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote0.Channel1.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 27 / FactorY + TopY);         // ﾗﾍﾞﾙ文字
 
                 // 日付の文字
 
@@ -298,7 +298,7 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[EndPoint].Day,      // 測定日時（日）
                     PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[EndPoint].Hour,     // 測定日時（時）
                     PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[EndPoint].Minute);  // 測定日時（分）
-                e.DrawString(DrawString, DrawFont, PrintBrush, SizeXGraphBoxChannel / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
+                e.DrawString(DrawString, DrawFont, PrintBrush, 640 / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
 
                 // Prin変数計算
                 Calcul_Remote0PrintRect(StartPoint, EndPoint, FactorX, FactorY);
@@ -388,7 +388,7 @@ namespace DorleMex
 
                 // 許容値文字
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + kind + " {1}",
-                    PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin, UnitString), DrawFont, PrintBrush, TopXLabelSearchMonthPTTimeSTD / FactorX + TopX, 10 / FactorY + TopY);        // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin, UnitString), DrawFont, PrintBrush, 520 / FactorX + TopX, 10 / FactorY + TopY);        // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(NamePrintGraphBoxPermittedMax + kind + " {1}",
                     PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax, UnitString), DrawFont, PrintBrush, 220 / FactorX + TopX, 10 / FactorY + TopY);            // ﾗﾍﾞﾙ文字
 
@@ -396,7 +396,7 @@ namespace DorleMex
                 e.DrawString(string.Format(kind + "{1}",
                     PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 422 / FactorY + TopY);                // ﾗﾍﾞﾙ文字
                 e.DrawString(string.Format(kind + "{1}",
-                    PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, TopYPrintMonthPortStatData / FactorY + TopY);          // ﾗﾍﾞﾙ文字
+                    PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax, UnitYmin), DrawFont, PrintBrush, 45 / FactorX + TopX, 27 / FactorY + TopY);          // ﾗﾍﾞﾙ文字
 
                 // 日付の文字
                 string DateString = "{0}月{1}日{2}時{3}分";
@@ -413,7 +413,7 @@ namespace DorleMex
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Day,      // 測定日時（日）
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Hour,     // 測定日時（時）
                     PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[EndPoint].Minute);  // 測定日時（分）
-                e.DrawString(DrawString, DrawFont, PrintBrush, SizeXGraphBoxChannel / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
+                e.DrawString(DrawString, DrawFont, PrintBrush, 640 / FactorX + TopX, 437 / FactorY + TopY);    // ﾗﾍﾞﾙ文字
 
                 // Prin変数計算
                 Calcul_Remote1PrintRect(StartPoint, EndPoint, FactorX, FactorY);

@@ -29,14 +29,14 @@ namespace DorleMex
                         {
                             e.DrawString(string.Format(NameButtonRemoteGraphOnePointMag, PDAT_A2Parameter.Remote0ADCPointRange[2].Magnification), font, black, (float) ((0x19 / FactorX) + TopX), (float) ((0x3e / FactorY) + TopY));
                         }
-                        e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + str4 + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin, unit), font, black, (float) ((TopXLabelSearchMonthPTTimeSTD / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
+                        e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + str4 + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin, unit), font, black, (float) ((520 / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
                         e.DrawString(string.Format(NamePrintGraphBoxPermittedMax + str4 + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax, unit), font, black, (float) ((220 / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
                         e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((0x1a6 / FactorY) + TopY));
-                        e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((TopYPrintMonthPortStatData / FactorY) + TopY));
+                        e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((27 / FactorY) + TopY));
                         object[] args = new object[] { PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[remote0StartDrawPoint].Month, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[remote0StartDrawPoint].Day, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[remote0StartDrawPoint].Hour, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[remote0StartDrawPoint].Minute };
                         e.DrawString(string.Format("{0}月{1}日{2}時{3}分", args), font, black, (float) ((110 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         object[] objArray2 = new object[] { PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Month, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Day, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Hour, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Minute };
-                        e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((SizeXGraphBoxChannel / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
+                        e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((640 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         this.Calcul_Remote0PrintRect(remote0StartDrawPoint, index, FactorX, FactorY);
                         double num5 = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
                         double num6 = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
@@ -107,14 +107,14 @@ namespace DorleMex
                         {
                             e.DrawString(string.Format(NameButtonRemoteGraphOnePointMag, PDAT_A2Parameter.Remote1ADCPointRange[2].Magnification), font, black, (float) ((0x19 / FactorX) + TopX), (float) ((0x3e / FactorY) + TopY));
                         }
-                        e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + str4 + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin, unit), font, black, (float) ((TopXLabelSearchMonthPTTimeSTD / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
+                        e.DrawString(string.Format(NamePrintGraphBoxPermittedMin + str4 + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin, unit), font, black, (float) ((520 / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
                         e.DrawString(string.Format(NamePrintGraphBoxPermittedMax + str4 + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax, unit), font, black, (float) ((220 / FactorX) + TopX), (float) ((10 / FactorY) + TopY));
                         e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((0x1a6 / FactorY) + TopY));
-                        e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((TopYPrintMonthPortStatData / FactorY) + TopY));
+                        e.DrawString(string.Format(str4 + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax, unit2), font, black, (float) ((0x2d / FactorX) + TopX), (float) ((27 / FactorY) + TopY));
                         object[] args = new object[] { PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[remote1StartDrawPoint].Month, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[remote1StartDrawPoint].Day, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[remote1StartDrawPoint].Hour, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[remote1StartDrawPoint].Minute };
                         e.DrawString(string.Format("{0}月{1}日{2}時{3}分", args), font, black, (float) ((110 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         object[] objArray2 = new object[] { PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Month, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Day, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Hour, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Minute };
-                        e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((SizeXGraphBoxChannel / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
+                        e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((640 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         this.Calcul_Remote1PrintRect(remote1StartDrawPoint, index, FactorX, FactorY);
                         double num5 = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
                         double num6 = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;

@@ -24,7 +24,7 @@ namespace DorleMex
             e.DrawRectangle(PenKomoku, PosX, PosY, 790, 100);
 
             PosX += 90;
-            PosY -= PrintStatOffsetY;
+            PosY -= 17;
             e.DrawString(string.Format(FormatLabelSearchMonthTotalTitle, PDAT_A2Parameter.PortMonthStat.TotalMeasure / 3600, PDAT_A2Parameter.PortMonthStat.TotalMeasure / 60 % 60), FontData8, brushBlack, PosX, PosY);
 
 
@@ -203,7 +203,7 @@ namespace DorleMex
             int PosY = TopY;
             e.DrawString(NamePrintMonthPortGraph, FontData11, brushBlack, PosX + 10, PosY); 
             e.DrawString(string.Format("{0}時間{1:00}分", uiDayPortMax / 3600, uiDayPortMax / 60 % 60), FontData8, brushBlack, PosX, PosY + 25);
-            e.DrawString(string.Format("{0}時間{1:00}分", uiDayPortMax / 2 / 3600, uiDayPortMax / 2 / 60 % 60), FontData8, brushBlack, PosX, PosY + 25 + TopXLabelRemoteGraphXmin); 
+            e.DrawString(string.Format("{0}時間{1:00}分", uiDayPortMax / 2 / 3600, uiDayPortMax / 2 / 60 % 60), FontData8, brushBlack, PosX, PosY + 25 + 72); 
 
             PosX += 130;
             e.DrawString(string.Format("CH{0}",1), FontData10, brushBlack, PosX, PosY);

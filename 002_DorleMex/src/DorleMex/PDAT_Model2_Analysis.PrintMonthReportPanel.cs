@@ -33,7 +33,7 @@ namespace DorleMex
 			}
 			this.ButtonPrintMonthGo = new Button();
 			PanelPrintMonthReport.Controls.Add(this.ButtonPrintMonthGo);
-			this.ButtonPrintMonthGo.Location = new Point((int)(200 * this.MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * this.MagnifYAnalysisWindow));
+			this.ButtonPrintMonthGo.Location = new Point((int)(200 * this.MagnifXAnalysisWindow), (int)(20 * this.MagnifYAnalysisWindow));
 			this.ButtonPrintMonthGo.Size = new Size((int)(90 * this.MagnifXAnalysisWindow), (int)(30 * this.MagnifYAnalysisWindow));
 			this.ButtonPrintMonthGo.Font = new Font(BasicFontName, 11 * this.MagnifFontSize);
 			this.ButtonPrintMonthGo.Text = NameButtonPrintMonthGo;
@@ -273,7 +273,7 @@ namespace DorleMex
 			}
 			
 			e.DrawRectangle(penBlue, MoveX, MoveY, 90, 20 + 20);
-			e.DrawRectangle(penBlue, MoveX, MoveY + 20 + 20, 90, SizeXGraphBoxChannel);
+			e.DrawRectangle(penBlue, MoveX, MoveY + 20 + 20, 90, 640);
 
 			MoveX = TopX - 5 + 90;
 			MoveY += 20;

@@ -76,7 +76,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
                         {
-                            Pen Port0Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x01) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port0Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x01) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port0.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort0Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort0Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 133) + TopY;
@@ -93,7 +93,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
                         {
-                            Pen Port1Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x02) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port1Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x02) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port1.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort1Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort1Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 173) + TopY;
@@ -110,7 +110,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
                         {
-                            Pen Port2Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x04) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port2Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x04) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port2.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort2Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort2Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 213) + TopY;
@@ -127,7 +127,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0[SelectedCount].CurrentPosition; LoopCount++)
                         {
-                            Pen Port3Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x08) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port3Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x08) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port3.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort3Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort3Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 253) + TopY;
@@ -144,7 +144,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
                         {
-                            Pen Port4Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x10) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port4.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port4Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x10) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port4.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort4Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort4Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 293) + TopY;
@@ -161,7 +161,7 @@ namespace DorleMex
                     {
                         for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[SelectedCount].MeasuredTime.Length; LoopCount++)
                         {
-                            Pen Port5Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & TopYGraphBoxChannel) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port5.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                            Pen Port5Pen = (PDAT_A2Parameter.TempRemote0PortData[SelectedCount].PortData[LoopCount] & 0x20) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[SelectedCount].Port5.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                             int CurrentX = (int)(105 + (StartPort5Count * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int BeforeX = (int)(105 + ((StartPort5Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.STX) + (5.0 / FactorX));
                             int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 333) + TopY;
@@ -235,7 +235,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[DispNo].MeasuredTime.Length; LoopCount++)
                     {
-                        Pen Port0Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x01) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port0Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x01) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port0.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + (StartPort0Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int BeforeX = (int)(105 + (StartPort0Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 133) + TopY;
@@ -248,7 +248,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[DispNo].MeasuredTime.Length; LoopCount++)
                     {
-                        Pen Port1Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x02) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port1Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x02) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port1.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + (StartPort1Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int BeforeX = (int)(105 + ((StartPort1Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 173) + TopY;
@@ -261,7 +261,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[DispNo].MeasuredTime.Length; LoopCount++)
                     {
-                        Pen Port2Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x04) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port2Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x04) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port2.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + (StartPort2Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int BeforeX = (int)(105 + ((StartPort2Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 213) + TopY;
@@ -274,7 +274,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0[DispNo].CurrentPosition; LoopCount++)
                     {
-                        Pen Port3Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x08) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port3Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x08) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port3.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + StartPort3Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX + (5.0 / FactorX));
                         int BeforeX = (int)(105 + ((StartPort3Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 253) + TopY;
@@ -287,7 +287,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[DispNo].MeasuredTime.Length; LoopCount++)
                     {
-                        Pen Port4Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x10) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port4.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port4Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x10) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port4.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + StartPort4Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX + (5.0 / FactorX));
                         int BeforeX = (int)(105 + (StartPort4Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 293) + TopY;
@@ -304,7 +304,7 @@ namespace DorleMex
                 {
                     for (int LoopCount = 0; LoopCount < PDAT_A2Parameter.TempRemote0PortData[DispNo].MeasuredTime.Length; LoopCount++)
                     {
-                        Pen Port5Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & TopYGraphBoxChannel) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port5.PortDispColorIndex)), FontSizeLabelAnalysisTitle) : new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                        Pen Port5Pen = (PDAT_A2Parameter.TempRemote0PortData[DispNo].PortData[LoopCount] & 0x20) > 0 ? new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(PDAT_A2Parameter.TempRemote0[DispNo].Port5.PortDispColorIndex)), 20f) : new Pen(Color.FromName("White"), 20f);
                         int CurrentX = (int)(105 + (StartPort5Count * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int BeforeX = (int)(105 + ((StartPort5Count - 1) * PDAT_A2Parameter.Remote0PrintPortRect.SEX) + (5.0 / FactorX));
                         int CurrentY = (int)(PDAT_A2Parameter.Remote0PrintPortRect.SEY * 333) + TopY;

@@ -38,10 +38,10 @@ namespace DorleMex
 			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel0.DisplayMin, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 120);
 			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel1.DisplayMin, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 120);
 			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + 120);
-			e.DrawString(NamePrintGraphBoxPermittedMax, NameFont, NameBrush, TopX + 5, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel0.PermittedMax, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel1.PermittedMax, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + TopYPanelRemoteGraphPortResult);
+			e.DrawString(NamePrintGraphBoxPermittedMax, NameFont, NameBrush, TopX + 5, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel0.PermittedMax, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel1.PermittedMax, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + 135);
 			e.DrawString(NamePrintGraphBoxPermittedMin, NameFont, NameBrush, TopX + 5, TopY + 40 + 150);
 			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel0.PermittedMin, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 150);
 			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote0.Channel1.PermittedMin, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 150);
@@ -86,10 +86,10 @@ namespace DorleMex
 			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel0.DisplayMin, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 120);
 			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 120);
 			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + 120);
-			e.DrawString(NamePrintGraphBoxPermittedMax, NameFont, NameBrush, TopX + 5, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + TopYPanelRemoteGraphPortResult);
-			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + TopYPanelRemoteGraphPortResult);
+			e.DrawString(NamePrintGraphBoxPermittedMax, NameFont, NameBrush, TopX + 5, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 135);
+			e.DrawString(string.Format(ChannelCFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax, ChannelCUnit), NameFont, NameBrush, TopX + 5 + 270, TopY + 40 + 135);
 			e.DrawString(NamePrintGraphBoxPermittedMin, NameFont, NameBrush, TopX + 5, TopY + 40 + 150);
 			e.DrawString(string.Format(ChannelAFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin, ChannelAUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 40 + 150);
 			e.DrawString(string.Format(ChannelFormat + " {1}", PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin, ChannelBUnit), NameFont, NameBrush, TopX + 5 + 180, TopY + 40 + 150);
@@ -276,7 +276,7 @@ namespace DorleMex
 			e.DrawString("統計値", NameFont, NameBrush, TopX + 5, TopY + 20);
 			PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
 			e.DrawString(string.Format("総測定数: {0} 点", PDAT_A2Parameter.Remote0Statistics[0].Number), NameFont, NameBrush, TopX + 5, TopY + 20 + PrintStatOffsetY);
-			e.DrawString("最大値", NameFont, NameBrush, TopX + 5, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+			e.DrawString("最大値", NameFont, NameBrush, TopX + 5, TopY + 20 + 51);
 			e.DrawString("最小値", NameFont, NameBrush, TopX + 5, TopY + 20 + 68);
 			e.DrawString("平均値", NameFont, NameBrush, TopX + 5, TopY + 20 + 85);
 			e.DrawString(NamePrintStatSigma, NameFont, NameBrush, TopX + 5, TopY + 20 + 102);
@@ -284,7 +284,7 @@ namespace DorleMex
 			string ChannelUnit = PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote0.Channel0.Kind);
 			string ChannelKind = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind);
 			e.DrawString(string.Format("{0}", ChannelKind), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + 34);
-			e.DrawString(string.Format(ChannelFormat + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Maximum, ChannelUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+			e.DrawString(string.Format(ChannelFormat + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Maximum, ChannelUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + 51);
 			e.DrawString(string.Format(ChannelFormat + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Minimum, ChannelUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + 68);
 			e.DrawString(string.Format(ChannelFormat + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Average, ChannelUnit), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + 85);
 			e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[0].Sigma), NameFont, NameBrush, TopX + 5 + 90, TopY + 20 + 102);

@@ -19,7 +19,7 @@ namespace DorleMex
             e.DrawString("統計値", NewFont, FontBrush, TopX + 5, TopY + 20);
             PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
             e.DrawString(string.Format("総測定数: {0} 点", PDAT_A2Parameter.Remote0Statistics[0].Number), NewFont, FontBrush, TopX + 5, TopY + 20 + PrintStatOffsetY);
-            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + 51);
             e.DrawString("最小値", NewFont, FontBrush, TopX + 5, TopY + 20 + 68);
             e.DrawString("平均値", NewFont, FontBrush, TopX + 5, TopY + 20 + 85);
             e.DrawString(NamePrintStatSigma, NewFont, FontBrush, TopX + 5, TopY + 20 + 102);
@@ -28,7 +28,7 @@ namespace DorleMex
             string ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 34);
             PDAT_A2Parameter.Remote0Statistics[1] = Calculate_Remote0Stat(1);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[1].Sigma), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 102);
@@ -44,7 +44,7 @@ namespace DorleMex
             e.DrawString("統計値", NewFont, FontBrush, TopX + 5, TopY + 20);
             PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
             e.DrawString(string.Format("総測定数: {0} 点", PDAT_A2Parameter.Remote0Statistics[0].Number), NewFont, FontBrush, TopX + 5, TopY + 20 + PrintStatOffsetY);
-            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + 51);
             e.DrawString("最小値", NewFont, FontBrush, TopX + 5, TopY + 20 + 68);
             e.DrawString("平均値", NewFont, FontBrush, TopX + 5, TopY + 20 + 85);
             e.DrawString(NamePrintStatSigma, NewFont, FontBrush, TopX + 5, TopY + 20 + 102);
@@ -53,7 +53,7 @@ namespace DorleMex
             string ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 34);
             PDAT_A2Parameter.Remote0Statistics[2] = Calculate_Remote0Stat(2);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[2].Sigma), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 102);
@@ -67,7 +67,7 @@ namespace DorleMex
             e.DrawRectangle(DrawPen, TopX + 5 - 10, TopY + 20 - 10, 380, 130);
             e.DrawString("統計値", NewFont, FontBrush, TopX + 5, TopY + 20);
             e.DrawString(string.Format("総測定数: {0} 点", PDAT_A2Parameter.Remote0Statistics[0].Number), NewFont, FontBrush, TopX + 5, TopY + 20 + PrintStatOffsetY);
-            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + 51);
             e.DrawString("最小値", NewFont, FontBrush, TopX + 5, TopY + 20 + 68);
             e.DrawString("平均値", NewFont, FontBrush, TopX + 5, TopY + 20 + 85);
             e.DrawString(NamePrintStatSigma, NewFont, FontBrush, TopX + 5, TopY + 20 + 102);
@@ -76,7 +76,7 @@ namespace DorleMex
             string ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel0.Kind);
             PDAT_A2Parameter.Remote0Statistics[0] = Calculate_Remote0Stat(0);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 34);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[0].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[0].Sigma), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 102);
@@ -85,7 +85,7 @@ namespace DorleMex
             ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel1.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 34);
             PDAT_A2Parameter.Remote0Statistics[1] = Calculate_Remote0Stat(1);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[1].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[1].Sigma), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 102);
@@ -94,7 +94,7 @@ namespace DorleMex
             ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote0.Channel2.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 34);
             PDAT_A2Parameter.Remote0Statistics[2] = Calculate_Remote0Stat(2);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote0Statistics[2].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote0Statistics[2].Sigma), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 102);
@@ -108,7 +108,7 @@ namespace DorleMex
             e.DrawRectangle(DrawPen, TopX + 5 - 10, TopY + 20 - 10, 380, 130);
             e.DrawString("統計値", NewFont, FontBrush, TopX + 5, TopY + 20);
             e.DrawString(string.Format("総測定数: {0} 点", PDAT_A2Parameter.Remote1Statistics[0].Number), NewFont, FontBrush, TopX + 5, TopY + 20 + PrintStatOffsetY);
-            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString("最大値", NewFont, FontBrush, TopX + 5, TopY + 20 + 51);
             e.DrawString("最小値", NewFont, FontBrush, TopX + 5, TopY + 20 + 68);
             e.DrawString("平均値", NewFont, FontBrush, TopX + 5, TopY + 20 + 85);
             e.DrawString(NamePrintStatSigma, NewFont, FontBrush, TopX + 5, TopY + 20 + 102);
@@ -117,7 +117,7 @@ namespace DorleMex
             string ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 34);
             PDAT_A2Parameter.Remote1Statistics[0] = Calculate_Remote1Stat(0);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[0].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[0].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[0].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[0].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote1Statistics[0].Sigma), NewFont, FontBrush, TopX + 5 + 90, TopY + 20 + 102);
@@ -126,7 +126,7 @@ namespace DorleMex
             ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 34);
             PDAT_A2Parameter.Remote1Statistics[1] = Calculate_Remote1Stat(1);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[1].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[1].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[1].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote1Statistics[1].Sigma), NewFont, FontBrush, TopX + 5 + 180, TopY + 20 + 102);
@@ -135,7 +135,7 @@ namespace DorleMex
             ChannelKindName = PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind);
             e.DrawString(string.Format("{0}", ChannelKindName), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 34);
             PDAT_A2Parameter.Remote1Statistics[2] = Calculate_Remote1Stat(2);
-            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + TopYButtonRemoteGeneralGraphPrint);
+            e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[2].Maximum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 51);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[2].Minimum, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 68);
             e.DrawString(string.Format(ChannelKind + "{1}", PDAT_A2Parameter.Remote1Statistics[2].Average, ChannelUnit), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 85);
             e.DrawString(string.Format("{0:0.00000}", PDAT_A2Parameter.Remote1Statistics[2].Sigma), NewFont, FontBrush, TopX + 5 + 270, TopY + 20 + 102);

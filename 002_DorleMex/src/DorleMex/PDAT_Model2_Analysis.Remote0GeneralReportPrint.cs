@@ -242,7 +242,7 @@ namespace DorleMex
             ButtonRemote0GeneralPrintISOReport = new Button();
             this.PanelRemote0GeneralReportPrint.Controls.Add(this.ButtonRemote0GeneralPrintISOReport);
             ButtonRemote0GeneralPrintISOReport.Location = new System.Drawing.Point(
-                (int)(180f * this.MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * this.MagnifYAnalysisWindow));
+                (int)(180f * this.MagnifXAnalysisWindow), (int)(70 * this.MagnifYAnalysisWindow));
             ButtonRemote0GeneralPrintISOReport.Size = new System.Drawing.Size((int)(80f * this.MagnifXAnalysisWindow), (int)(30f * this.MagnifYAnalysisWindow));
             ButtonRemote0GeneralPrintISOReport.Font = new Font(BasicFontName, 10f * this.MagnifFontSize);
             ButtonRemote0GeneralPrintISOReport.Text = NameButtonRemoteGeneralPrintISOReport;

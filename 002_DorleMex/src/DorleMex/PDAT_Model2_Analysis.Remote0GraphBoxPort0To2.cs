@@ -127,7 +127,7 @@ namespace DorleMex
 
             PanelRemote0EachTimeLength = new System.Windows.Forms.Panel();
             PanelRemote0GraphPortResult.Controls.Add(PanelRemote0EachTimeLength);
-            PanelRemote0EachTimeLength.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(280 * MagnifYAnalysisWindow));
+            PanelRemote0EachTimeLength.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(280 * MagnifYAnalysisWindow));
             PanelRemote0EachTimeLength.Size = new System.Drawing.Size((int)(530 * MagnifXAnalysisWindow), (int)(200 * MagnifYAnalysisWindow));
             PanelRemote0EachTimeLength.BackColor = Color.FromName("Linen");
             PanelRemote0EachTimeLength.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -317,7 +317,7 @@ namespace DorleMex
 
             PictureRemote0GraphBoxPort0Trace = new System.Windows.Forms.PictureBox();
             PanelRemote0GraphBoxPort0.Controls.Add(PictureRemote0GraphBoxPort0Trace);
-            PictureRemote0GraphBoxPort0Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            PictureRemote0GraphBoxPort0Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             PictureRemote0GraphBoxPort0Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             PictureRemote0GraphBoxPort0Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             PictureRemote0GraphBoxPort0Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -347,7 +347,7 @@ namespace DorleMex
                     }
                     int iDrawLine0SX = (int)(iIndex * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int iDrawLine0EX = (int)((iIndex - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int iDrawLine0Y = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int iDrawLine0Y = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
                     g.DrawLine(pDataPen, iDrawLine0SX, iDrawLine0Y, iDrawLine0EX, iDrawLine0Y);
 
                     iIndex--;
@@ -445,7 +445,7 @@ namespace DorleMex
 
             PictureRemote0GraphBoxPort1Trace = new System.Windows.Forms.PictureBox();
             PanelRemote0GraphBoxPort1.Controls.Add(PictureRemote0GraphBoxPort1Trace);
-            PictureRemote0GraphBoxPort1Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            PictureRemote0GraphBoxPort1Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             PictureRemote0GraphBoxPort1Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             PictureRemote0GraphBoxPort1Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             PictureRemote0GraphBoxPort1Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -474,7 +474,7 @@ namespace DorleMex
                     }
                     int iDrawLine0SX = (int)(iIndex * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int iDrawLine0EX = (int)((iIndex - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int iDrawLine0Y = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int iDrawLine0Y = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
                     g.DrawLine(pDataPen, iDrawLine0SX, iDrawLine0Y, iDrawLine0EX, iDrawLine0Y);
 
                     iIndex--;

@@ -47,7 +47,7 @@ namespace DorleMex
             this.PictureRemote0GraphBoxPort2Trace = new PictureBox();
             this.PanelRemote0GraphBoxPort2.Controls.Add(this.PictureRemote0GraphBoxPort2Trace);
 
-            this.PictureRemote0GraphBoxPort2Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            this.PictureRemote0GraphBoxPort2Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort2Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort2Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             this.PictureRemote0GraphBoxPort2Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -68,7 +68,7 @@ namespace DorleMex
 
                     int sxp = (int)(380 * MagnifXAnalysisWindow - (sx - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int sxe = (int)(380 * MagnifXAnalysisWindow - (sx - 0) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int y   = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int y   = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
 
                     g.DrawLine(p, sxp, y, sxe, y);
 
@@ -162,7 +162,7 @@ namespace DorleMex
             this.PictureRemote0GraphBoxPort3Trace = new PictureBox();
             this.PanelRemote0GraphBoxPort3.Controls.Add(this.PictureRemote0GraphBoxPort3Trace);
 
-            this.PictureRemote0GraphBoxPort3Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            this.PictureRemote0GraphBoxPort3Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort3Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort3Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             this.PictureRemote0GraphBoxPort3Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -183,7 +183,7 @@ namespace DorleMex
 
                     int sxp = (int)((sx - 0) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int sxe = (int)((sx - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int y   = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int y   = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
 
                     g.DrawLine(p, sxp, y, sxe, y);
 
@@ -277,7 +277,7 @@ namespace DorleMex
             this.PictureRemote0GraphBoxPort4Trace = new PictureBox();
             this.PanelRemote0GraphBoxPort4.Controls.Add(this.PictureRemote0GraphBoxPort4Trace);
 
-            this.PictureRemote0GraphBoxPort4Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            this.PictureRemote0GraphBoxPort4Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort4Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort4Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             this.PictureRemote0GraphBoxPort4Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -298,7 +298,7 @@ namespace DorleMex
 
                     int sxp = (int)(380 * MagnifXAnalysisWindow - (sx - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int sxe = (int)(380 * MagnifXAnalysisWindow - (sx - 0) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int y   = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int y   = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
 
                     g.DrawLine(p, sxp, y, sxe, y);
 
@@ -392,7 +392,7 @@ namespace DorleMex
             this.PictureRemote0GraphBoxPort5Trace = new PictureBox();
             this.PanelRemote0GraphBoxPort5.Controls.Add(this.PictureRemote0GraphBoxPort5Trace);
 
-            this.PictureRemote0GraphBoxPort5Trace.Location = new System.Drawing.Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            this.PictureRemote0GraphBoxPort5Trace.Location = new System.Drawing.Point((int)(20 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort5Trace.Size = new System.Drawing.Size((int)(380 * MagnifXAnalysisWindow), (int)(90 * MagnifYAnalysisWindow));
             this.PictureRemote0GraphBoxPort5Trace.Font = new System.Drawing.Font(BasicFontName, 10 * MagnifFontSize);
             this.PictureRemote0GraphBoxPort5Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -413,7 +413,7 @@ namespace DorleMex
 
                     int sxp = (int)((sx - 0) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
                     int sxe = (int)((sx - 1) * PDAT_A2Parameter.Remote0DispPortRect.SEX);
-                    int y   = (int)(LineSizePictureRemoteGraphBoxPortTrace * PDAT_A2Parameter.Remote0DispPortRect.SEY);
+                    int y   = (int)(45 * PDAT_A2Parameter.Remote0DispPortRect.SEY);
 
                     g.DrawLine(p, sxp, y, sxe, y);
 

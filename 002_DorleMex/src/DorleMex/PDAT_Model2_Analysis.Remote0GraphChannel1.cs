@@ -167,7 +167,7 @@ namespace DorleMex
 			GraphRemote0Channel1 = new PictureBox();
 
 			PanelRemote0GraphChannel1.Controls.Add(GraphRemote0Channel1);
-			GraphRemote0Channel1.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(50f * MagnifYAnalysisWindow));
+			GraphRemote0Channel1.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(50f * MagnifYAnalysisWindow));
 			GraphRemote0Channel1.Size = new Size((int)(348f * MagnifXAnalysisWindow), (int)(350f * MagnifYAnalysisWindow));
 			GraphRemote0Channel1.BorderStyle = BorderStyle.Fixed3D;
 			GraphRemote0Channel1.BackColor = Color.FromName("LightGray");

@@ -372,7 +372,7 @@ namespace DorleMex
             PanelRemote0GraphChannel2.Controls.Add(GraphRemote0Channel2);
 
             GraphRemote0Channel2.Location = new Point(
-                (int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow),
+                (int)(70 * MagnifXAnalysisWindow),
                 (int)(50F * MagnifYAnalysisWindow));
 
             GraphRemote0Channel2.Size = new Size(

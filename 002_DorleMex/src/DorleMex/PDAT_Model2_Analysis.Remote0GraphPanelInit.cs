@@ -223,7 +223,7 @@ namespace DorleMex
             ButtonRemote0GeneralGraph0Print = new System.Windows.Forms.Button();
             PanelRemote0GeneralInfo.Controls.Add(ButtonRemote0GeneralGraph0Print);
             ButtonRemote0GeneralGraph0Print.Location = new Point((int)(1027 * MagnifXAnalysisWindow), (int)(51 * MagnifYAnalysisWindow));
-            ButtonRemote0GeneralGraph0Print.Size = new Size((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            ButtonRemote0GeneralGraph0Print.Size = new Size((int)(70 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             ButtonRemote0GeneralGraph0Print.Font = new Font(BasicFontName, 9 * MagnifFontSize);
             ButtonRemote0GeneralGraph0Print.BackColor = Color.FromName(BackColorPanelRemoteGraphChannel0);
             ButtonRemote0GeneralGraph0Print.Text = NameButtonRemoteGeneralGraph0Print;
@@ -246,7 +246,7 @@ namespace DorleMex
             ButtonRemote0GeneralGraph1Print = new System.Windows.Forms.Button();
             PanelRemote0GeneralInfo.Controls.Add(ButtonRemote0GeneralGraph1Print);
             ButtonRemote0GeneralGraph1Print.Location = new Point((int)(1099 * MagnifXAnalysisWindow), (int)(51 * MagnifYAnalysisWindow));
-            ButtonRemote0GeneralGraph1Print.Size = new Size((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            ButtonRemote0GeneralGraph1Print.Size = new Size((int)(70 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             ButtonRemote0GeneralGraph1Print.Font = new Font(BasicFontName, 9 * MagnifFontSize);
             ButtonRemote0GeneralGraph1Print.BackColor = Color.FromName("Ivory");
             ButtonRemote0GeneralGraph1Print.Text = NameButtonRemoteGeneralGraph1Print;
@@ -269,7 +269,7 @@ namespace DorleMex
             ButtonRemote0GeneralGraph2Print = new System.Windows.Forms.Button();
             PanelRemote0GeneralInfo.Controls.Add(ButtonRemote0GeneralGraph2Print);
             ButtonRemote0GeneralGraph2Print.Location = new Point((int)(1171 * MagnifXAnalysisWindow), (int)(51 * MagnifYAnalysisWindow));
-            ButtonRemote0GeneralGraph2Print.Size = new Size((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
+            ButtonRemote0GeneralGraph2Print.Size = new Size((int)(70 * MagnifXAnalysisWindow), (int)(40 * MagnifYAnalysisWindow));
             ButtonRemote0GeneralGraph2Print.Font = new Font(BasicFontName, 9 * MagnifFontSize);
             ButtonRemote0GeneralGraph2Print.BackColor = Color.FromName("White");
             ButtonRemote0GeneralGraph2Print.Text = NameButtonRemoteGeneralGraph2Print;

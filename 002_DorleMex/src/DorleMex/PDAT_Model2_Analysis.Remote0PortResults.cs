@@ -13,7 +13,7 @@ namespace DorleMex
 
         private void PictureRemote0GaphByPriority_MouseDown(object sender, MouseEventArgs e)
         {
-            int PosX = (int)(600 * MagnifXAnalysisWindow + e.X - LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow);
+            int PosX = (int)(600 * MagnifXAnalysisWindow + e.X - 70 * MagnifXAnalysisWindow);
             int PosY = (int)(40 * MagnifXAnalysisWindow + e.Y - 35 * MagnifXAnalysisWindow);
             switch (e.Button)
             {
@@ -126,11 +126,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x1) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port0.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port0.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
                             int ChartPosST = (int)((float)Port0ChartX
                                 * PDAT_A2Parameter.Remote0DispPortRect.STX);
@@ -158,11 +158,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x2) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port1.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port1.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
 
                             int ChartPosST = (int)((float)Port1ChartX
@@ -191,11 +191,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x4) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port2.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port2.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
 
                             int ChartPosST = (int)((float)Port2ChartX
@@ -224,11 +224,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x8) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port3.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port3.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
 
                             int ChartPosST = (int)((float)Port3ChartX
@@ -257,11 +257,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x10) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port4.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port4.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
 
                             int ChartPosST = (int)((float)Port4ChartX
@@ -290,11 +290,11 @@ namespace DorleMex
                             if ((PDAT_A2Parameter.TempRemote0PortData[i].PortData[j] & 0x20) > 0)
                             {
                                 UsePen = new Pen(Color.FromName(PDAT_C2Constant.EnumColor_PortDispColorIndex(
-                                    PDAT_A2Parameter.TempRemote0[i].Port5.PortDispColorIndex)), FontSizeLabelAnalysisTitle);
+                                    PDAT_A2Parameter.TempRemote0[i].Port5.PortDispColorIndex)), 20f);
                             }
                             else
                             {
-                                UsePen = new Pen(Color.FromName("White"), FontSizeLabelAnalysisTitle);
+                                UsePen = new Pen(Color.FromName("White"), 20f);
                             }
 
                             int ChartPosST = (int)((float)Port5ChartX
@@ -359,8 +359,8 @@ namespace DorleMex
 
             PanelRemote0GaphPriorityTimeShow.Location = new Point(PosX, PosY);
             PanelRemote0GaphPriorityTimeShow.Size = new Size(
-                (int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow),
-                (int)(LineSizePictureRemoteGaphByPriority/2 * MagnifYAnalysisWindow));
+                (int)(70 * MagnifXAnalysisWindow),
+                (int)(70f/2 * MagnifYAnalysisWindow));
 
             PanelRemote0GaphPriorityTimeShow.BorderStyle = BorderStyle.Fixed3D;
             PanelRemote0GaphPriorityTimeShow.BackColor = Color.FromName("Yellow");
@@ -514,7 +514,7 @@ namespace DorleMex
                     - (float)UsePositionCnt
                     * PDAT_A2Parameter.Remote0DispPortRect.SAX);
 
-                int LineYPoint = (int)(LineSizePictureRemoteGaphByPriority/2
+                int LineYPoint = (int)(70f/2
                     * PDAT_A2Parameter.Remote0DispPortRect.SAY);
 
                 g.DrawLine(UsePen, ChartPosST, LineYPoint, ChartPosED, LineYPoint);
@@ -583,7 +583,7 @@ namespace DorleMex
             PanelRemote0AllTimeLength = new Panel();
             PanelRemote0GraphPortResult.Controls.Add(PanelRemote0AllTimeLength);
 
-            PanelRemote0AllTimeLength.Location = new Point((int)(FontSizeLabelAnalysisTitle * MagnifXAnalysisWindow), (int)(50 * MagnifYAnalysisWindow));
+            PanelRemote0AllTimeLength.Location = new Point((int)(20 * MagnifXAnalysisWindow), (int)(50 * MagnifYAnalysisWindow));
             PanelRemote0AllTimeLength.Size = new Size((int)(530 * MagnifXAnalysisWindow), (int)(200 * MagnifYAnalysisWindow));
             PanelRemote0AllTimeLength.BackColor = Color.FromName("LightCyan");
             PanelRemote0AllTimeLength.BorderStyle = BorderStyle.Fixed3D;

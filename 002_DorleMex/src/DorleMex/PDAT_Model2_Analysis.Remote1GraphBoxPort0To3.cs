@@ -155,7 +155,7 @@ namespace DorleMex
 
       this.PanelRemote1EachTimeLength = new Panel();
       this.PanelRemote1GraphPortResult.Controls.Add(this.PanelRemote1EachTimeLength);
-      this.PanelRemote1EachTimeLength.Location = new System.Drawing.Point((int)((float)FontSizeLabelAnalysisTitle*this.MagnifXAnalysisWindow), (int)((float)280*this.MagnifYAnalysisWindow));
+      this.PanelRemote1EachTimeLength.Location = new System.Drawing.Point((int)((float)20*this.MagnifXAnalysisWindow), (int)((float)280*this.MagnifYAnalysisWindow));
       this.PanelRemote1EachTimeLength.Size = new System.Drawing.Size((int)((float)530*this.MagnifXAnalysisWindow), (int)((float)200*this.MagnifYAnalysisWindow));
       this.PanelRemote1EachTimeLength.BackColor = Color.FromName("Linen");
       this.PanelRemote1EachTimeLength.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -252,7 +252,7 @@ namespace DorleMex
 
       this.PanelRemote1GraphBoxPort0Trace = new Panel();
       this.PanelRemote1GraphBoxPort0.Controls.Add(this.PanelRemote1GraphBoxPort0Trace);
-      this.PanelRemote1GraphBoxPort0Trace.Location = new System.Drawing.Point((int)((float)FontSizeLabelAnalysisTitle*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
+      this.PanelRemote1GraphBoxPort0Trace.Location = new System.Drawing.Point((int)((float)20*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort0Trace.Size = new System.Drawing.Size((int)((float)380*this.MagnifXAnalysisWindow), (int)((float)90*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort0Trace.Font = new System.Drawing.Font(BasicFontName, ((float)10*this.MagnifFontSize));
       this.PanelRemote1GraphBoxPort0Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -343,7 +343,7 @@ namespace DorleMex
 
       this.PanelRemote1GraphBoxPort1Trace = new Panel();
       this.PanelRemote1GraphBoxPort1.Controls.Add(this.PanelRemote1GraphBoxPort1Trace);
-      this.PanelRemote1GraphBoxPort1Trace.Location = new System.Drawing.Point((int)((float)FontSizeLabelAnalysisTitle*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
+      this.PanelRemote1GraphBoxPort1Trace.Location = new System.Drawing.Point((int)((float)20*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort1Trace.Size = new System.Drawing.Size((int)((float)380*this.MagnifXAnalysisWindow), (int)((float)90*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort1Trace.Font = new System.Drawing.Font(BasicFontName, ((float)10*this.MagnifFontSize));
       this.PanelRemote1GraphBoxPort1Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -434,7 +434,7 @@ namespace DorleMex
 
       this.PanelRemote1GraphBoxPort2Trace = new Panel();
       this.PanelRemote1GraphBoxPort2.Controls.Add(this.PanelRemote1GraphBoxPort2Trace);
-      this.PanelRemote1GraphBoxPort2Trace.Location = new System.Drawing.Point((int)((float)FontSizeLabelAnalysisTitle*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
+      this.PanelRemote1GraphBoxPort2Trace.Location = new System.Drawing.Point((int)((float)20*this.MagnifXAnalysisWindow), (int)((float)40*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort2Trace.Size = new System.Drawing.Size((int)((float)380*this.MagnifXAnalysisWindow), (int)((float)90*this.MagnifYAnalysisWindow));
       this.PanelRemote1GraphBoxPort2Trace.Font = new System.Drawing.Font(BasicFontName, ((float)10*this.MagnifFontSize));
       this.PanelRemote1GraphBoxPort2Trace.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -129,7 +129,7 @@ namespace DorleMex
                 GraphRemote1Channel0.Dispose();
             GraphRemote1Channel0 = new System.Windows.Forms.PictureBox();
             this.PanelRemote1GraphChannel0.Controls.Add(GraphRemote1Channel0);
-            GraphRemote1Channel0.Location = new System.Drawing.Point((int)(LineSizePictureRemoteGaphByPriority * this.MagnifXAnalysisWindow), (int)(50f * this.MagnifYAnalysisWindow));
+            GraphRemote1Channel0.Location = new System.Drawing.Point((int)(70 * this.MagnifXAnalysisWindow), (int)(50f * this.MagnifYAnalysisWindow));
             GraphRemote1Channel0.Size = new System.Drawing.Size((int)(348f * this.MagnifXAnalysisWindow), (int)(350f * this.MagnifYAnalysisWindow));
             GraphRemote1Channel0.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             GraphRemote1Channel0.BackColor = System.Drawing.Color.FromName(BackColorPanelRemoteGraphChannel0);

@@ -414,7 +414,7 @@ namespace DorleMex
 
 			PanelRemote1GraphChannel1.Controls.Add(GraphRemote1Channel1);             //パネルをベースにコントロールする
 
-			GraphRemote1Channel1.Location = new System.Drawing.Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(50 * MagnifYAnalysisWindow));
+			GraphRemote1Channel1.Location = new System.Drawing.Point((int)(70 * MagnifXAnalysisWindow), (int)(50 * MagnifYAnalysisWindow));
 			GraphRemote1Channel1.Size = new System.Drawing.Size((int)(348 * MagnifXAnalysisWindow), (int)(350 * MagnifYAnalysisWindow));
 
 			GraphRemote1Channel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -389,7 +389,7 @@ namespace DorleMex
             if (GraphRemote1Channel2 != null) GraphRemote1Channel2.Dispose();
             GraphRemote1Channel2 = new PictureBox();
             PanelRemote1GraphChannel2.Controls.Add(GraphRemote1Channel2);
-            GraphRemote1Channel2.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(50.0f * MagnifYAnalysisWindow));
+            GraphRemote1Channel2.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(50.0f * MagnifYAnalysisWindow));
             GraphRemote1Channel2.Size = new Size((int)(348.0f * MagnifXAnalysisWindow), (int)(350.0f * MagnifYAnalysisWindow));
             GraphRemote1Channel2.BorderStyle = BorderStyle.Fixed3D;
             GraphRemote1Channel2.BackColor = Color.FromName("LightGray");

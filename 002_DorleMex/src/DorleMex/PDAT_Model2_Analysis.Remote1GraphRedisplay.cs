@@ -282,7 +282,7 @@ public partial class PDAT_Model2_Analysis : Form
 		}
 		PanelRemote1AllTimeLength = new Panel();
 		PanelRemote1GraphPortResult.Controls.Add(PanelRemote1AllTimeLength);
-		PanelRemote1AllTimeLength.Location = new Point((int)(FontSizeLabelAnalysisTitle*MagnifXAnalysisWindow), (int)(50.0f * MagnifYAnalysisWindow));
+		PanelRemote1AllTimeLength.Location = new Point((int)(20*MagnifXAnalysisWindow), (int)(50.0f * MagnifYAnalysisWindow));
 		PanelRemote1AllTimeLength.Size = new Size((int)(530.0f * MagnifXAnalysisWindow),(int)(200.0f * MagnifYAnalysisWindow));
 		PanelRemote1AllTimeLength.BackColor = Color.FromName("LightCyan");
 		PanelRemote1AllTimeLength.BorderStyle = BorderStyle.Fixed3D;

@@ -86,14 +86,14 @@ namespace DorleMex
             this.ButtonSearchDate17Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
             this.ButtonSearchDate17Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
 
-            this.ButtonSearchDate17Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[PrintStatOffsetY]);
+            this.ButtonSearchDate17Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[17]);
 
             this.ButtonSearchDate17Day.Click += this.ButtonSearchDate17Day_Click;
         }
 
         private void ButtonSearchDate17Day_Click(object sender, EventArgs e)
         {
-            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[PrintStatOffsetY];
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[17];
             this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
 
             FindRemoteCanedates();
@@ -386,14 +386,14 @@ namespace DorleMex
             this.ButtonSearchDate27Day.Size = new Size((int)(122f * MagnifXAnalysisWindow), (int)(140f * MagnifYAnalysisWindow));
             this.ButtonSearchDate27Day.Font = new Font(BasicFontName, 12f * MagnifFontSize);
 
-            this.ButtonSearchDate27Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[TopYPrintMonthPortStatData]);
+            this.ButtonSearchDate27Day.Text = string.Format("{0}", PDAT_A2Parameter.DayFolderName[27]);
 
             this.ButtonSearchDate27Day.Click += this.ButtonSearchDate27Day_Click;
         }
 
         private void ButtonSearchDate27Day_Click(object sender, EventArgs e)
         {
-            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[TopYPrintMonthPortStatData];
+            PDAT_A2Parameter.DaySearchParam.AssignedDay = PDAT_A2Parameter.DayFolderName[27];
             this.LabelSearchedDay.Text = string.Format(FormatLabelSearchedDay, PDAT_A2Parameter.DaySearchParam.AssignedDay);
 
             FindRemoteCanedates();

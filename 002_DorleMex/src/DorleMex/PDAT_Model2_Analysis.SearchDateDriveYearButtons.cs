@@ -123,7 +123,7 @@ namespace DorleMex
             ButtonSearchDate00Drive = new System.Windows.Forms.Button();
             PanelSearchDateDrive.Controls.Add(ButtonSearchDate00Drive);
 
-            ButtonSearchDate00Drive.Location = new Point((int)(2 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ButtonSearchDate00Drive.Location = new Point((int)(2 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ButtonSearchDate00Drive.Size = new Size((int)(129 * MagnifXAnalysisWindow), (int)(87 * MagnifYAnalysisWindow));
 
             ButtonSearchDate00Drive.Text = PDAT_A2Parameter.DriveFolderName[0];
@@ -149,7 +149,7 @@ namespace DorleMex
             ButtonSearchDate01Drive = new System.Windows.Forms.Button();
             PanelSearchDateDrive.Controls.Add(ButtonSearchDate01Drive);
 
-            ButtonSearchDate01Drive.Location = new Point((int)(133 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ButtonSearchDate01Drive.Location = new Point((int)(133 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ButtonSearchDate01Drive.Size = new Size((int)(129 * MagnifXAnalysisWindow), (int)(87 * MagnifYAnalysisWindow));
 
             ButtonSearchDate01Drive.Text = PDAT_A2Parameter.DriveFolderName[1];
@@ -175,7 +175,7 @@ namespace DorleMex
             ButtonSearchDate02Drive = new System.Windows.Forms.Button();
             PanelSearchDateDrive.Controls.Add(ButtonSearchDate02Drive);
 
-            ButtonSearchDate02Drive.Location = new Point((int)(264 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ButtonSearchDate02Drive.Location = new Point((int)(264 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ButtonSearchDate02Drive.Size = new Size((int)(129 * MagnifXAnalysisWindow), (int)(87 * MagnifYAnalysisWindow));
 
             ButtonSearchDate02Drive.Text = PDAT_A2Parameter.DriveFolderName[2];

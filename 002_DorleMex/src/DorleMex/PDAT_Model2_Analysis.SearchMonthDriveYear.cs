@@ -20,7 +20,7 @@ namespace DorleMex
             int idy = Number / 3;
             PanelSearchMonthDrive.Controls.Add(temBut); // registration of Contol
             temBut.Location = new Point((int)((10 + idx * 85) * MagnifXAnalysisWindow), (int)((50 + idy * 75) * MagnifYAnalysisWindow));
-            temBut.Size = new Size((int)(80 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            temBut.Size = new Size((int)(80 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             temBut.Font = new Font(BasicFontName, 14 * MagnifFontSize, FontStyle.Bold);
             return temBut;
         }
@@ -226,7 +226,7 @@ namespace DorleMex
             int idy = Number / 5;
             PanelSearchMonthYear.Controls.Add(temBut); // registration of Contol
             temBut.Location = new Point((int)((10 + idx * 95) * MagnifXAnalysisWindow), (int)((50 + idy * 75) * MagnifYAnalysisWindow));
-            temBut.Size = new Size((int)(90 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+            temBut.Size = new Size((int)(90 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
             temBut.Font = new Font(BasicFontName, 14 * MagnifFontSize, FontStyle.Bold);
 
             return temBut;

@@ -56,7 +56,7 @@ namespace DorleMex
 			Button _ButtonSearchMonthMonth = new Button();
 			PanelSearchMonthMonth.Controls.Add(_ButtonSearchMonthMonth);
 			_ButtonSearchMonthMonth.Location = new Point((int)((10 + RestNumber * 95) * MagnifXAnalysisWindow), (int)((50 + MultNumber * 75) * MagnifYAnalysisWindow));
-			_ButtonSearchMonthMonth.Size = new Size((int)(90 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+			_ButtonSearchMonthMonth.Size = new Size((int)(90 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
 			_ButtonSearchMonthMonth.Font = new Font(BasicFontName, 14 * MagnifFontSize, FontStyle.Bold);
 			_ButtonSearchMonthMonth.BringToFront();
 			return _ButtonSearchMonthMonth;
@@ -344,7 +344,7 @@ namespace DorleMex
 			Button _ButtonSearchMonthRemote = new Button();
 			PanelSearchMonthRemote.Controls.Add(_ButtonSearchMonthRemote);
 			_ButtonSearchMonthRemote.Location = new Point((int)((10 + RestNumber * 110) * MagnifXAnalysisWindow), (int)((50 + MultNumber * 80) * MagnifYAnalysisWindow));
-			_ButtonSearchMonthRemote.Size = new Size((int)(100 * MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGaphByPriority * MagnifYAnalysisWindow));
+			_ButtonSearchMonthRemote.Size = new Size((int)(100 * MagnifXAnalysisWindow), (int)(70 * MagnifYAnalysisWindow));
 			_ButtonSearchMonthRemote.Font = new Font(BasicFontName, 12 * MagnifFontSize);
 			return _ButtonSearchMonthRemote;
 		}

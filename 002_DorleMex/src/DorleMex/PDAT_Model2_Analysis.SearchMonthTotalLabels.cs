@@ -123,7 +123,7 @@ System.Diagnostics.Debug.WriteLine("Founded Folder Name "+FolderNameStores[idx])
 			LabelSearchMonthDate = new System.Windows.Forms.Label();
 			PanelSearchMonth.Controls.Add(LabelSearchMonthDate);
 
-			LabelSearchMonthDate.Location = new Point((int)(650*MagnifXAnalysisWindow), (int)(LineSizePictureRemoteGraphBoxPortTrace*MagnifYAnalysisWindow));
+			LabelSearchMonthDate.Location = new Point((int)(650*MagnifXAnalysisWindow), (int)(45*MagnifYAnalysisWindow));
 			LabelSearchMonthDate.Font = new Font(BasicFontName, 14*MagnifFontSize);
 			LabelSearchMonthDate.AutoSize = true;
 			LabelSearchMonthDate.Text = string.Format(FormatLabelSearchMonthDate, PDAT_A2Parameter.DaySearchParam.AssignedYear, PDAT_A2Parameter.DaySearchParam.AssignedMonth);
@@ -139,7 +139,7 @@ System.Diagnostics.Debug.WriteLine("Founded Folder Name "+FolderNameStores[idx])
 			PanelSearchMonthRemoteData = new System.Windows.Forms.Panel();
 			PanelSearchMonth.Controls.Add(PanelSearchMonthRemoteData);
 
-			PanelSearchMonthRemoteData.Location = new Point((int)(840*MagnifXAnalysisWindow), (int)((LineSizePictureRemoteGraphBoxPortTrace)*MagnifYAnalysisWindow));
+			PanelSearchMonthRemoteData.Location = new Point((int)(840*MagnifXAnalysisWindow), (int)((45)*MagnifYAnalysisWindow));
 			PanelSearchMonthRemoteData.Size = new Size((int)(420*MagnifXAnalysisWindow), (int)(60*MagnifYAnalysisWindow));
 			PanelSearchMonthRemoteData.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			PanelSearchMonthRemoteData.BackColor = Color.FromName("LightYellow");

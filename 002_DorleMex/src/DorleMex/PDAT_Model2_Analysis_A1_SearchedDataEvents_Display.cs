@@ -265,7 +265,7 @@ namespace DorleMex
             ComboBoxSearchedDrive = new ComboBox();
             PanelSearchedDate.Controls.Add(ComboBoxSearchedDrive);
             ComboBoxSearchedDrive.Location = new Point((int)(175 * MagnifXAnalysisWindow), (int)(5 * MagnifYAnalysisWindow));
-            ComboBoxSearchedDrive.Size = new Size((int)(50 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ComboBoxSearchedDrive.Size = new Size((int)(50 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ComboBoxSearchedDrive.Font = new Font(BasicFontName, 10 * MagnifFontSize);            
 
             ComboBoxSearchedDrive.Items.Clear();
@@ -332,7 +332,7 @@ namespace DorleMex
             ComboBoxSearchedYear = new ComboBox();
             PanelSearchedDate.Controls.Add(ComboBoxSearchedYear);
             ComboBoxSearchedYear.Location = new Point((int)(280 * MagnifXAnalysisWindow), (int)(5 * MagnifYAnalysisWindow));
-            ComboBoxSearchedYear.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ComboBoxSearchedYear.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ComboBoxSearchedYear.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxSearchedYear.BringToFront();
 
@@ -402,7 +402,7 @@ namespace DorleMex
             ComboBoxSearchedMonth = new ComboBox();
             PanelSearchedDate.Controls.Add(ComboBoxSearchedMonth);
             ComboBoxSearchedMonth.Location = new Point((int)(400 * MagnifXAnalysisWindow), (int)(5 * MagnifYAnalysisWindow));
-            ComboBoxSearchedMonth.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ComboBoxSearchedMonth.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ComboBoxSearchedMonth.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 
             ComboBoxSearchedMonth.Items.Clear();
@@ -471,7 +471,7 @@ namespace DorleMex
             ComboBoxSearchedDay = new ComboBox();
             PanelSearchedDate.Controls.Add(ComboBoxSearchedDay);
             ComboBoxSearchedDay.Location = new Point((int)(515 * MagnifXAnalysisWindow), (int)(5 * MagnifYAnalysisWindow));
-            ComboBoxSearchedDay.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ComboBoxSearchedDay.Size = new Size((int)(60 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ComboBoxSearchedDay.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 
             ComboBoxSearchedDay.Items.Clear();
@@ -541,7 +541,7 @@ namespace DorleMex
             ComboBoxSearchedRemote = new ComboBox();
             PanelSearchedDate.Controls.Add(ComboBoxSearchedRemote);
             ComboBoxSearchedRemote.Location = new Point((int)(659 * MagnifXAnalysisWindow), (int)(5 * MagnifYAnalysisWindow));
-            ComboBoxSearchedRemote.Size = new Size((int)(150 * MagnifXAnalysisWindow), (int)(FontSizeLabelAnalysisTitle * MagnifYAnalysisWindow));
+            ComboBoxSearchedRemote.Size = new Size((int)(150 * MagnifXAnalysisWindow), (int)(20 * MagnifYAnalysisWindow));
             ComboBoxSearchedRemote.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 
             ComboBoxSearchedRemote.Items.Clear();

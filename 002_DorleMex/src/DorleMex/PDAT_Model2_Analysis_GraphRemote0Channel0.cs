@@ -107,7 +107,7 @@ namespace DorleMex
             if (GraphRemote0Channel0 != null) { GraphRemote0Channel0.Dispose(); }
             GraphRemote0Channel0 = new PictureBox();
             PanelRemote0GraphChannel0.Controls.Add(GraphRemote0Channel0);
-            GraphRemote0Channel0.Location = new Point((int)(LineSizePictureRemoteGaphByPriority * MagnifXAnalysisWindow), (int)(50.0F * MagnifYAnalysisWindow));
+            GraphRemote0Channel0.Location = new Point((int)(70 * MagnifXAnalysisWindow), (int)(50.0F * MagnifYAnalysisWindow));
             GraphRemote0Channel0.Size = new Size((int)(348.0F * MagnifXAnalysisWindow), (int)(350.0F * MagnifYAnalysisWindow));
             GraphRemote0Channel0.BorderStyle = BorderStyle.Fixed3D;
             GraphRemote0Channel0.BackColor = Color.FromName(BackColorPanelRemoteGraphChannel0);

@@ -468,7 +468,7 @@ namespace PDAT_RFEM2400_Model2
             PanelParameterAlarmSet.Controls.Add(this.ButtonParameterAlarmSetResetAlarmCondition);
 
             ButtonParameterAlarmSetResetAlarmCondition.Location = new System.Drawing.Point((int)(229 * this.MagnifXMainWindow), (int)(130 * this.MagnifYMainWindow));
-            ButtonParameterAlarmSetResetAlarmCondition.Size = new System.Drawing.Size((int)(100F * this.MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+            ButtonParameterAlarmSetResetAlarmCondition.Size = new System.Drawing.Size((int)(100F * this.MagnifXMainWindow), (int)(25 * this.MagnifYMainWindow));
 
             ButtonParameterAlarmSetResetAlarmCondition.Font = new Font(BasicFontName, 8 * this.MagnifFontSize);
             ButtonParameterAlarmSetResetAlarmCondition.Visible = PDAT_M2Parameter.StatusManager;//管理者権限があるかの設定を返す

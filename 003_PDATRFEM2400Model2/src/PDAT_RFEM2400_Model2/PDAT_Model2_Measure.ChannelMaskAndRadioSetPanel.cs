@@ -477,7 +477,7 @@ namespace PDAT_RFEM2400_Model2
 
             // ***** Button設定 *****
             ButtonParameterChannelGetChannel.Location = new Point((int)(150 * MagnifXMainWindow), (int)(135 * MagnifYMainWindow));
-            ButtonParameterChannelGetChannel.Size = new Size((int)(75 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterChannelGetChannel.Size = new Size((int)(75 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterChannelGetChannel.Font = new System.Drawing.Font(BasicFontName, 9 * MagnifFontSize);
             ButtonParameterChannelGetChannel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             ButtonParameterChannelGetChannel.FlatAppearance.BorderSize = 2;
@@ -636,7 +636,7 @@ namespace PDAT_RFEM2400_Model2
 
             // ***** Button設定 *****
             ButtonParameterChannelSetChannel.Location = new Point((int)(240 * MagnifXMainWindow), (int)(135 * MagnifYMainWindow));
-            ButtonParameterChannelSetChannel.Size = new Size((int)(75 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterChannelSetChannel.Size = new Size((int)(75 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterChannelSetChannel.Font = new System.Drawing.Font(BasicFontName, 8 * MagnifFontSize);
             ButtonParameterChannelSetChannel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             ButtonParameterChannelSetChannel.FlatAppearance.BorderSize = 2;

@@ -35,7 +35,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoPostalCode.Location = new Point(
                 (int) (280*MagnifXMainWindow), (int) (8*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPostalCode.Size = new Size(
-                (int) (90*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (90*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPostalCode.Font = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoPostalCode.Focus();
             TextBoxParsoCompanyInfoPostalCode.BringToFront();
@@ -126,7 +126,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoCompanyAddress.Location = new Point(
                 (int) (440*MagnifXMainWindow), (int) (8*MagnifYMainWindow));
             TextBoxParsoCompanyInfoCompanyAddress.Size = new Size(
-                (int) (220*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (220*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoCompanyAddress.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoCompanyAddress.Focus();
@@ -217,7 +217,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoDivisionName.Location = new Point(
                 (int) (70*MagnifXMainWindow), (int) (33*MagnifYMainWindow));
             TextBoxParsoCompanyInfoDivisionName.Size = new Size(
-                (int) (134*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (134*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoDivisionName.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoDivisionName.Focus();
@@ -308,7 +308,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoSectionName.Location = new Point(
                 (int) (280*MagnifXMainWindow), (int) (33*MagnifYMainWindow));
             TextBoxParsoCompanyInfoSectionName.Size = new Size(
-                (int) (90*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (90*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoSectionName.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoSectionName.Focus();
@@ -397,7 +397,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoPersonInCharge.Location = new Point(
                 (int) (460*MagnifXMainWindow), (int) (33*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPersonInCharge.Size = new Size(
-                (int) (120*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (120*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPersonInCharge.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoPersonInCharge.BringToFront();
@@ -437,7 +437,7 @@ namespace PDAT_RFEM2400_Model2
             LabelParsoCompanyInfoPhoneNumber = new Label();
             PanelParsoCompanyInformation.Controls.Add(LabelParsoCompanyInfoPhoneNumber);
             LabelParsoCompanyInfoPhoneNumber.Location = new Point(
-                (int) (10*MagnifXMainWindow), (int) (LineSizeGraphLineNodePortWork*MagnifYMainWindow));
+                (int) (10*MagnifXMainWindow), (int) (60*MagnifYMainWindow));
             LabelParsoCompanyInfoPhoneNumber.Font = new Font(BasicFontName, 10*MagnifFontSize);
             LabelParsoCompanyInfoPhoneNumber.AutoSize = true;
             LabelParsoCompanyInfoPhoneNumber.BringToFront();
@@ -488,7 +488,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoPhoneNumber.Location = new Point(
                 (int) (70*MagnifXMainWindow), (int) (58*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPhoneNumber.Size = new Size(
-                (int) (100*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (100*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoPhoneNumber.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoPhoneNumber.BringToFront();
@@ -528,7 +528,7 @@ namespace PDAT_RFEM2400_Model2
             LabelParsoCompanyInfoFaxNumber = new Label();
             PanelParsoCompanyInformation.Controls.Add(LabelParsoCompanyInfoFaxNumber);
             LabelParsoCompanyInfoFaxNumber.Location = new Point(
-                (int) (220*MagnifXMainWindow), (int) (LineSizeGraphLineNodePortWork*MagnifYMainWindow));
+                (int) (220*MagnifXMainWindow), (int) (60*MagnifYMainWindow));
             LabelParsoCompanyInfoFaxNumber.Font = new Font(BasicFontName, 10*MagnifFontSize);
             LabelParsoCompanyInfoFaxNumber.AutoSize = true;
             LabelParsoCompanyInfoFaxNumber.BringToFront();
@@ -579,7 +579,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoFaxNumber.Location = new Point(
                 (int) (280*MagnifXMainWindow), (int) (58*MagnifYMainWindow));
             TextBoxParsoCompanyInfoFaxNumber.Size = new Size(
-                (int) (100*MagnifXMainWindow), (int) (LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+                (int) (100*MagnifXMainWindow), (int) (25*MagnifYMainWindow));
             TextBoxParsoCompanyInfoFaxNumber.Font
                 = new Font(BasicFontName, 10*MagnifFontSize);
             TextBoxParsoCompanyInfoFaxNumber.BringToFront();
@@ -619,7 +619,7 @@ namespace PDAT_RFEM2400_Model2
             LabelParsoCompanyInfoMobileNumber = new Label();
             PanelParsoCompanyInformation.Controls.Add(LabelParsoCompanyInfoMobileNumber);
             LabelParsoCompanyInfoMobileNumber.Location = new Point(
-                (int) (400*MagnifXMainWindow), (int) (LineSizeGraphLineNodePortWork*MagnifYMainWindow));
+                (int) (400*MagnifXMainWindow), (int) (60*MagnifYMainWindow));
             LabelParsoCompanyInfoMobileNumber.Font = new Font(BasicFontName, 10*MagnifFontSize);
             LabelParsoCompanyInfoMobileNumber.AutoSize = true;
             LabelParsoCompanyInfoMobileNumber.Focus();

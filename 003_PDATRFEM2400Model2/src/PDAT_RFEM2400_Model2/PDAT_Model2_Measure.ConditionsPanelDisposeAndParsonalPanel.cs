@@ -781,7 +781,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxParsoCompanyInfoCompanyName = new TextBox();
             PanelParsoCompanyInformation.Controls.Add(TextBoxParsoCompanyInfoCompanyName);
             TextBoxParsoCompanyInfoCompanyName.Location = new Point((int)(70 * MagnifXMainWindow), (int)(8 * MagnifYMainWindow));
-            TextBoxParsoCompanyInfoCompanyName.Size = new Size((int)(140 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            TextBoxParsoCompanyInfoCompanyName.Size = new Size((int)(140 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             TextBoxParsoCompanyInfoCompanyName.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             TextBoxParsoCompanyInfoCompanyName.Focus();
             TextBoxParsoCompanyInfoCompanyName.BringToFront();

@@ -353,7 +353,7 @@ namespace PDAT_RFEM2400_Model2
             if (this.PanelParameter != null) PanelParameter.Dispose();
             PanelParameter              = new System.Windows.Forms.Panel();
             PanelParameter.Location     = new System.Drawing.Point((int)(200 * MagnifXMainWindow),
-                                                                (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+                                                                (int)(60 * MagnifYMainWindow));
             PanelParameter.Size         = new System.Drawing.Size((int)(700 * MagnifXMainWindow),
                                                                 (int)(560 * MagnifYMainWindow));
             this.Controls.Add(this.PanelParameter);
@@ -407,7 +407,7 @@ namespace PDAT_RFEM2400_Model2
 
             this.PanelParameter.Controls.Add(this.PanelParameterFrequency);
             PanelParameterFrequency.Location = new System.Drawing.Point((int)(1 * MagnifXMainWindow),
-                                                            (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                            (int)(25 * MagnifYMainWindow));
             PanelParameterFrequency.Size = new System.Drawing.Size((int)(349 * MagnifXMainWindow),
                                                                 (int)(170 * MagnifYMainWindow));
             PanelParameterFrequency.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

@@ -310,7 +310,7 @@ namespace PDAT_RFEM2400_Model2
             ButtonParameterFrequencyInitialization = new Button();
             PanelParameterFrequency.Controls.Add(ButtonParameterFrequencyInitialization);
             ButtonParameterFrequencyInitialization.Location = new Point((int)(30 * MagnifXMainWindow), (int)(135 * MagnifYMainWindow));
-            ButtonParameterFrequencyInitialization.Size = new Size((int)(80 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterFrequencyInitialization.Size = new Size((int)(80 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterFrequencyInitialization.Font = new Font((string)BasicFontName, (float)(9 * MagnifFontSize));
             ButtonParameterFrequencyInitialization.FlatStyle = FlatStyle.Flat;
             ButtonParameterFrequencyInitialization.FlatAppearance.BorderSize = 2;
@@ -339,7 +339,7 @@ namespace PDAT_RFEM2400_Model2
             ButtonParameterFrequencyGetFrequency = new Button();
             PanelParameterFrequency.Controls.Add(ButtonParameterFrequencyGetFrequency);
             ButtonParameterFrequencyGetFrequency.Location = new Point((int)(150 * MagnifXMainWindow), (int)(135 * MagnifYMainWindow));
-            ButtonParameterFrequencyGetFrequency.Size = new Size((int)(75 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterFrequencyGetFrequency.Size = new Size((int)(75 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterFrequencyGetFrequency.Font = new Font((string)BasicFontName, (float)(9 * MagnifFontSize));
             ButtonParameterFrequencyGetFrequency.FlatStyle = FlatStyle.Flat;
             ButtonParameterFrequencyGetFrequency.FlatAppearance.BorderSize = 2;
@@ -367,7 +367,7 @@ namespace PDAT_RFEM2400_Model2
             ButtonParameterFrequencySetFrequency = new Button();
             PanelParameterFrequency.Controls.Add(ButtonParameterFrequencySetFrequency);
             ButtonParameterFrequencySetFrequency.Location = new Point((int)(240 * MagnifXMainWindow), (int)(135 * MagnifYMainWindow));
-            ButtonParameterFrequencySetFrequency.Size = new Size((int)(75 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterFrequencySetFrequency.Size = new Size((int)(75 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterFrequencySetFrequency.Font = new Font((string)BasicFontName, (float)(9 * MagnifFontSize));
             ButtonParameterFrequencySetFrequency.FlatStyle = FlatStyle.Flat;
             ButtonParameterFrequencySetFrequency.FlatAppearance.BorderSize = 2;
@@ -593,7 +593,7 @@ namespace PDAT_RFEM2400_Model2
             }
             PanelParameterChannel = new Panel();
             PanelParameter.Controls.Add(PanelParameterChannel);
-            PanelParameterChannel.Location = new Point((int)(350 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            PanelParameterChannel.Location = new Point((int)(350 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             PanelParameterChannel.Size = new Size((int)(349 * MagnifXMainWindow), (int)(170 * MagnifYMainWindow));
             PanelParameterChannel.BorderStyle = BorderStyle.Fixed3D;
             PanelParameterChannel.BringToFront();

@@ -942,11 +942,11 @@ namespace PDAT_RFEM2400_Model2
 			int A0 = (Num % 10); // 行番号
 			int B0 = (Num / 10); // 桁番号
 								 // 表示位置座標
-			TextBoxParsonalNewProduct.Location = new System.Drawing.Point((int)((TopYPanelCondition + B0 * 160) * MagnifXMainWindow),
+			TextBoxParsonalNewProduct.Location = new System.Drawing.Point((int)((55 + B0 * 160) * MagnifXMainWindow),
 				(int)((40 + A0 * 22) * MagnifYMainWindow));
 			// サイズ
 			TextBoxParsonalNewProduct.Size = new System.Drawing.Size((int)(110 * MagnifXMainWindow),
-				(int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+				(int)(25 * MagnifYMainWindow));
 			// 前の内容を挿入
 			TextBoxParsonalNewProduct.Text = PDAT_C2Parameter.Product[Num];
 			// 最前面に表示

@@ -19,7 +19,7 @@ namespace PDAT_RFEM2400_Model2
             this.TextBoxParsoCompanyInfoMobileNumber.Location = new Point((int)(1UL * (485) * this.MagnifXMainWindow)
                                                                          , (int)(1UL * (58) * this.MagnifYMainWindow));
             this.TextBoxParsoCompanyInfoMobileNumber.Size = new Size((int)(1UL * (100) * this.MagnifXMainWindow)
-                                                                    , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
+                                                                    , (int)((25) * this.MagnifYMainWindow));
             this.TextBoxParsoCompanyInfoMobileNumber.Font = new Font(BasicFontName
                                                                      , 1UL * (10) * this.MagnifFontSize);
             this.TextBoxParsoCompanyInfoMobileNumber.BringToFront();
@@ -254,7 +254,7 @@ namespace PDAT_RFEM2400_Model2
             this.TextBoxParsonalAutoLotWorker.Location = new Point((int)(1UL * (10) * this.MagnifXMainWindow)
                                                                    , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotWorker.Size = new Size((int)(1UL * (80) * this.MagnifXMainWindow)
-                                                              , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
+                                                              , (int)((25) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotWorker.Font = new Font(BasicFontName
                                                               , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotWorker.Text = "";
@@ -271,7 +271,7 @@ namespace PDAT_RFEM2400_Model2
             this.TextBoxParsonalAutoLotDate.Location = new Point((int)(1UL * (95) * this.MagnifXMainWindow)
                                                                  , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotDate.Size = new Size((int)(1UL * (80) * this.MagnifXMainWindow)
-                                                            , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
+                                                            , (int)((25) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotDate.Font = new Font(BasicFontName
                                                             , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotDate.Text = string.Format("{0:00}{1:00}", (DateTime.Today.Year % 100), DateTime.Today.Month);
@@ -288,7 +288,7 @@ namespace PDAT_RFEM2400_Model2
             this.TextBoxParsonalAutoLotStart.Location = new Point((int)(1UL * (180) * this.MagnifXMainWindow)
                                                                   , (int)(1UL * (30) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotStart.Size = new Size((int)(1UL * (50) * this.MagnifXMainWindow)
-                                                             , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
+                                                             , (int)((25) * this.MagnifYMainWindow));
             this.TextBoxParsonalAutoLotStart.Font = new Font(BasicFontName
                                                              , 1UL * (11) * this.MagnifFontSize);
             this.TextBoxParsonalAutoLotStart.Text = string.Format("{0:000}", 1);
@@ -426,7 +426,7 @@ namespace PDAT_RFEM2400_Model2
             this.TextBoxParsonalNewLotNumber.Location = new Point((int)((50 + work1 * 160) * this.MagnifXMainWindow)
                                                                  ,(int)((40 + work0 *  22)  * this.MagnifYMainWindow));
             this.TextBoxParsonalNewLotNumber.Size = new Size((int)(1UL * (110) * this.MagnifXMainWindow)
-                                                      , (int)((LineSizeGraphBoxNodePortEach) * this.MagnifYMainWindow));
+                                                      , (int)((25) * this.MagnifYMainWindow));
             this.TextBoxParsonalNewLotNumber.Text = PDAT_C2Parameter.LotNumber[PDAT_M2Parameter.SelectedLotNumber];
             this.TextBoxParsonalNewLotNumber.BringToFront();
             this.TextBoxParsonalNewLotNumber.Focus();
@@ -528,7 +528,7 @@ namespace PDAT_RFEM2400_Model2
                     break;
                 case 17:
                     this.LabelParsonalLotNumber17.Text = string.Format(FormatLabelParsonalLotNumber
-                                                                       , TopYNodeLabelYDispMax, PDAT_C2Parameter.LotNumber[17]);
+                                                                       , 18, PDAT_C2Parameter.LotNumber[17]);
                     break;
                 case 18:
                     this.LabelParsonalLotNumber18.Text = string.Format(FormatLabelParsonalLotNumber

@@ -94,7 +94,7 @@ namespace PDAT_RFEM2400_Model2
       TabControlPDAT_M2Main                      = new TabControl();
       this.Controls.Add(TabControlPDAT_M2Main);
       TabControlPDAT_M2Main.Location             = new Point(  (int)(    0.0f * MagnifXMainWindow),
-                                                               (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                               (int)(25 * MagnifYMainWindow));
       TabControlPDAT_M2Main.Size                 = new Size(   (int)( 1274.0f * MagnifXMainWindow),
                                                                (int)(  664.0f * MagnifYMainWindow));
       TabControlPDAT_M2Main.Font                 = new Font(BasicFontName,10.0f  * MagnifFontSize);

@@ -414,7 +414,7 @@ namespace PDAT_RFEM2400_Model2
 
             LabelYDispMax00 = new Label();      // データ表示の、数値表示（データ）のメモリを確保する
             PanelNode00.Controls.Add(LabelYDispMax00);  // データ表示領域に数値表示(縦軸最大値)を配置
-            LabelYDispMax00.Location = new Point((int)(120 * MagnifXMainWindow), (int)(1 * FontSizePanelLargeWarning * MagnifYMainWindow)); // 領域内の座標を決める
+            LabelYDispMax00.Location = new Point((int)(120 * MagnifXMainWindow), (int)(1 * 18 * MagnifYMainWindow)); // 領域内の座標を決める
             LabelYDispMax00.Font = new Font(BasicFontName, 9f * MagnifFontSize);          // フォントを作成                
             LabelYDispMax00.AutoSize = true;                             // 自動サイズで作成
 

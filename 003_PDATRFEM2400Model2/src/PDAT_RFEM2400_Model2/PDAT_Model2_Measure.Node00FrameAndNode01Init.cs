@@ -479,7 +479,7 @@ namespace PDAT_RFEM2400_Model2
 			Graphics    G   = e.Graphics;
 			// タイトル文字列表示
 			G.DrawString(Caption0PanelExplainContent, new Font(BasicFontName, (float)(10 * MagnifFontSize)),
-			             Brushes.Black, (float)(  5 * MagnifXMainWindow), (float)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+			             Brushes.Black, (float)(  5 * MagnifXMainWindow), (float)( 25 * MagnifYMainWindow));
 			// 表示文字列
 			G.DrawString(Message0PanelExplainContent, new Font(BasicFontName, (float)(10 * MagnifFontSize)),
 			             Brushes.Black, (float)(  5 * MagnifXMainWindow), (float)(  5 * MagnifYMainWindow));
@@ -530,7 +530,7 @@ namespace PDAT_RFEM2400_Model2
 			
 			GraphBoxNode00			= new PictureBox();
 			PanelNode00.Controls.Add(this.GraphBoxNode00);
-			GraphBoxNode00.Location	= new Point((int)(170 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+			GraphBoxNode00.Location	= new Point((int)(170 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
 			GraphBoxNode00.Size		= new Size ((int)(460 * MagnifXMainWindow), (int)(270 * MagnifYMainWindow));
 			GraphBoxNode00.BorderStyle = BorderStyle.FixedSingle;
 			GraphBoxNode00.BackColor= Color.FromName("LightGray");

@@ -466,7 +466,7 @@ namespace PDAT_RFEM2400_Model2
             }
             LabelYDispMax01 = new Label();
             PanelNode01.Controls.Add(LabelYDispMax01);
-            LabelYDispMax01.Location = new System.Drawing.Point((int)(120 * MagnifXMainWindow), (int)(FontSizePanelLargeWarning * MagnifYMainWindow));
+            LabelYDispMax01.Location = new System.Drawing.Point((int)(120 * MagnifXMainWindow), (int)(18 * MagnifYMainWindow));
             LabelYDispMax01.Font = new Font(BasicFontName, 9 * MagnifFontSize);
             LabelYDispMax01.AutoSize = true;
             switch (PDAT_M2Parameter.Remote[1].DispChannel)

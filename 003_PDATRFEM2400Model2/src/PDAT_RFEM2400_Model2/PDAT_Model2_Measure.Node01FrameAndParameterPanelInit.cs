@@ -407,7 +407,7 @@ namespace PDAT_RFEM2400_Model2
         private void PanelExplainContent01_Paint(object sender, PaintEventArgs e)
         {
             Graphics g = e.Graphics;
-            g.DrawString(Caption0PanelExplainContent, new Font(BasicFontName, 10.0F * MagnifFontSize), Brushes.Black, 5.0F * MagnifXMainWindow, LineSizeGraphBoxNodePortEach * MagnifYMainWindow);
+            g.DrawString(Caption0PanelExplainContent, new Font(BasicFontName, 10.0F * MagnifFontSize), Brushes.Black, 5.0F * MagnifXMainWindow, 25 * MagnifYMainWindow);
             g.DrawString(Message0PanelExplainContent, new Font(BasicFontName, 10.0F * MagnifFontSize), Brushes.Black, 5.0F * MagnifXMainWindow, 5.0F * MagnifYMainWindow);
             g.Dispose();
         }
@@ -443,7 +443,7 @@ namespace PDAT_RFEM2400_Model2
             if (GraphBoxNode01 != null) GraphBoxNode01.Dispose();
             GraphBoxNode01 = new PictureBox();
             PanelNode01.Controls.Add(GraphBoxNode01);
-            GraphBoxNode01.Location = new Point((int)(170.0F * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            GraphBoxNode01.Location = new Point((int)(170.0F * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
 
             GraphBoxNode01.Size = new Size((int)(460.0F * MagnifXMainWindow), (int)(270.0F * MagnifYMainWindow));
 

@@ -153,7 +153,7 @@ namespace PDAT_RFEM2400_Model2
 			}
 			LabelNodeCondChannel0Location = new Label();
 			PanelConditionChannel0.Controls.Add(LabelNodeCondChannel0Location);
-			LabelNodeCondChannel0Location.Location   = new Point ((int)(5 * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+			LabelNodeCondChannel0Location.Location   = new Point ((int)(5 * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
 			LabelNodeCondChannel0Location.Font       = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondChannel0Location.AutoSize   = true;
 			LabelNodeCondChannel0Location.BringToFront();

@@ -391,7 +391,7 @@ namespace PDAT_RFEM2400_Model2
 			
 			LabelNodeCondChannel1Location = new Label();
 			PanelConditionChannel1.Controls.Add(LabelNodeCondChannel1Location);
-			LabelNodeCondChannel1Location.Location = new Point((int)( 5.0F * MagnifXMainWindow), (int)(PDAT_Model2_Measure.LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+			LabelNodeCondChannel1Location.Location = new Point((int)( 5.0F * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
 			LabelNodeCondChannel1Location.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 			LabelNodeCondChannel1Location.AutoSize = true;
 			LabelNodeCondChannel1Location.BringToFront();

@@ -422,7 +422,7 @@ namespace PDAT_RFEM2400_Model2
 			TextBoxNodeCondPort0Name = new TextBox();
 			PanelConditionPort0.Controls.Add(TextBoxNodeCondPort0Name);
 			TextBoxNodeCondPort0Name.Location = new Point((int)(45*MagnifXMainWindow),(int)(33*MagnifYMainWindow));
-			TextBoxNodeCondPort0Name.Size = new Size((int)(110*MagnifXMainWindow),(int)(LineSizeGraphBoxNodePortEach*MagnifYMainWindow));
+			TextBoxNodeCondPort0Name.Size = new Size((int)(110*MagnifXMainWindow),(int)(25*MagnifYMainWindow));
 			TextBoxNodeCondPort0Name.Font = new Font(BasicFontName,10f*MagnifFontSize);
 			TextBoxNodeCondPort0Name.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port0.Name;
 			TextBoxNodeCondPort0Name.BringToFront();
@@ -458,7 +458,7 @@ namespace PDAT_RFEM2400_Model2
 			}
 			LabelNodeCondPort0Direction = new Label();
 			PanelConditionPort0.Controls.Add(LabelNodeCondPort0Direction);
-			LabelNodeCondPort0Direction.Location = new Point((int)(5*MagnifXMainWindow),(int)(LineSizeGraphLineNodePortWork*MagnifYMainWindow));
+			LabelNodeCondPort0Direction.Location = new Point((int)(5*MagnifXMainWindow),(int)(60*MagnifYMainWindow));
 			LabelNodeCondPort0Direction.Font = new Font(BasicFontName,10f*MagnifFontSize);
 			LabelNodeCondPort0Direction.AutoSize = true;
 			LabelNodeCondPort0Direction.BringToFront();

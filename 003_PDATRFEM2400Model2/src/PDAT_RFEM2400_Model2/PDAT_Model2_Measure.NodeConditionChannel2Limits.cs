@@ -50,7 +50,7 @@ namespace PDAT_RFEM2400_Model2
             PanelConditionChannel2.Controls.Add(LabelNodeCondChannel2Location);
 
             LabelNodeCondChannel2Location.Location = new Point((int)(5.0F * MagnifXMainWindow),
-                                                                (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+                                                                (int)(60 * MagnifYMainWindow));
             LabelNodeCondChannel2Location.Font = new System.Drawing.Font(PDAT_Model2_Measure.BasicFontName, 10.0F * MagnifFontSize);
 
             LabelNodeCondChannel2Location.AutoSize = true;

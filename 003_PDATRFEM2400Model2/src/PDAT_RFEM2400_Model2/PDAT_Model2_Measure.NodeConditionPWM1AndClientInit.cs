@@ -24,7 +24,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondPWM0Frequency.Location = new Point((int)(80 * MagnifXMainWindow), 
                                                              (int)(88 * MagnifYMainWindow));
             TextBoxNodeCondPWM0Frequency.Size = new Size((int)(100 * MagnifXMainWindow), 
-                                                         (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                         (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondPWM0Frequency.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             TextBoxNodeCondPWM0Frequency.BringToFront();
             TextBoxNodeCondPWM0Frequency.Focus();
@@ -282,7 +282,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondPWM1PWMLocation.Location = new Point((int)(90 * MagnifXMainWindow),
                                                                (int)(63 * MagnifYMainWindow));
             TextBoxNodeCondPWM1PWMLocation.Size = new Size((int)(100 * MagnifXMainWindow),
-                                                           (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                           (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondPWM1PWMLocation.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             TextBoxNodeCondPWM1PWMLocation.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM1.PWMLocation;
             TextBoxNodeCondPWM1PWMLocation.Focus();
@@ -353,7 +353,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondPWM1Frequency.Location = new Point((int)(80 * MagnifXMainWindow),
                                                              (int)(88 * MagnifYMainWindow));
             TextBoxNodeCondPWM1Frequency.Size = new Size((int)(100 * MagnifXMainWindow),
-                                                         (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                         (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondPWM1Frequency.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             TextBoxNodeCondPWM1Frequency.BringToFront();
             TextBoxNodeCondPWM1Frequency.Focus();
@@ -438,7 +438,7 @@ namespace PDAT_RFEM2400_Model2
             CheckBoxConditionInitChannel = new CheckBox();
             PanelConditionOthers.Controls.Add(CheckBoxConditionInitChannel);
             CheckBoxConditionInitChannel.Location = new Point((int)(10 * MagnifXMainWindow),
-                                                              (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                              (int)(25 * MagnifYMainWindow));
             CheckBoxConditionInitChannel.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             CheckBoxConditionInitChannel.AutoSize = true;
             CheckBoxConditionInitChannel.BringToFront();
@@ -612,9 +612,9 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxConditionClientIndex = new ComboBox();
             PanelConditionOthers.Controls.Add(ComboBoxConditionClientIndex);
             ComboBoxConditionClientIndex.Location = new Point((int)(150 * MagnifXMainWindow),
-                                                              (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+                                                              (int)(60 * MagnifYMainWindow));
             ComboBoxConditionClientIndex.Size = new Size((int)(90 * MagnifXMainWindow),
-                                                         (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+                                                         (int)(25 * MagnifYMainWindow));
             ComboBoxConditionClientIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxConditionClientIndex.Items.Clear();
             ComboBoxConditionClientIndex.Text = "無指定";

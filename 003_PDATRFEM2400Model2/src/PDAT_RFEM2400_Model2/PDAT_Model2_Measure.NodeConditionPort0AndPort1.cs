@@ -20,7 +20,7 @@ namespace PDAT_RFEM2400_Model2
 																				(int)( 58*MagnifYMainWindow ));
 			ComboBoxNodeCondPort0Direction.Size = new System.Drawing.Size(
 										(int)( 80 * MagnifXMainWindow ),
-										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow ));
+										(int)( 25 * MagnifYMainWindow ));
 			ComboBoxNodeCondPort0Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0Direction.Items.Clear();
 			ComboBoxNodeCondPort0Direction.Items.Add( PDAT_C2Constant.EnumName_PortDirection( PDAT_C2Constant.PortDirection_Type.Input));
@@ -82,7 +82,7 @@ namespace PDAT_RFEM2400_Model2
 																				(int)( 83*MagnifYMainWindow ));
 			ComboBoxNodeCondPort0AlarmStatus.Size = new System.Drawing.Size(
 										(int)( 100 * MagnifXMainWindow ),
-										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow ));
+										(int)( 25 * MagnifYMainWindow ));
 			ComboBoxNodeCondPort0AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0AlarmStatus.Items.Clear();
 			ComboBoxNodeCondPort0AlarmStatus.Items.Add( PDAT_C2Constant.EnumName_AlarmStatus( PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
@@ -140,7 +140,7 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort0DispPriority.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0DispPriority.Size = new System.Drawing.Size(
 										(int)( 90 * MagnifXMainWindow ),
-										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow ));
+										(int)( 25 * MagnifYMainWindow ));
 			ComboBoxNodeCondPort0DispPriority.Items.Clear();
 			ComboBoxNodeCondPort0DispPriority.Items.Add( "優先無し");
 			ComboBoxNodeCondPort0DispPriority.Items.Add( "最下優先");
@@ -172,7 +172,7 @@ namespace PDAT_RFEM2400_Model2
 			LabelNodeCondPort0DispColorIndex = new Label();
 			PanelConditionPort0.Controls.Add( LabelNodeCondPort0DispColorIndex);
 			LabelNodeCondPort0DispColorIndex.Location = new System.Drawing.Point((int)( 150*MagnifXMainWindow ),
-																				(int)( LineSizeGraphLineNodePortWork*MagnifYMainWindow ));
+																				(int)( 60*MagnifYMainWindow ));
 			LabelNodeCondPort0DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondPort0DispColorIndex.AutoSize = true;
 		  	LabelNodeCondPort0DispColorIndex.BringToFront();
@@ -202,7 +202,7 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort0DispColorIndex.Location = new System.Drawing.Point((int)( 215*MagnifXMainWindow ),
 																					(int)( 58*MagnifYMainWindow ));
 			ComboBoxNodeCondPort0DispColorIndex.Size = new System.Drawing.Size((int)( 90 * MagnifXMainWindow), 
-																				(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+																				(int)( 25 * MagnifYMainWindow));
 			ComboBoxNodeCondPort0DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort0DispColorIndex.Items.Clear();
 			ComboBoxNodeCondPort0DispColorIndex.Items.Add( "白色");
@@ -399,7 +399,7 @@ namespace PDAT_RFEM2400_Model2
 																		(int)( 33*MagnifYMainWindow ));
 			TextBoxNodeCondPort1Name.Size = new System.Drawing.Size(
 										(int)( 110 * MagnifXMainWindow ),
-										(int)( LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+										(int)( 25 * MagnifYMainWindow));
 			TextBoxNodeCondPort1Name.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			TextBoxNodeCondPort1Name.Text = PDAT_M2Parameter.Remote[ PDAT_M2Parameter.SelectedRemote].Port1.Name;
 		  	TextBoxNodeCondPort1Name.BringToFront();
@@ -433,7 +433,7 @@ namespace PDAT_RFEM2400_Model2
 			LabelNodeCondPort1Direction = new Label();
 			PanelConditionPort1.Controls.Add( LabelNodeCondPort1Direction);
 			LabelNodeCondPort1Direction.Location = new System.Drawing.Point((int)( 5*MagnifXMainWindow ),
-																		(int)( LineSizeGraphLineNodePortWork*MagnifYMainWindow ));
+																		(int)( 60*MagnifYMainWindow ));
 			LabelNodeCondPort1Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondPort1Direction.AutoSize = true;
 		  	LabelNodeCondPort1Direction.BringToFront();

@@ -21,7 +21,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort2Direction = new System.Windows.Forms.ComboBox();
             PanelConditionPort2.Controls.Add(ComboBoxNodeCondPort2Direction);
             ComboBoxNodeCondPort2Direction.Location = new System.Drawing.Point((int)(75f * MagnifXMainWindow), (int)(58f * MagnifYMainWindow));
-            ComboBoxNodeCondPort2Direction.Size = new System.Drawing.Size((int)(80f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort2Direction.Size = new System.Drawing.Size((int)(80f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort2Direction.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
 
             ComboBoxNodeCondPort2Direction.Items.Clear();
@@ -89,7 +89,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort2AlarmStatus = new System.Windows.Forms.ComboBox();
             PanelConditionPort2.Controls.Add(ComboBoxNodeCondPort2AlarmStatus);
             ComboBoxNodeCondPort2AlarmStatus.Location = new System.Drawing.Point((int)(75f * MagnifXMainWindow), (int)(83f * MagnifYMainWindow));
-            ComboBoxNodeCondPort2AlarmStatus.Size = new System.Drawing.Size((int)(100f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort2AlarmStatus.Size = new System.Drawing.Size((int)(100f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort2AlarmStatus.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
 
             ComboBoxNodeCondPort2AlarmStatus.Items.Clear();
@@ -152,7 +152,7 @@ namespace PDAT_RFEM2400_Model2
             PanelConditionPort2.Controls.Add(ComboBoxNodeCondPort2DispPriority);
             ComboBoxNodeCondPort2DispPriority.Location = new System.Drawing.Point((int)(215f * MagnifXMainWindow), (int)(33f * MagnifYMainWindow));
             ComboBoxNodeCondPort2DispPriority.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
-            ComboBoxNodeCondPort2DispPriority.Size = new System.Drawing.Size((int)(90f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort2DispPriority.Size = new System.Drawing.Size((int)(90f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
 
             ComboBoxNodeCondPort2DispPriority.Items.Clear();
             ComboBoxNodeCondPort2DispPriority.Items.Add("優先無し");
@@ -186,7 +186,7 @@ namespace PDAT_RFEM2400_Model2
             }
             LabelNodeCondPort2DispColorIndex = new System.Windows.Forms.Label();
             PanelConditionPort2.Controls.Add(LabelNodeCondPort2DispColorIndex);
-            LabelNodeCondPort2DispColorIndex.Location = new Point((int)(150f * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort2DispColorIndex.Location = new Point((int)(150f * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             LabelNodeCondPort2DispColorIndex.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
             LabelNodeCondPort2DispColorIndex.AutoSize = true;
             LabelNodeCondPort2DispColorIndex.BringToFront();
@@ -216,7 +216,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort2DispColorIndex = new System.Windows.Forms.ComboBox();
             PanelConditionPort2.Controls.Add(ComboBoxNodeCondPort2DispColorIndex);
             ComboBoxNodeCondPort2DispColorIndex.Location = new System.Drawing.Point((int)(215f * MagnifXMainWindow), (int)(58f * MagnifYMainWindow));
-            ComboBoxNodeCondPort2DispColorIndex.Size = new System.Drawing.Size((int)(90f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort2DispColorIndex.Size = new System.Drawing.Size((int)(90f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort2DispColorIndex.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
 
             ComboBoxNodeCondPort2DispColorIndex.Items.Clear();
@@ -431,7 +431,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondPort3Name = new System.Windows.Forms.TextBox();
             PanelConditionPort3.Controls.Add(TextBoxNodeCondPort3Name);
             TextBoxNodeCondPort3Name.Location = new System.Drawing.Point((int)(45f * MagnifXMainWindow), (int)(33f * MagnifYMainWindow));
-            TextBoxNodeCondPort3Name.Size = new System.Drawing.Size((int)(110f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            TextBoxNodeCondPort3Name.Size = new System.Drawing.Size((int)(110f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondPort3Name.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
             TextBoxNodeCondPort3Name.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port3.Name;
             TextBoxNodeCondPort3Name.BringToFront();
@@ -465,7 +465,7 @@ namespace PDAT_RFEM2400_Model2
             }
             LabelNodeCondPort3Direction = new System.Windows.Forms.Label();
             PanelConditionPort3.Controls.Add(LabelNodeCondPort3Direction);
-            LabelNodeCondPort3Direction.Location = new Point((int)(5f * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort3Direction.Location = new Point((int)(5f * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             LabelNodeCondPort3Direction.Font = new System.Drawing.Font(BasicFontName, 10f * MagnifFontSize);
             LabelNodeCondPort3Direction.AutoSize = true;
             LabelNodeCondPort3Direction.BringToFront();

@@ -14,7 +14,7 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort3Direction = new System.Windows.Forms.ComboBox();
 			PanelConditionPort3.Controls.Add(ComboBoxNodeCondPort3Direction);
 			ComboBoxNodeCondPort3Direction.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (75)), (int)(MagnifYMainWindow * (58)));
-			ComboBoxNodeCondPort3Direction.Size = new Size((int)(MagnifXMainWindow * (80)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
+			ComboBoxNodeCondPort3Direction.Size = new Size((int)(MagnifXMainWindow * (80)), (int)(MagnifYMainWindow * (25)));
 			ComboBoxNodeCondPort3Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort3Direction.Items.Clear();
 			ComboBoxNodeCondPort3Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
@@ -66,7 +66,7 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort3AlarmStatus = new System.Windows.Forms.ComboBox();
 			PanelConditionPort3.Controls.Add(ComboBoxNodeCondPort3AlarmStatus);
 			ComboBoxNodeCondPort3AlarmStatus.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (75)), (int)(MagnifYMainWindow * (83)));
-			ComboBoxNodeCondPort3AlarmStatus.Size = new Size((int)(MagnifXMainWindow * (100)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
+			ComboBoxNodeCondPort3AlarmStatus.Size = new Size((int)(MagnifXMainWindow * (100)), (int)(MagnifYMainWindow * (25)));
 			ComboBoxNodeCondPort3AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort3AlarmStatus.Items.Clear();
 			ComboBoxNodeCondPort3AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
@@ -118,7 +118,7 @@ namespace PDAT_RFEM2400_Model2
 			PanelConditionPort3.Controls.Add(ComboBoxNodeCondPort3DispPriority);
 			ComboBoxNodeCondPort3DispPriority.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (215)), (int)(MagnifYMainWindow * (33)));
 			ComboBoxNodeCondPort3DispPriority.Font = new Font(BasicFontName, 10 * MagnifFontSize);
-			ComboBoxNodeCondPort3DispPriority.Size = new Size((int)(MagnifXMainWindow * (90)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
+			ComboBoxNodeCondPort3DispPriority.Size = new Size((int)(MagnifXMainWindow * (90)), (int)(MagnifYMainWindow * (25)));
 			ComboBoxNodeCondPort3DispPriority.Items.Clear();
 			ComboBoxNodeCondPort3DispPriority.Items.Add("優先無し");
 			ComboBoxNodeCondPort3DispPriority.Items.Add("最下優先");
@@ -144,7 +144,7 @@ namespace PDAT_RFEM2400_Model2
 			if (LabelNodeCondPort3DispColorIndex != null) LabelNodeCondPort3DispColorIndex.Dispose();
 			LabelNodeCondPort3DispColorIndex = new System.Windows.Forms.Label();
 			PanelConditionPort3.Controls.Add(LabelNodeCondPort3DispColorIndex);
-			LabelNodeCondPort3DispColorIndex.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (150)), (int)(MagnifYMainWindow * (LineSizeGraphLineNodePortWork)));
+			LabelNodeCondPort3DispColorIndex.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (150)), (int)(MagnifYMainWindow * (60)));
 			LabelNodeCondPort3DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondPort3DispColorIndex.AutoSize = true;
 			LabelNodeCondPort3DispColorIndex.BringToFront();
@@ -171,7 +171,7 @@ namespace PDAT_RFEM2400_Model2
 			ComboBoxNodeCondPort3DispColorIndex = new System.Windows.Forms.ComboBox();
 			PanelConditionPort3.Controls.Add(ComboBoxNodeCondPort3DispColorIndex);
 			ComboBoxNodeCondPort3DispColorIndex.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (215)), (int)(MagnifYMainWindow * (58)));
-			ComboBoxNodeCondPort3DispColorIndex.Size = new Size((int)(MagnifXMainWindow * (90)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
+			ComboBoxNodeCondPort3DispColorIndex.Size = new Size((int)(MagnifXMainWindow * (90)), (int)(MagnifYMainWindow * (25)));
 			ComboBoxNodeCondPort3DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			ComboBoxNodeCondPort3DispColorIndex.Items.Clear();
 			ComboBoxNodeCondPort3DispColorIndex.Items.Add("白色");
@@ -327,7 +327,7 @@ namespace PDAT_RFEM2400_Model2
 			TextBoxNodeCondPort4Name = new System.Windows.Forms.TextBox();
 			PanelConditionPort4.Controls.Add(TextBoxNodeCondPort4Name);
 			TextBoxNodeCondPort4Name.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (45)), (int)(MagnifYMainWindow * (33)));
-			TextBoxNodeCondPort4Name.Size = new Size((int)(MagnifXMainWindow * (110)), (int)(MagnifYMainWindow * (LineSizeGraphBoxNodePortEach)));
+			TextBoxNodeCondPort4Name.Size = new Size((int)(MagnifXMainWindow * (110)), (int)(MagnifYMainWindow * (25)));
 			TextBoxNodeCondPort4Name.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			TextBoxNodeCondPort4Name.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port4.Name;
 			TextBoxNodeCondPort4Name.BringToFront();
@@ -355,7 +355,7 @@ namespace PDAT_RFEM2400_Model2
 			if (LabelNodeCondPort4Direction != null) LabelNodeCondPort4Direction.Dispose();
 			LabelNodeCondPort4Direction = new System.Windows.Forms.Label();
 			PanelConditionPort4.Controls.Add(LabelNodeCondPort4Direction);
-			LabelNodeCondPort4Direction.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (5)), (int)(MagnifYMainWindow * (LineSizeGraphLineNodePortWork)));
+			LabelNodeCondPort4Direction.Location = new System.Drawing.Point((int)(MagnifXMainWindow * (5)), (int)(MagnifYMainWindow * (60)));
 			LabelNodeCondPort4Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondPort4Direction.AutoSize = true;
 			LabelNodeCondPort4Direction.BringToFront();

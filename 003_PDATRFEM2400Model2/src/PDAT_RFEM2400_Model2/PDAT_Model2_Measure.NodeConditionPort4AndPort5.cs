@@ -26,7 +26,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort4Direction = new ComboBox();
             PanelConditionPort4.Controls.Add(ComboBoxNodeCondPort4Direction);
             ComboBoxNodeCondPort4Direction.Location = new Point((int)(75 * MagnifXMainWindow), (int)(58 * MagnifYMainWindow));
-            ComboBoxNodeCondPort4Direction.Size = new Size((int)(80 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort4Direction.Size = new Size((int)(80 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort4Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort4Direction.Items.Clear();
             ComboBoxNodeCondPort4Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Input));
@@ -126,7 +126,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort4AlarmStatus = new ComboBox();
             PanelConditionPort4.Controls.Add(ComboBoxNodeCondPort4AlarmStatus);
             ComboBoxNodeCondPort4AlarmStatus.Location = new Point((int)(75 * MagnifXMainWindow), (int)(83 * MagnifYMainWindow));
-            ComboBoxNodeCondPort4AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort4AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort4AlarmStatus.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort4AlarmStatus.Items.Clear();
             ComboBoxNodeCondPort4AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
@@ -224,7 +224,7 @@ namespace PDAT_RFEM2400_Model2
             PanelConditionPort4.Controls.Add(ComboBoxNodeCondPort4DispPriority);
             ComboBoxNodeCondPort4DispPriority.Location = new Point((int)(215 * MagnifXMainWindow), (int)(33 * MagnifYMainWindow));
             ComboBoxNodeCondPort4DispPriority.Font = new Font(BasicFontName, 10 * MagnifFontSize);
-            ComboBoxNodeCondPort4DispPriority.Size = new Size((int)(90 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort4DispPriority.Size = new Size((int)(90 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort4DispPriority.Items.Clear();
             ComboBoxNodeCondPort4DispPriority.Items.Add("優先無し");
             ComboBoxNodeCondPort4DispPriority.Items.Add("最下優先");
@@ -278,7 +278,7 @@ namespace PDAT_RFEM2400_Model2
             #region　入出力　表示色表示ラベル　生成
             LabelNodeCondPort4DispColorIndex = new Label();
             PanelConditionPort4.Controls.Add(LabelNodeCondPort4DispColorIndex);
-            LabelNodeCondPort4DispColorIndex.Location = new Point((int)(150 * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort4DispColorIndex.Location = new Point((int)(150 * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             LabelNodeCondPort4DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             LabelNodeCondPort4DispColorIndex.AutoSize = true;
             LabelNodeCondPort4DispColorIndex.BringToFront();
@@ -325,7 +325,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort4DispColorIndex = new ComboBox();
             PanelConditionPort4.Controls.Add(ComboBoxNodeCondPort4DispColorIndex);
             ComboBoxNodeCondPort4DispColorIndex.Location = new Point((int)(215 * MagnifXMainWindow), (int)(58 * MagnifYMainWindow));
-            ComboBoxNodeCondPort4DispColorIndex.Size = new Size((int)(90 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort4DispColorIndex.Size = new Size((int)(90 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort4DispColorIndex.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort4DispColorIndex.Items.Clear();
             ComboBoxNodeCondPort4DispColorIndex.Items.Add("白色");
@@ -638,7 +638,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondPort5Name = new TextBox();
             PanelConditionPort5.Controls.Add(TextBoxNodeCondPort5Name);
             TextBoxNodeCondPort5Name.Location = new Point((int)(45 * MagnifXMainWindow), (int)(33 * MagnifYMainWindow));
-            TextBoxNodeCondPort5Name.Size = new Size((int)(110 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            TextBoxNodeCondPort5Name.Size = new Size((int)(110 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondPort5Name.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             TextBoxNodeCondPort5Name.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port5.Name;
             TextBoxNodeCondPort5Name.BringToFront();
@@ -691,7 +691,7 @@ namespace PDAT_RFEM2400_Model2
             #region　入出力　名前表示ラベル　生成
             LabelNodeCondPort5Direction = new Label();
             PanelConditionPort5.Controls.Add(LabelNodeCondPort5Direction);
-            LabelNodeCondPort5Direction.Location = new Point((int)(5 * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort5Direction.Location = new Point((int)(5 * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             LabelNodeCondPort5Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
             LabelNodeCondPort5Direction.AutoSize = true;
             LabelNodeCondPort5Direction.BringToFront();

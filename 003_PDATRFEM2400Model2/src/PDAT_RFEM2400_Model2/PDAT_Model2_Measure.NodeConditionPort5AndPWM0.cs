@@ -25,7 +25,7 @@ namespace PDAT_RFEM2400_Model2
 				    (int)(58 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5Direction.Size =
 				new Size((int)(80 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+				    (int)(25 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5Direction.Font = new Font(
 				BasicFontName, 10.0f * this.MagnifFontSize);
 
@@ -92,7 +92,7 @@ namespace PDAT_RFEM2400_Model2
 				    (int)(83 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5AlarmStatus.Size =
 				new Size((int)(100 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+				    (int)(25 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5AlarmStatus.Font = new Font(BasicFontName,
 				10.0f * this.MagnifFontSize);
 
@@ -155,7 +155,7 @@ namespace PDAT_RFEM2400_Model2
 				10.0f * this.MagnifFontSize);
 			this.ComboBoxNodeCondPort5DispPriority.Size =
 				new Size((int)(90 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+				    (int)(25 * this.MagnifYMainWindow));
 
 			this.ComboBoxNodeCondPort5DispPriority.Items.Clear();
 			ComboBoxNodeCondPort5DispPriority.Items.Add("優先無し");
@@ -192,7 +192,7 @@ namespace PDAT_RFEM2400_Model2
 			PanelConditionPort5.Controls.Add(LabelNodeCondPort5DispColorIndex);
 			LabelNodeCondPort5DispColorIndex.Location =
 				new Point((int)(150 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphLineNodePortWork * this.MagnifYMainWindow));
+				    (int)(60 * this.MagnifYMainWindow));
 			LabelNodeCondPort5DispColorIndex.Font =
 				new Font(BasicFontName, 10.0f * this.MagnifFontSize);
 			LabelNodeCondPort5DispColorIndex.AutoSize = true;
@@ -225,7 +225,7 @@ namespace PDAT_RFEM2400_Model2
 				    (int)(58 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5DispColorIndex.Size =
 				new Size((int)(90 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+				    (int)(25 * this.MagnifYMainWindow));
 			this.ComboBoxNodeCondPort5DispColorIndex.Font = new Font(
 				BasicFontName, 10.0f * this.MagnifFontSize);
 
@@ -429,7 +429,7 @@ namespace PDAT_RFEM2400_Model2
 				    (int)(63 * this.MagnifYMainWindow));
 			TextBoxNodeCondPWM0PWMLocation.Size =
 				new Size((int)(100 * this.MagnifXMainWindow),
-				    (int)(LineSizeGraphBoxNodePortEach * this.MagnifYMainWindow));
+				    (int)(25 * this.MagnifYMainWindow));
 			TextBoxNodeCondPWM0PWMLocation.Font = new Font(BasicFontName,
 				10.0f * this.MagnifFontSize);
 			TextBoxNodeCondPWM0PWMLocation.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].PWM0.PWMLocation;

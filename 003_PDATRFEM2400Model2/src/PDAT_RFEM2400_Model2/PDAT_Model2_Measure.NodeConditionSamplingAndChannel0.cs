@@ -84,7 +84,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondTestingStatus = new ComboBox();
             PanelConditionMainPart.Controls.Add(ComboBoxNodeCondTestingStatus);
             ComboBoxNodeCondTestingStatus.Location = new Point((int)(75 * MagnifXMainWindow), (int)(223 * MagnifYMainWindow));
-            ComboBoxNodeCondTestingStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondTestingStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondTestingStatus.Font = new Font(BasicFontName, 10.0f * MagnifFontSize);
             ComboBoxNodeCondTestingStatus.BringToFront();
             ComboBoxNodeCondTestingStatus.Focus();
@@ -147,7 +147,7 @@ namespace PDAT_RFEM2400_Model2
             TextBoxNodeCondSampling.BringToFront();
             TextBoxNodeCondSampling.Focus();
             TextBoxNodeCondSampling.Location = new Point((int)(80.0 * MagnifXMainWindow), (int)(248.0 * MagnifYMainWindow));
-            TextBoxNodeCondSampling.Size = new Size((int)(LineSizeGraphLineNodePortWork * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            TextBoxNodeCondSampling.Size = new Size((int)(60 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             TextBoxNodeCondSampling.Font = new Font(BasicFontName, 10.0f * MagnifFontSize);
             TextBoxNodeCondSampling.Text = string.Format("{0}", (PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Sampling / 1000));
             TextBoxNodeCondSampling.BringToFront();
@@ -188,7 +188,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxBoxNodeCondSampling.Focus();
             ComboBoxBoxNodeCondSampling.BringToFront();
             ComboBoxBoxNodeCondSampling.Location = new Point((int)(80 * MagnifXMainWindow), (int)(248 * MagnifYMainWindow));
-            ComboBoxBoxNodeCondSampling.Size = new Size((int)(70 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxBoxNodeCondSampling.Size = new Size((int)(70 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxBoxNodeCondSampling.Font = new Font(BasicFontName, 10.0f * MagnifFontSize);
             ComboBoxBoxNodeCondSampling.Items.Clear();
             for (int i = 0; i < PDAT_C2Parameter.SamplingTime.Length; i++)

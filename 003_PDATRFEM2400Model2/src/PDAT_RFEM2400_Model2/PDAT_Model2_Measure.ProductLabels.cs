@@ -626,7 +626,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxParsonalClientIndex = new System.Windows.Forms.ComboBox();
             PanelParsonal.Controls.Add(ComboBoxParsonalClientIndex);
             ComboBoxParsonalClientIndex.Location = new System.Drawing.Point((int)(550 * MagnifXMainWindow), (int)(4 * MagnifYMainWindow));
-            ComboBoxParsonalClientIndex.Size = new System.Drawing.Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxParsonalClientIndex.Size = new System.Drawing.Size((int)(100 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxParsonalClientIndex.Font = new System.Drawing.Font(BasicFontName, (float)(10 * MagnifFontSize));
             ComboBoxParsonalClientIndex.Items.Clear();
             ComboBoxParsonalClientIndex.Text = "無指定";

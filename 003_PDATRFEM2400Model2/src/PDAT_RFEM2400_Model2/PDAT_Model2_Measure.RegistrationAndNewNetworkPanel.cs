@@ -507,7 +507,7 @@ namespace PDAT_RFEM2400_Model2
             if (PanelNewNetworkCreation != null) PanelNewNetworkCreation.Dispose();
             PanelNewNetworkCreation = new Panel();
             Controls.Add(PanelNewNetworkCreation);
-            PanelNewNetworkCreation.Location = new Point((int)(140.0F * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            PanelNewNetworkCreation.Location = new Point((int)(140.0F * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             PanelNewNetworkCreation.Size = new Size((int)(1000 * MagnifXMainWindow), (int)(605 * MagnifYMainWindow));
             PanelNewNetworkCreation.Font = new System.Drawing.Font(BasicFontName, 10.0F * MagnifFontSize);
             PanelNewNetworkCreation.BackColor = Color.FromName(BackColorPanelNewNetworkCreation);

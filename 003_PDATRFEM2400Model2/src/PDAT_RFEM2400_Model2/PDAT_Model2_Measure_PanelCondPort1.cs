@@ -16,7 +16,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort1Direction = new ComboBox();
             this.PanelConditionPort1.Controls.Add(this.ComboBoxNodeCondPort1Direction);
             ComboBoxNodeCondPort1Direction.Location = new Point((int)(75 * MagnifXMainWindow), (int)(58 * MagnifYMainWindow));
-            ComboBoxNodeCondPort1Direction.Size = new Size((int)(80 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort1Direction.Size = new Size((int)(80 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort1Direction.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort1Direction.Items.Clear();
             ComboBoxNodeCondPort1Direction.Items.Add(PDAT_C2Constant.EnumName_PortDirection(PDAT_C2Constant.PortDirection_Type.Alarm));
@@ -64,7 +64,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort1AlarmStatus = new ComboBox();
             this.PanelConditionPort1.Controls.Add(this.ComboBoxNodeCondPort1AlarmStatus);
             ComboBoxNodeCondPort1AlarmStatus.Location = new Point((int)(75 * MagnifXMainWindow), (int)(83 * MagnifYMainWindow));
-            ComboBoxNodeCondPort1AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort1AlarmStatus.Size = new Size((int)(100 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort1AlarmStatus.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort1AlarmStatus.Items.Clear();
             ComboBoxNodeCondPort1AlarmStatus.Items.Add(PDAT_C2Constant.EnumName_AlarmStatus(PDAT_C2Constant.AlarmStatus_Type.NoAlarm));
@@ -112,7 +112,7 @@ namespace PDAT_RFEM2400_Model2
             this.PanelConditionPort1.Controls.Add(this.ComboBoxNodeCondPort1DispPriority);
             ComboBoxNodeCondPort1DispPriority.Location = new Point((int)(215 * MagnifXMainWindow), (int)(33 * MagnifYMainWindow));
             ComboBoxNodeCondPort1DispPriority.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
-            ComboBoxNodeCondPort1DispPriority.Size = new Size((int)(90 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort1DispPriority.Size = new Size((int)(90 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort1DispPriority.Items.Clear();
             ComboBoxNodeCondPort1DispPriority.Items.Add("優先無し");
             ComboBoxNodeCondPort1DispPriority.Items.Add("最下優先");
@@ -139,7 +139,7 @@ namespace PDAT_RFEM2400_Model2
             if (LabelNodeCondPort1DispColorIndex != null) { LabelNodeCondPort1DispColorIndex.Dispose(); }
             LabelNodeCondPort1DispColorIndex = new Label();
             this.PanelConditionPort1.Controls.Add(this.LabelNodeCondPort1DispColorIndex);
-            LabelNodeCondPort1DispColorIndex.Location = new Point((int)(150 * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort1DispColorIndex.Location = new Point((int)(150 * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
             LabelNodeCondPort1DispColorIndex.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             LabelNodeCondPort1DispColorIndex.AutoSize = true;
             this.LabelNodeCondPort1DispColorIndex.BringToFront();
@@ -164,7 +164,7 @@ namespace PDAT_RFEM2400_Model2
             ComboBoxNodeCondPort1DispColorIndex = new ComboBox();
             this.PanelConditionPort1.Controls.Add(this.ComboBoxNodeCondPort1DispColorIndex);
             ComboBoxNodeCondPort1DispColorIndex.Location = new Point((int)(215 * MagnifXMainWindow), (int)(58 * MagnifYMainWindow));
-            ComboBoxNodeCondPort1DispColorIndex.Size = new Size((int)(90 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ComboBoxNodeCondPort1DispColorIndex.Size = new Size((int)(90 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ComboBoxNodeCondPort1DispColorIndex.Font = new Font(PDAT_Model2_Measure.BasicFontName, 10 * MagnifFontSize);
             ComboBoxNodeCondPort1DispColorIndex.Items.Clear();
             ComboBoxNodeCondPort1DispColorIndex.Items.Add("白色");

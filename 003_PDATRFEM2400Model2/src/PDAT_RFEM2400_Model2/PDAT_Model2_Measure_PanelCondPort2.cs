@@ -136,7 +136,7 @@ namespace PDAT_RFEM2400_Model2
 			TextBoxNodeCondPort2Name = new TextBox();
 			this.PanelConditionPort2.Controls.Add(this.TextBoxNodeCondPort2Name);
 			TextBoxNodeCondPort2Name.Location = new Point((int)(45 * MagnifXMainWindow), (int)(33 * MagnifYMainWindow));
-			TextBoxNodeCondPort2Name.Size = new Size((int)(110 * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+			TextBoxNodeCondPort2Name.Size = new Size((int)(110 * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
 			TextBoxNodeCondPort2Name.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			TextBoxNodeCondPort2Name.Text = PDAT_M2Parameter.Remote[PDAT_M2Parameter.SelectedRemote].Port2.Name;
 			this.TextBoxNodeCondPort2Name.BringToFront();
@@ -166,7 +166,7 @@ namespace PDAT_RFEM2400_Model2
 			if (LabelNodeCondPort2Direction != null) { LabelNodeCondPort2Direction.Dispose(); }
 			LabelNodeCondPort2Direction = new Label();
 			this.PanelConditionPort2.Controls.Add(this.LabelNodeCondPort2Direction);
-            LabelNodeCondPort2Direction.Location = new Point((int)(5 * MagnifXMainWindow), (int)(LineSizeGraphLineNodePortWork * MagnifYMainWindow));
+            LabelNodeCondPort2Direction.Location = new Point((int)(5 * MagnifXMainWindow), (int)(60 * MagnifYMainWindow));
 			LabelNodeCondPort2Direction.Font = new Font(BasicFontName, 10 * MagnifFontSize);
 			LabelNodeCondPort2Direction.AutoSize = true;
 			this.LabelNodeCondPort2Direction.BringToFront();

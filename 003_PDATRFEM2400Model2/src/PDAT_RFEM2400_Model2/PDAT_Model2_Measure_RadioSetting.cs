@@ -150,7 +150,7 @@ namespace PDAT_RFEM2400_Model2
             ButtonParameterRadioSetGetBase = new System.Windows.Forms.Button();
             PanelParameterRadioSet.Controls.Add(ButtonParameterRadioSetGetBase);
             ButtonParameterRadioSetGetBase.Location = new System.Drawing.Point((int)(240.0f * MagnifXMainWindow), (int)(285.0f * MagnifYMainWindow));
-            ButtonParameterRadioSetGetBase.Size = new System.Drawing.Size((int)(75.0f * MagnifXMainWindow), (int)(LineSizeGraphBoxNodePortEach * MagnifYMainWindow));
+            ButtonParameterRadioSetGetBase.Size = new System.Drawing.Size((int)(75.0f * MagnifXMainWindow), (int)(25 * MagnifYMainWindow));
             ButtonParameterRadioSetGetBase.Font = new System.Drawing.Font(BasicFontName, 8.0f * MagnifFontSize);
             ButtonParameterRadioSetGetBase.FlatStyle = FlatStyle.Flat;
             ButtonParameterRadioSetGetBase.FlatAppearance.BorderSize = 2;
