@@ -146,16 +146,16 @@ public partial class PDAT_Model2_Analysis : Form
 		LabelRemote1GeneralAssignedChannel.Text = string.Format(FormatLabelRemoteGeneralAssignedChannel,PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.PresetChannel.Channel0),PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.PresetChannel.Channel1),PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.PresetChannel.Channel2));
 		if (PDAT_A2Parameter.DispRemote1.Channel0.Active) {
 			if (null != LabelRemote1Graph0Xmin) {
-				DateTime valor1 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
-				LabelRemote1Graph0Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",valor1.Month,valor1.Day,valor1.Hour,valor1.Minute);
-				valor1 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
-				LabelRemote1Graph0XMax.Text = string.Format("{0}月{1}日{2}時{3}分",valor1.Month,valor1.Day,valor1.Hour,valor1.Minute);
+				DateTime LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
+				LabelRemote1Graph0Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
+				LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
+				LabelRemote1Graph0XMax.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
 				LabelRemote1Graph0YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel0.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
 				LabelRemote1Graph0YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel0.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
-				string valor2 = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
-				LabelRemote1Graph0PermittedMax.Text = string.Format(valor2,PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
-				valor2 = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
-				LabelRemote1Graph0PermittedMin.Text = string.Format(valor2,PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+				string LabelFormat = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
+				LabelRemote1Graph0PermittedMax.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel0.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
+				LabelFormat = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind) + " {1}";
+				LabelRemote1Graph0PermittedMin.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel0.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
 				LabelRemote1Channel0Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel0.Kind));
 				LabelRemote1Channel0Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel0.ChannelInfo);
 				LabelRemote1Channel0Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel0.ChannelLocation);
@@ -172,16 +172,16 @@ public partial class PDAT_Model2_Analysis : Form
 		}
 		if (PDAT_A2Parameter.DispRemote1.Channel1.Active) {
 			if (null != LabelRemote1Graph1Xmin) {
-				DateTime valor3 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
-				LabelRemote1Graph1Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",valor3.Month,valor3.Day,valor3.Hour,valor3.Minute);
-				valor3 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
-				LabelRemote1Graph1XMax.Text = string.Format("{0}月{1}日{2}時{3}分",valor3.Month,valor3.Day,valor3.Hour,valor3.Minute);
+				DateTime LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
+				LabelRemote1Graph1Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
+				LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
+				LabelRemote1Graph1XMax.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
 				LabelRemote1Graph1YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 				LabelRemote1Graph1YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel1.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
-				string valor1 = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
-				LabelRemote1Graph1PermittedMax.Text = string.Format(valor1,PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
-				valor1 = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
-				LabelRemote1Graph1PermittedMin.Text = string.Format(valor1,PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				string LabelFormat = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
+				LabelRemote1Graph1PermittedMax.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel1.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
+				LabelFormat = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind) + " {1}";
+				LabelRemote1Graph1PermittedMin.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel1.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 				LabelRemote1Channel1Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel1.Kind));
 				LabelRemote1Channel1Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel1.ChannelInfo);
 				LabelRemote1Channel1Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel1.ChannelLocation);
@@ -198,16 +198,16 @@ public partial class PDAT_Model2_Analysis : Form
 		}
 		if (PDAT_A2Parameter.DispRemote1.Channel2.Active) {
 			if (null != LabelRemote1Graph2Xmin) {
-				DateTime valor2 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
-				LabelRemote1Graph2Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",valor2.Month,valor2.Day,valor2.Hour,valor2.Minute);
-				valor2 = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
-				LabelRemote1Graph2XMax.Text = string.Format("{0}月{1}日{2}時{3}分",valor2.Month,valor2.Day,valor2.Hour,valor2.Minute);
+				DateTime LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[0];
+				LabelRemote1Graph2Xmin.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
+				LabelTime = PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime.Length - 1];
+				LabelRemote1Graph2XMax.Text = string.Format("{0}月{1}日{2}時{3}分",LabelTime.Month,LabelTime.Day,LabelTime.Hour,LabelTime.Minute);
 				LabelRemote1Graph2YMin.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
 				LabelRemote1Graph2YMax.Text = string.Format(PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + "{1}", PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax, PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
-				string valor3 = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
-				LabelRemote1Graph2PermittedMax.Text = string.Format(valor3,PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
-				valor3 = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
-				LabelRemote1Graph2PermittedMin.Text = string.Format(valor3,PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+				string LabelFormat = NameLabelRemoteGraphPermittedMax + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
+				LabelRemote1Graph2PermittedMax.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
+				LabelFormat = NameLabelRemoteGraphPermittedMin + PDAT_C2Constant.EnumFormat_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind) + " {1}";
+				LabelRemote1Graph2PermittedMin.Text = string.Format(LabelFormat,PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin,PDAT_C2Constant.EnumName_Unit(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
 				LabelRemote1Channel2Kind.Text = string.Format(FormatLabelRemoteChannelKind, PDAT_C2Constant.EnumName_ChannelKind(PDAT_A2Parameter.DispRemote1.Channel2.Kind));
 				LabelRemote1Channel2Info.Text = string.Format(FormatLabelRemoteChannelInfo,PDAT_A2Parameter.DispRemote1.Channel2.ChannelInfo);
 				LabelRemote1Channel2Location.Text = string.Format("設置場所: {0}", PDAT_A2Parameter.DispRemote1.Channel2.ChannelLocation);
