@@ -38,41 +38,41 @@ namespace DorleMex
                         object[] objArray2 = new object[] { PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Month, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Day, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Hour, PDAT_A2Parameter.DispRemote0ADCData.MeasuredTime[index].Minute };
                         e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((640 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         this.Calcul_Remote0PrintRect(remote0StartDrawPoint, index, FactorX, FactorY);
-                        double num5 = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
-                        double num6 = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
-                        int num7 = (0x1b0 / FactorY) - ((int) (num5 * PDAT_A2Parameter.Remote0PrintADCRect.S2Y));
+                        double PermittedMaxOffset = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
+                        double PermittedMinOffset = PDAT_A2Parameter.DispRemote0.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
+                        int LimitLineY = (0x1b0 / FactorY) - ((int) (PermittedMaxOffset * PDAT_A2Parameter.Remote0PrintADCRect.S2Y));
                         using (Pen pen2 = new Pen(Color.FromName("Red"), 1.5f))
                         {
-                            e.DrawLine(pen2, (int) ((120 / FactorX) + TopX), (int) (num7 + TopY), (int) ((760 / FactorX) + TopX), (int) (num7 + TopY));
+                            e.DrawLine(pen2, (int) ((120 / FactorX) + TopX), (int) (LimitLineY + TopY), (int) ((760 / FactorX) + TopX), (int) (LimitLineY + TopY));
                         }
-                        num7 = (0x1b0 / FactorY) - ((int) (num6 * PDAT_A2Parameter.Remote0PrintADCRect.S2Y));
+                        LimitLineY = (0x1b0 / FactorY) - ((int) (PermittedMinOffset * PDAT_A2Parameter.Remote0PrintADCRect.S2Y));
                         using (Pen pen3 = new Pen(Color.FromName("Orange"), 1.5f))
                         {
-                            e.DrawLine(pen3, (int) ((120 / FactorX) + TopX), (int) (num7 + TopY), (int) ((760 / FactorX) + TopX), (int) (num7 + TopY));
+                            e.DrawLine(pen3, (int) ((120 / FactorX) + TopX), (int) (LimitLineY + TopY), (int) ((760 / FactorX) + TopX), (int) (LimitLineY + TopY));
                         }
                         using (Pen pen4 = new Pen(Color.FromName("Black"), 2f))
                         {
                             Point[] points = new Point[(index - remote0StartDrawPoint) + 1];
-                            int num8 = remote0StartDrawPoint;
-                            while (num8 <= index)
+                            int DataIndex = remote0StartDrawPoint;
+                            while (DataIndex <= index)
                             {
-                                if (PDAT_A2Parameter.DispRemote0ADCData.Channel2[num8].CorrecteddData > PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax)
+                                if (PDAT_A2Parameter.DispRemote0ADCData.Channel2[DataIndex].CorrecteddData > PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax)
                                 {
                                     d = PDAT_A2Parameter.DispRemote0.Channel2.DisplayMax - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
                                 }
                                 else
                                 {
-                                    d = PDAT_A2Parameter.DispRemote0ADCData.Channel2[num8].CorrecteddData - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
+                                    d = PDAT_A2Parameter.DispRemote0ADCData.Channel2[DataIndex].CorrecteddData - PDAT_A2Parameter.DispRemote0.Channel2.DisplayMin;
                                     if (d < 0.0)
                                     {
                                         d = 0.0;
                                     }
                                 }
-                                double num9 = ((double) (num8 - remote0StartDrawPoint)) * PDAT_A2Parameter.Remote0PrintADCRect.S2X;
-                                points[num8 - remote0StartDrawPoint].X = (((int) num9) + (120 / FactorX)) + TopX;
-                                num9 = PDAT_A2Parameter.Remote0PrintADCRect.S2Y * d;
-                                points[num8 - remote0StartDrawPoint].Y = ((400 / FactorY) - ((int) num9)) + (TopYGraphBoxChannel / FactorY) + TopY;
-                                num8++;
+                                double ScaledOffset = ((double) (DataIndex - remote0StartDrawPoint)) * PDAT_A2Parameter.Remote0PrintADCRect.S2X;
+                                points[DataIndex - remote0StartDrawPoint].X = (((int) ScaledOffset) + (120 / FactorX)) + TopX;
+                                ScaledOffset = PDAT_A2Parameter.Remote0PrintADCRect.S2Y * d;
+                                points[DataIndex - remote0StartDrawPoint].Y = ((400 / FactorY) - ((int) ScaledOffset)) + (TopYGraphBoxChannel / FactorY) + TopY;
+                                DataIndex++;
                             }
                             e.DrawLines(pen4, points);
                         }
@@ -116,41 +116,41 @@ namespace DorleMex
                         object[] objArray2 = new object[] { PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Month, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Day, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Hour, PDAT_A2Parameter.DispRemote1ADCData.MeasuredTime[index].Minute };
                         e.DrawString(string.Format("{0}月{1}日{2}時{3}分", objArray2), font, black, (float) ((640 / FactorX) + TopX), (float) ((0x1b5 / FactorY) + TopY));
                         this.Calcul_Remote1PrintRect(remote1StartDrawPoint, index, FactorX, FactorY);
-                        double num5 = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
-                        double num6 = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
-                        int num7 = (0x1b0 / FactorY) - ((int) (num5 * PDAT_A2Parameter.Remote1PrintRect.S2Y));
+                        double PermittedMaxOffset = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMax - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
+                        double PermittedMinOffset = PDAT_A2Parameter.DispRemote1.Channel2.PermittedMin - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
+                        int LimitLineY = (0x1b0 / FactorY) - ((int) (PermittedMaxOffset * PDAT_A2Parameter.Remote1PrintRect.S2Y));
                         using (Pen pen2 = new Pen(Color.FromName("Red"), 1.5f))
                         {
-                            e.DrawLine(pen2, (int) ((120 / FactorX) + TopX), (int) (num7 + TopY), (int) ((760 / FactorX) + TopX), (int) (num7 + TopY));
+                            e.DrawLine(pen2, (int) ((120 / FactorX) + TopX), (int) (LimitLineY + TopY), (int) ((760 / FactorX) + TopX), (int) (LimitLineY + TopY));
                         }
-                        num7 = (0x1b0 / FactorY) - ((int) (num6 * PDAT_A2Parameter.Remote1PrintRect.S2Y));
+                        LimitLineY = (0x1b0 / FactorY) - ((int) (PermittedMinOffset * PDAT_A2Parameter.Remote1PrintRect.S2Y));
                         using (Pen pen3 = new Pen(Color.FromName("Orange"), 1.5f))
                         {
-                            e.DrawLine(pen3, (int) ((120 / FactorX) + TopX), (int) (num7 + TopY), (int) ((760 / FactorX) + TopX), (int) (num7 + TopY));
+                            e.DrawLine(pen3, (int) ((120 / FactorX) + TopX), (int) (LimitLineY + TopY), (int) ((760 / FactorX) + TopX), (int) (LimitLineY + TopY));
                         }
                         using (Pen pen4 = new Pen(Color.FromName("Black"), 2f))
                         {
                             Point[] points = new Point[(index - remote1StartDrawPoint) + 1];
-                            int num8 = remote1StartDrawPoint;
-                            while (num8 <= index)
+                            int DataIndex = remote1StartDrawPoint;
+                            while (DataIndex <= index)
                             {
-                                if (PDAT_A2Parameter.DispRemote1ADCData.Channel2[num8].CorrecteddData > PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax)
+                                if (PDAT_A2Parameter.DispRemote1ADCData.Channel2[DataIndex].CorrecteddData > PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax)
                                 {
                                     d = PDAT_A2Parameter.DispRemote1.Channel2.DisplayMax - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
                                 }
                                 else
                                 {
-                                    d = PDAT_A2Parameter.DispRemote1ADCData.Channel2[num8].CorrecteddData - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
+                                    d = PDAT_A2Parameter.DispRemote1ADCData.Channel2[DataIndex].CorrecteddData - PDAT_A2Parameter.DispRemote1.Channel2.DisplayMin;
                                     if (d < 0.0)
                                     {
                                         d = 0.0;
                                     }
                                 }
-                                double num9 = ((double) (num8 - remote1StartDrawPoint)) * PDAT_A2Parameter.Remote1PrintRect.S2X;
-                                points[num8 - remote1StartDrawPoint].X = (((int) num9) + (120 / FactorX)) + TopX;
-                                num9 = PDAT_A2Parameter.Remote1PrintRect.S2Y * d;
-                                points[num8 - remote1StartDrawPoint].Y = ((400 / FactorY) - ((int) num9)) + (TopYGraphBoxChannel / FactorY) + TopY;
-                                num8++;
+                                double ScaledOffset = ((double) (DataIndex - remote1StartDrawPoint)) * PDAT_A2Parameter.Remote1PrintRect.S2X;
+                                points[DataIndex - remote1StartDrawPoint].X = (((int) ScaledOffset) + (120 / FactorX)) + TopX;
+                                ScaledOffset = PDAT_A2Parameter.Remote1PrintRect.S2Y * d;
+                                points[DataIndex - remote1StartDrawPoint].Y = ((400 / FactorY) - ((int) ScaledOffset)) + (TopYGraphBoxChannel / FactorY) + TopY;
+                                DataIndex++;
                             }
                             e.DrawLines(pen4, points);
                         }
@@ -169,10 +169,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel0.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -195,10 +195,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel0.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -219,10 +219,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel1.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -245,10 +245,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel1.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -269,10 +269,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel2.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -295,10 +295,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote0.Channel2.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -319,10 +319,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote1.Channel0.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {
@@ -345,10 +345,10 @@ namespace DorleMex
             if (PDAT_A2Parameter.DispRemote1.Channel0.Active)
             {
                 float emSize = 11f / ((float) FactorX);
-                float num2 = 12f / ((float) FactorX);
+                float TitleEmSize = 12f / ((float) FactorX);
                 using (Font font = new Font(FontNamePrintDocument, emSize, FontStyle.Regular))
                 {
-                    using (Font font2 = new Font(FontNamePrintDocument, num2, FontStyle.Bold))
+                    using (Font font2 = new Font(FontNamePrintDocument, TitleEmSize, FontStyle.Bold))
                     {
                         using (Pen pen = new Pen(Color.FromName(PrintPenColor)))
                         {

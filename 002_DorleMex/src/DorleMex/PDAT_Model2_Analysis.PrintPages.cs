@@ -384,46 +384,46 @@ namespace DorleMex {
 
         private void FindeDriveCanedates() {
             string[] strArray = PDAT_A2FileSystem.Get_LogicalDrives();
-            int num = (strArray != null) ? strArray.Length : 0;
+            int DriveCount = (strArray != null) ? strArray.Length : 0;
             for (int i = 0; i < 6; i++) {
-                PDAT_A2Parameter.DriveFolderActive[i] = i < num;
-                PDAT_A2Parameter.DriveFolderName[i] = (i < num) ? strArray[i] : "未設定";
+                PDAT_A2Parameter.DriveFolderActive[i] = i < DriveCount;
+                PDAT_A2Parameter.DriveFolderName[i] = (i < DriveCount) ? strArray[i] : "未設定";
             }
         }
 
         private void FindYearCanedates() {
             string[] strArray = PDAT_A2FileSystem.Get_YearFolderName();
-            int num = (strArray != null) ? strArray.Length : 0;
+            int FolderCount = (strArray != null) ? strArray.Length : 0;
             for (int i = 0; i < 20; i++) {
-                PDAT_A2Parameter.YearFolderName[i] = (i < num) ? strArray[i] : "未設定";
-                PDAT_A2Parameter.YearFolderActive[i] = i < num;
+                PDAT_A2Parameter.YearFolderName[i] = (i < FolderCount) ? strArray[i] : "未設定";
+                PDAT_A2Parameter.YearFolderActive[i] = i < FolderCount;
             }
         }
 
         private void FindMonthCanedates() {
             string[] strArray = PDAT_A2FileSystem.Get_MonthFolderNames();
-            int num = (strArray != null) ? strArray.Length : 0;
+            int FolderCount = (strArray != null) ? strArray.Length : 0;
             for (int i = 0; i < 12; i++) {
-                PDAT_A2Parameter.MonthFolderName[i] = (i < num) ? strArray[i] : "未設定";
-                PDAT_A2Parameter.MonthFolderActive[i] = i < num;
+                PDAT_A2Parameter.MonthFolderName[i] = (i < FolderCount) ? strArray[i] : "未設定";
+                PDAT_A2Parameter.MonthFolderActive[i] = i < FolderCount;
             }
         }
 
         private void FindDayCanedates() {
             string[] strArray = PDAT_A2FileSystem.Get_DayFolderNames();
-            int num = (strArray != null) ? strArray.Length : 0;
+            int FolderCount = (strArray != null) ? strArray.Length : 0;
             for (int i = 0; i < 0x20; i++) {
-                PDAT_A2Parameter.DayFolderName[i] = (i < num) ? strArray[i] : "未設定";
-                PDAT_A2Parameter.DayFolderActive[i] = i < num;
+                PDAT_A2Parameter.DayFolderName[i] = (i < FolderCount) ? strArray[i] : "未設定";
+                PDAT_A2Parameter.DayFolderActive[i] = i < FolderCount;
             }
         }
 
         private void FindRemoteCanedates() {
             string[] strArray = PDAT_A2FileSystem.Get_MACFolderNames();
-            int num = (strArray != null) ? strArray.Length : 0;
+            int FolderCount = (strArray != null) ? strArray.Length : 0;
             for (int i = 0; i < 40; i++) {
-                PDAT_A2Parameter.RemoteFolderName[i] = (i < num) ? strArray[i] : "未設定";
-                PDAT_A2Parameter.RemoteFolderActive[i] = i < num;
+                PDAT_A2Parameter.RemoteFolderName[i] = (i < FolderCount) ? strArray[i] : "未設定";
+                PDAT_A2Parameter.RemoteFolderActive[i] = i < FolderCount;
             }
         }
 

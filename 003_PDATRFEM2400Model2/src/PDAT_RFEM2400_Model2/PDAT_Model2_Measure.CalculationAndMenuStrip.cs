@@ -12,27 +12,27 @@ public partial class PDAT_Model2_Measure : Form
 {
 	private void Calculation(int Remote_Number)
 	{
-		var num = 0f;
+		var Value = 0f;
 		if (PDAT_M2Parameter.Remote[Remote_Number].MeasureStatus)
 		{
 			if (PDAT_M2Parameter.Remote[Remote_Number].Channel0.Active)
 			{
-				num = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel0.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel0.ADCB);
+				Value = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel0.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel0.ADCB);
 				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData == 0 && PDAT_M2Parameter.MeasureSetting.SustainPreviousValue)
 				{
-					num = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue0;
+					Value = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue0;
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CalculatedData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CalculatedData = Value;
 				if (PDAT_M2Parameter.MeasureSetting.DoAverage)
 				{
-					var num2 = ((PDAT_M2Parameter.Remote[Remote_Number].Channel0.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel0.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
-					for (var i = 1; i <= num2; i++)
+					var AveragePoints = ((PDAT_M2Parameter.Remote[Remote_Number].Channel0.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel0.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
+					for (var i = 1; i <= AveragePoints; i++)
 					{
-						num += PDAT_M2Parameter.ADCData[Remote_Number].Channel0[i].CalculatedData;
+						Value += PDAT_M2Parameter.ADCData[Remote_Number].Channel0[i].CalculatedData;
 					}
-					num /= num2 + 1;
+					Value /= AveragePoints + 1;
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CorrecteddData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CorrecteddData = Value;
 				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].RawData != 0)
 				{
 					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue0 = PDAT_M2Parameter.ADCData[Remote_Number].Channel0[0].CalculatedData;
@@ -40,52 +40,52 @@ public partial class PDAT_Model2_Measure : Form
 			}
 			if (PDAT_M2Parameter.Remote[Remote_Number].Channel1.Active)
 			{
-				num = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel1.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel1.ADCB);
+				Value = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel1.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel1.ADCB);
 				if (PDAT_M2Parameter.MeasureSetting.SustainPreviousValue)
 				{
 					if (PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].RawData == 0)
 					{
-						num = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1;
+						Value = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1;
 					}
 					else
 					{
-						PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1 = num;
+						PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1 = Value;
 					}
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CalculatedData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CalculatedData = Value;
 				if (PDAT_M2Parameter.MeasureSetting.DoAverage)
 				{
-					var num3 = ((PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
-					for (var j = 1; j <= num3; j++)
+					var AveragePoints = ((PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel1.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
+					for (var j = 1; j <= AveragePoints; j++)
 					{
-						num += PDAT_M2Parameter.ADCData[Remote_Number].Channel1[j].CalculatedData;
+						Value += PDAT_M2Parameter.ADCData[Remote_Number].Channel1[j].CalculatedData;
 					}
-					num /= num3 + 1;
+					Value /= AveragePoints + 1;
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CorrecteddData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].CorrecteddData = Value;
 				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel1[0].RawData == 0)
 				{
-					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1 = num;
+					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue1 = Value;
 				}
 			}
 			if (PDAT_M2Parameter.Remote[Remote_Number].Channel2.Active)
 			{
-				num = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel2.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel2.ADCB);
+				Value = (float)(PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData * PDAT_M2Parameter.Remote[Remote_Number].Channel2.ADCA + PDAT_M2Parameter.Remote[Remote_Number].Channel2.ADCB);
 				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData == 0 && PDAT_M2Parameter.MeasureSetting.SustainPreviousValue)
 				{
-					num = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue2;
+					Value = PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue2;
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CalculatedData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CalculatedData = Value;
 				if (PDAT_M2Parameter.MeasureSetting.DoAverage)
 				{
-					var num4 = ((PDAT_M2Parameter.Remote[Remote_Number].Channel2.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel2.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
-					for (var k = 1; k <= num4; k++)
+					var AveragePoints = ((PDAT_M2Parameter.Remote[Remote_Number].Channel2.AveragePoint <= PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed) ? PDAT_M2Parameter.Remote[Remote_Number].Channel2.AveragePoint : PDAT_M2Parameter.Remote[Remote_Number].LastDisplayed);
+					for (var k = 1; k <= AveragePoints; k++)
 					{
-						num += PDAT_M2Parameter.ADCData[Remote_Number].Channel2[k].CalculatedData;
+						Value += PDAT_M2Parameter.ADCData[Remote_Number].Channel2[k].CalculatedData;
 					}
-					num /= num4 + 1;
+					Value /= AveragePoints + 1;
 				}
-				PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CorrecteddData = num;
+				PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CorrecteddData = Value;
 				if (PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].RawData != 0)
 				{
 					PDAT_M2Parameter.PreviousValue[Remote_Number].CalculatedValue2 = PDAT_M2Parameter.ADCData[Remote_Number].Channel2[0].CalculatedData;
@@ -101,8 +101,8 @@ public partial class PDAT_Model2_Measure : Form
 		{
 			return;
 		}
-		var flag = false;
-		var flag2 = false;
+		var AnyZeroValue = false;
+		var AnyReplyReceived = false;
 		PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] = 0;
 		if (PDAT_M2Parameter.Remote[Remote_Number].Channel0.Active)
 		{
@@ -116,8 +116,8 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] |= 2;
 			}
-			flag |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[0];
-			flag2 |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0];
+			AnyZeroValue |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[0];
+			AnyReplyReceived |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0];
 		}
 		if (PDAT_M2Parameter.Remote[Remote_Number].Channel1.Active)
 		{
@@ -131,8 +131,8 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] |= 8;
 			}
-			flag |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[1];
-			flag2 |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[1];
+			AnyZeroValue |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[1];
+			AnyReplyReceived |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[1];
 		}
 		if (PDAT_M2Parameter.Remote[Remote_Number].Channel2.Active)
 		{
@@ -146,14 +146,14 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] |= 0x20;
 			}
-			flag |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[2];
-			flag2 |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[2];
+			AnyZeroValue |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.ZeroValue[2];
+			AnyReplyReceived |= PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[2];
 		}
-		if (flag)
+		if (AnyZeroValue)
 		{
 			PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] |= 64;
 		}
-		if (!flag2)
+		if (!AnyReplyReceived)
 		{
 			PDAT_M2Parameter.ADCData[Remote_Number].ADCStatus[0] |= 128;
 		}
@@ -168,8 +168,8 @@ public partial class PDAT_Model2_Measure : Form
 				return;
 			}
 			var currentPosition = PDAT_M2Parameter.Remote[Remote_Number].CurrentPosition;
-			var flag = currentPosition + 1 == 2048;
-			if (flag)
+			var BufferFull = currentPosition + 1 == 2048;
+			if (BufferFull)
 			{
 				PDAT_M2FileSystem.Save_Acquired_Data(Remote_Number);
 			}
@@ -182,31 +182,31 @@ public partial class PDAT_Model2_Measure : Form
 	private bool Write_UserTagChannel(int NodeNumber)
 	{
 		var result = false;
-		var array = new byte[16];
+		var RegisterData = new byte[16];
 		var value = default(PDAT_C2Parameter.NodeMode_Type);
 		if (PDAT_M2Parameter.Node[NodeNumber].Exist)
 		{
-			var num = NodeNumber + 1;
-			Parameter.Sending.NwkAddr[0] = (byte)(num % 256);
-			Parameter.Sending.NwkAddr[1] = (byte)((double)num / 256.0);
+			var NodeAddress = NodeNumber + 1;
+			Parameter.Sending.NwkAddr[0] = (byte)(NodeAddress % 256);
+			Parameter.Sending.NwkAddr[1] = (byte)((double)NodeAddress / 256.0);
 			Parameter.Remote.Bank02.CurrNwkAddress = Parameter.Sending.NwkAddr;
 			Parameter.Sending.Bank = 0;
 			Parameter.Sending.Reg = 28;
 			Parameter.Sending.Span = 16;
 			for (var i = 0; i < PDAT_M2Parameter.Node[NodeNumber].Name.Length; i++)
 			{
-				array[i] = (byte)PDAT_M2Parameter.Node[NodeNumber].Name[i];
+				RegisterData[i] = (byte)PDAT_M2Parameter.Node[NodeNumber].Name[i];
 			}
 			value.HardWare = PDAT_M2Parameter.Node[NodeNumber].NodeHardWare;
 			value.Config = PDAT_M2Parameter.Node[NodeNumber].Config;
 			value.Channel0 = PDAT_M2Parameter.Node[NodeNumber].Channel0.Kind;
 			value.Channel1 = PDAT_M2Parameter.Node[NodeNumber].Channel1.Kind;
 			value.Channel2 = PDAT_M2Parameter.Node[NodeNumber].Channel2.Kind;
-			var array2 = new byte[2];
-			array2 = PDAT_C2Parameter.SetByte_NodeMode(value);
-			array[14] = array2[0];
-			array[15] = array2[1];
-			Parameter.Send_Buffer_Length = Transmitter.Command_SetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span, array);
+			var NodeModeBytes = new byte[2];
+			NodeModeBytes = PDAT_C2Parameter.SetByte_NodeMode(value);
+			RegisterData[14] = NodeModeBytes[0];
+			RegisterData[15] = NodeModeBytes[1];
+			Parameter.Send_Buffer_Length = Transmitter.Command_SetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span, RegisterData);
 			Transmitter.Send_Network_Command();
 			result = Utillities.Received_or_Timeout(5, 300, false);
 			Parameter.received = false;
@@ -219,18 +219,18 @@ public partial class PDAT_Model2_Measure : Form
 		var result = new PDAT_C2Parameter.NodeMode_Type();
 		if (PDAT_M2Parameter.Node[NodeNumber].Exist)
 		{
-			var num = NodeNumber + 1;
-			Parameter.Sending.NwkAddr[0] = (byte)(num % 256);
-			Parameter.Sending.NwkAddr[1] = (byte)((double)num / 256.0);
+			var NodeAddress = NodeNumber + 1;
+			Parameter.Sending.NwkAddr[0] = (byte)(NodeAddress % 256);
+			Parameter.Sending.NwkAddr[1] = (byte)((double)NodeAddress / 256.0);
 			Parameter.Remote.Bank02.CurrNwkAddress = Parameter.Sending.NwkAddr;
 			Parameter.Sending.Bank = 0;
 			Parameter.Sending.Reg = 28;
 			Parameter.Sending.Span = 16;
 			Parameter.Send_Buffer_Length = Transmitter.Command_GetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
 			Transmitter.Send_Network_Command();
-			var flag = Utillities.Received_or_Timeout(5, 300, false);
+			var ReplyReceived = Utillities.Received_or_Timeout(5, 300, false);
 			Parameter.received = false;
-			if (flag && Utillities.Test_4thByte(Parameter.Receiving.TxStatus))
+			if (ReplyReceived && Utillities.Test_4thByte(Parameter.Receiving.TxStatus))
 			{
 				var val = new byte[2]
 				{
@@ -243,12 +243,12 @@ public partial class PDAT_Model2_Measure : Form
 				PDAT_M2Parameter.Node[NodeNumber].Channel0.Kind = result.Channel0;
 				PDAT_M2Parameter.Node[NodeNumber].Channel1.Kind = result.Channel1;
 				PDAT_M2Parameter.Node[NodeNumber].Channel2.Kind = result.Channel2;
-				var num2 = Utillities.FindNull(Parameter.Receiving.Val);
-				if (num2 >= Parameter.Receiving.Span - 2)
+				var NameLength = Utillities.FindNull(Parameter.Receiving.Val);
+				if (NameLength >= Parameter.Receiving.Span - 2)
 				{
-					num2 = Parameter.Receiving.Span - 2;
+					NameLength = Parameter.Receiving.Span - 2;
 				}
-				PDAT_M2Parameter.Node[NodeNumber].Name = Encoding.GetEncoding("Shift_JIS").GetString(Parameter.Receiving.Val, 0, num2);
+				PDAT_M2Parameter.Node[NodeNumber].Name = Encoding.GetEncoding("Shift_JIS").GetString(Parameter.Receiving.Val, 0, NameLength);
 			}
 		}
 		return result;
@@ -257,7 +257,7 @@ public partial class PDAT_Model2_Measure : Form
 	private bool ADCCoef_Measurement(int Remote_Number, int ChannelNumber, int BoxNumber, int MeasureNumber)
 	{
 		var result = false;
-		var num = 0;
+		var AttemptCount = 0;
 		Parameter.Sending.NwkAddr[0] = PDAT_M2Parameter.Remote[Remote_Number].NetworkAddress[0];
 		Parameter.Sending.NwkAddr[1] = PDAT_M2Parameter.Remote[Remote_Number].NetworkAddress[1];
 		Parameter.Remote.Bank02.CurrNwkAddress = Parameter.Sending.NwkAddr;
@@ -269,7 +269,7 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				do
 				{
-					num++;
+					AttemptCount++;
 					Parameter.Sending.Reg = 6;
 					Parameter.Sending.Span = 2;
 					Parameter.Send_Buffer_Length = Transmitter.Command_GetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
@@ -277,7 +277,7 @@ public partial class PDAT_Model2_Measure : Form
 					PDAT_M2Parameter.BaseExist = ((!Utillities.Received_or_Timeout(5, 300, false)) ? Transmitter.ComPortIsOpen() : true);
 					PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 				}
-				while (num <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
+				while (AttemptCount <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
 				PDAT_M2Parameter.ADCCoefSetChannel0.ChannelReadingBox[BoxNumber].ReadingValue[MeasureNumber] = ((!PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]) ? 0 : ((short)(Parameter.Receiving.Val[1] * 256 + Parameter.Receiving.Val[0])));
 			}
 			break;
@@ -286,7 +286,7 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				do
 				{
-					num++;
+					AttemptCount++;
 					Parameter.Sending.Reg = 8;
 					Parameter.Sending.Span = 2;
 					Parameter.Send_Buffer_Length = Transmitter.Command_GetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
@@ -294,7 +294,7 @@ public partial class PDAT_Model2_Measure : Form
 					PDAT_M2Parameter.BaseExist = ((!Utillities.Received_or_Timeout(5, 300, false)) ? Transmitter.ComPortIsOpen() : true);
 					PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 				}
-				while (num <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
+				while (AttemptCount <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
 				PDAT_M2Parameter.ADCCoefSetChannel1.ChannelReadingBox[BoxNumber].ReadingValue[MeasureNumber] = ((!PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]) ? 0 : ((short)(Parameter.Receiving.Val[1] * 256 + Parameter.Receiving.Val[0])));
 			}
 			break;
@@ -303,7 +303,7 @@ public partial class PDAT_Model2_Measure : Form
 			{
 				do
 				{
-					num++;
+					AttemptCount++;
 					Parameter.Sending.Reg = 10;
 					Parameter.Sending.Span = 2;
 					Parameter.Send_Buffer_Length = Transmitter.Command_GetRemoteRegister(Parameter.Sending.NwkAddr, Parameter.Sending.Reg, Parameter.Sending.Bank, Parameter.Sending.Span);
@@ -311,7 +311,7 @@ public partial class PDAT_Model2_Measure : Form
 					PDAT_M2Parameter.BaseExist = ((!Utillities.Received_or_Timeout(5, 300, false)) ? Transmitter.ComPortIsOpen() : true);
 					PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0] = Utillities.Test_4thByte(Parameter.Receiving.TxStatus, Parameter.Receiving.AnnStatus);
 				}
-				while (num <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
+				while (AttemptCount <= 2 && !PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]);
 				PDAT_M2Parameter.ADCCoefSetChannel2.ChannelReadingBox[BoxNumber].ReadingValue[MeasureNumber] = ((!PDAT_M2Parameter.Remote[Remote_Number].DataStatus.Reply[0]) ? 0 : ((short)(Parameter.Receiving.Val[1] * 256 + Parameter.Receiving.Val[0])));
 			}
 			break;
