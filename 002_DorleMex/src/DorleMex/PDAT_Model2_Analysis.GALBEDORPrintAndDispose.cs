@@ -131,10 +131,6 @@ namespace DorleMex
 				uint TotalMeasurementCountGPrintPortPitch6 = TotalMeasurementCountGALBEDORPrintPort;
 				for (int iCount = 0; iCount < PDAT_A2Parameter.NumberRemote0Selected; iCount++)
 				{
-					if (PDAT_A2Parameter.TempRemote0Active[iCount] != true)
-					{
-						continue;
-					}
 					if (PDAT_A2Parameter.TempRemote0Active[iCount] == true)
 					{
 						for (int iCount1 = 0; iCount1 < PDAT_A2Parameter.TempRemote0PortData[iCount].MeasuredTime.Length; iCount1++)
@@ -158,6 +154,10 @@ namespace DorleMex
                             g.DrawLine(trgPen, (int)(105f + (float)TotalMeasurementCountGPrintPortPitch0 * fStepUpPrintForGALBEDOR + 5f), (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY, (int)(105f + (float)(TotalMeasurementCountGPrintPortPitch0 - 1) * fStepUpPrintForGALBEDOR + 5f), (int)(PDAT_A2Parameter.Remote0PrintPortRect.STY * 80f) + TopY);
 							TotalMeasurementCountGPrintPortPitch0 = TotalMeasurementCountGPrintPortPitch0 - 1;
 						}
+					}
+					if (PDAT_A2Parameter.TempRemote0Active[iCount] != true)
+					{
+						continue;
 					}
 					if (PDAT_A2Parameter.TempRemote0[iCount].Port0.Active == true)
 					{
