@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using DorleMex;
 using PDAT_Common_Model2;
 using Xunit;
 using static AnalysisSupport;
+using static FormSupport;
 using static PDAT_Common_Model2.PDAT_C2Constant;
 
 // Analysis program: the GALBEDOR customer's machine-state chart (company client index 4) from the port day view,
@@ -91,8 +93,15 @@ public class AnalysisGalbedorTests
 
                 Call(f, "ButtonSpecificGALBEDORSetting_Click");
                 var power = Get<ComboBox>(f, "ComboBoxSpecificCH0Setting");
-                power.SelectedIndex = 0;                                                        // 主電源 on 第１ポート (bit 0x01)
-                Call(f, "ComboBoxSpecificCH0Setting_SelectionChangeCommitted");
+                var shown = new List<string>();
+                using (Answer_MessageBoxes(shown))
+                {
+                    power.SelectedIndex = 0;                                                    // 主電源 on 第１ポート (bit 0x01), エラー's port: warned
+                    Call(f, "ComboBoxSpecificCH0Setting_SelectionChangeCommitted");
+                    Get<ComboBox>(f, "ComboBoxSpecificCH3Setting").SelectedIndex = 4;           // エラー on the freed 第５ポート: no warning
+                    Call(f, "ComboBoxSpecificCH3Setting_SelectionChangeCommitted");
+                }
+                Assert.Equal(new[] { "接続構成|このポートは他の項目にも割り当てられています" }, shown);
                 Call(f, "ButtonSpecificGALBEDORReturn_Click");
                 Call(f, "ButtonRemote0ShowOtherPart_Click");
                 Assert.Equal(Count(b => (b & 0x01) != 0), PDAT_A2Parameter.GALBEDORDaySum.PowerUpTime);

@@ -1870,6 +1870,7 @@ namespace DorleMex
         const string NameButtonSpecificGALBEDORUpward = "製造品";
         const string NameButtonSpecificGALBEDORDownward = "集計";
         const string NameButtonSpecificGALBEDORSetting = "接続構成";
+        const string MessageDoubleBitValePort = "このポートは他の項目にも割り当てられています";
         const string NameButtonSpecificGALBEDORPrint = "印刷";
         const string NameButtonSpecificGALBEDORReturn = "戻る";
 

@@ -333,7 +333,10 @@ namespace DorleMex
             String SelectedString = ComboBoxSpecificCH0Setting.Items[ComboBoxSpecificCH0Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT0 = PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT0,0);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT0,0))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
 
         }
         private void ComboBoxSpecificCH1Setting_SelectionChangeCommitted(object sender, EventArgs e)
@@ -341,7 +344,10 @@ namespace DorleMex
             String SelectedString = ComboBoxSpecificCH1Setting.Items[ComboBoxSpecificCH1Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT1= PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT1, 1);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT1, 1))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
 
         }
         private void ComboBoxSpecificCH2Setting_SelectionChangeCommitted(object sender, EventArgs e)
@@ -349,28 +355,40 @@ namespace DorleMex
             String SelectedString = ComboBoxSpecificCH2Setting.Items[ComboBoxSpecificCH2Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT2 = PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT2, 2);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT2, 2))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         private void ComboBoxSpecificCH3Setting_SelectionChangeCommitted(object sender, EventArgs e)
         {
             String SelectedString = ComboBoxSpecificCH3Setting.Items[ComboBoxSpecificCH3Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT3 = PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT3, 3);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT3, 3))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         private void ComboBoxSpecificCH4Setting_SelectionChangeCommitted(object sender, EventArgs e)
         {
             String SelectedString = ComboBoxSpecificCH4Setting.Items[ComboBoxSpecificCH4Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT4 = PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT4, 4);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT4, 4))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         private void ComboBoxSpecificCH5Setting_SelectionChangeCommitted(object sender, EventArgs e)
         {
             String SelectedString = ComboBoxSpecificCH5Setting.Items[ComboBoxSpecificCH5Setting.SelectedIndex].ToString();
             PDAT_A2Parameter.GALBEDORBitAssignment.BIT5 = PDAT_A2Constant.EnumByte_BitValePort(SelectedString);
 
-            Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT5, 5);
+            if (Check_DoubleBitValePort(PDAT_A2Parameter.GALBEDORBitAssignment.BIT5, 5))
+            {
+                MessageBox.Show(MessageDoubleBitValePort, NameButtonSpecificGALBEDORSetting, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
         
         private void Creat_PanelSpecificGALBEDORWork()
