@@ -222,6 +222,7 @@ public class AnalysisDayJobsTests
                 Assert.Equal(new ulong[] { 20, 10, 6, 6, 0, 2, 2 }, new[] { all.TotalTime, all.SumPort0, all.SumPort1, all.SumPort2, all.SumPort3, all.SumPort4, all.SumPort5 });
                 Assert.Equal(50, all.RatioPort0);
                 Assert.Equal(Format(f, "FormatLabelRemoteDispTimeLengthTS", 8UL), Text(f, "LabelRemote0EachTimeLengthTSPT0"));
+                Assert.Equal(Format(f, "FormatLabelRemoteDispTimeLengthPC", 100f * 8 / 12), Text(f, "LabelRemote0EachTimeLengthPCPT0"));   // 66.7, not 66.0
                 Assert.Equal(Format(f, "FormatLabelRemoteDispTimeLengthTS", 10UL), Text(f, "LabelRemote0AllTimeLengthTSPT0"));
                 for (int i = 0; i < 6; i++) Assert.NotNull(Get<Panel>(f, "PanelRemote0GraphBoxPort" + i).Parent);
                 Assert.NotNull(Get<PictureBox>(f, "PictureRemote0GaphByPriority").Parent);

@@ -112,12 +112,12 @@ namespace DorleMex
                 }
             }
             //'--- Calculate of Ratio
-            TempPortSumming.RatioPort0 = DataTime > 0 ? ((float)(TempPortSumming.SumPort0 / DataTime)) : 0;
-            TempPortSumming.RatioPort1 = DataTime > 0 ? ((float)(TempPortSumming.SumPort1 / DataTime)) : 0;
-            TempPortSumming.RatioPort2 = DataTime > 0 ? ((float)(TempPortSumming.SumPort2 / DataTime)) : 0;
-            TempPortSumming.RatioPort3 = DataTime > 0 ? ((float)(TempPortSumming.SumPort3 / DataTime)) : 0;
-            TempPortSumming.RatioPort4 = DataTime > 0 ? ((float)(TempPortSumming.SumPort4 / DataTime)) : 0;
-            TempPortSumming.RatioPort5 = DataTime > 0 ? ((float)(TempPortSumming.SumPort5 / DataTime)) : 0;
+            TempPortSumming.RatioPort0 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort0 / TempPortSumming.TotalTime)) : 0;
+            TempPortSumming.RatioPort1 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort1 / TempPortSumming.TotalTime)) : 0;
+            TempPortSumming.RatioPort2 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort2 / TempPortSumming.TotalTime)) : 0;
+            TempPortSumming.RatioPort3 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort3 / TempPortSumming.TotalTime)) : 0;
+            TempPortSumming.RatioPort4 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort4 / TempPortSumming.TotalTime)) : 0;
+            TempPortSumming.RatioPort5 = TempPortSumming.TotalTime > 0 ? ((float)(100.0 * TempPortSumming.SumPort5 / TempPortSumming.TotalTime)) : 0;
 
             return TempPortSumming;
         }

@@ -94,12 +94,12 @@ namespace DorleMex
                 }
                 if (ReturnData.TotalTime > 0)
                 {
-                    ReturnData.RatioPort0 = (ulong)(100 * ReturnData.SumPort0 / ReturnData.TotalTime);
-                    ReturnData.RatioPort1 = (ulong)(100 * ReturnData.SumPort1 / ReturnData.TotalTime);
-                    ReturnData.RatioPort2 = (ulong)(100 * ReturnData.SumPort2 / ReturnData.TotalTime);
-                    ReturnData.RatioPort3 = (ulong)(100 * ReturnData.SumPort3 / ReturnData.TotalTime);
-                    ReturnData.RatioPort4 = (ulong)(100 * ReturnData.SumPort4 / ReturnData.TotalTime);
-                    ReturnData.RatioPort5 = (ulong)(100 * ReturnData.SumPort5 / ReturnData.TotalTime);
+                    ReturnData.RatioPort0 = (float)(100.0 * ReturnData.SumPort0 / ReturnData.TotalTime);
+                    ReturnData.RatioPort1 = (float)(100.0 * ReturnData.SumPort1 / ReturnData.TotalTime);
+                    ReturnData.RatioPort2 = (float)(100.0 * ReturnData.SumPort2 / ReturnData.TotalTime);
+                    ReturnData.RatioPort3 = (float)(100.0 * ReturnData.SumPort3 / ReturnData.TotalTime);
+                    ReturnData.RatioPort4 = (float)(100.0 * ReturnData.SumPort4 / ReturnData.TotalTime);
+                    ReturnData.RatioPort5 = (float)(100.0 * ReturnData.SumPort5 / ReturnData.TotalTime);
                 }
                 else
                 {
@@ -136,12 +136,12 @@ namespace DorleMex
             }
             if (PDAT_A2Parameter.Remote0PortTimeAll.TotalTime > 0)
             {
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort0 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort0 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort1 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort1 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort2 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort2 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort3 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort3 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort4 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort4 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
-                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort5 = (ulong)(100 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort5 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort0 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort0 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort1 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort1 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort2 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort2 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort3 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort3 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort4 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort4 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
+                PDAT_A2Parameter.Remote0PortTimeAll.RatioPort5 = (float)(100.0 * PDAT_A2Parameter.Remote0PortTimeAll.SumPort5 / PDAT_A2Parameter.Remote0PortTimeAll.TotalTime);
             }
             else
             {

@@ -60,12 +60,12 @@ namespace DorleMex
                     }
                     TempSummation.TotalTime += TempSampling;
                 }
-                TempSummation.RatioPort0 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort0 / TempSummation.TotalTime) : 0);
-                TempSummation.RatioPort1 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort1 / TempSummation.TotalTime) : 0);
-                TempSummation.RatioPort2 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort2 / TempSummation.TotalTime) : 0);
-                TempSummation.RatioPort3 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort3 / TempSummation.TotalTime) : 0);
-                TempSummation.RatioPort4 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort4 / TempSummation.TotalTime) : 0);
-                TempSummation.RatioPort5 = (float)((TempSummation.TotalTime > 0) ? (ulong)(100 * TempSummation.SumPort5 / TempSummation.TotalTime) : 0);
+                TempSummation.RatioPort0 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort0 / TempSummation.TotalTime : 0);
+                TempSummation.RatioPort1 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort1 / TempSummation.TotalTime : 0);
+                TempSummation.RatioPort2 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort2 / TempSummation.TotalTime : 0);
+                TempSummation.RatioPort3 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort3 / TempSummation.TotalTime : 0);
+                TempSummation.RatioPort4 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort4 / TempSummation.TotalTime : 0);
+                TempSummation.RatioPort5 = (float)((TempSummation.TotalTime > 0) ? 100.0 * TempSummation.SumPort5 / TempSummation.TotalTime : 0);
             }
             return TempSummation;
         }
