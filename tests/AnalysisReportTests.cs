@@ -193,6 +193,16 @@ public class AnalysisReportTests
                     Assert.True(Line(report, 276 - 2 * 30, 480, 800) > 250);
                     Assert.True(Line(report, 616 - 2 * 50, 480, 800) > 250);
                 }
+                // the port document's first page: the statistics box beside the remote box, not over it (boxes from y = 50)
+                using (Bitmap doc = new Bitmap(850, 1100))
+                {
+                    using (Graphics g = Graphics.FromImage(doc))
+                    {
+                        g.Clear(Color.White);
+                        Call(f, "Print_Document0", g, SystemFonts.DefaultFont, Brushes.Black, Pens.Black, 10, 20);
+                    }
+                    Assert.True(Line(doc, 50, 420, 780) > 300);
+                }
             }
         }
         finally { Wipe(); }

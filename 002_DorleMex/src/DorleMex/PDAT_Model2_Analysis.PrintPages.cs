@@ -298,7 +298,7 @@ namespace DorleMex {
             e.DrawString("製造データ解析報告書", printFont, printBrush, (float) (TopX + 10), (float) TopY);
             e.DrawString(string.Format("分析日: {0:0000}年 {1}月 {2}日実施", DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day), printFont, printBrush, (float) (TopX + 570), (float) TopY);
             this.Print_Remote0(e, TopX, TopY);
-            this.Print_Remote0Statistics(e, TopX, TopY);
+            this.Print_Remote0Statistics(e, TopX + 400, TopY + 20);
             this.Print_Remote0Graph0(e, TopX, TopY + 310, 1, 1);
         }
 
